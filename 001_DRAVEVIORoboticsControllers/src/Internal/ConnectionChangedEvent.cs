@@ -1,0 +1,17 @@
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+
+namespace DRAVEVIO.Robotics.Controllers.Internal
+{
+    /// <summary>
+    /// Raised when the controller connection state changes.
+    /// </summary>
+    internal class ConnectionChangedEvent : Event<Adapters.Controller,
+            ConnectionChangedEventArgs>
+    {
+        public ConnectionChangedEvent(EventServer server)
+            : base(server, EventId.ConnectionStateChanged)
+        {
+        }
+    }
+}

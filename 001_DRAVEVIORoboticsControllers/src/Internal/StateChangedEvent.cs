@@ -1,0 +1,17 @@
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+
+namespace DRAVEVIO.Robotics.Controllers.Internal
+{
+    /// <summary>
+    /// Raised when the controller's operating state is modified.
+    /// </summary>
+    internal class StateChangedEvent : Event<Adapters.Controller,
+        StateChangedEventArgs>
+    {
+        public StateChangedEvent(EventServer server) :
+            base(server, EventId.OpStateModified)
+        {
+        }
+    }
+}

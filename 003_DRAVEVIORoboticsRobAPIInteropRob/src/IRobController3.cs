@@ -1,0 +1,68 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
+{
+	/// <summary>
+	/// The GUID must match the interface ID that the native library registers, or the cast to this
+	/// interface fails at runtime with an InvalidCastException.
+	/// </summary>
+	[Guid("1F9B65E4-46FA-410B-8968-EC934E0A19D5")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[ComImport]
+	public interface IRobController3 : IRobController2
+	{
+		/// <summary>
+		/// With ComImport, the method order sets the vtable slot order, so methods must never be
+		/// reordered, inserted or removed here.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Init([MarshalAs(UnmanagedType.BStr), In] string url);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetSystemClock([In] ref RobInParams pRip, out _FILETIME pSysClock);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetSystemClock([In] ref RobInParams pRip, [In] _FILETIME sysClock);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Restart([In] ref RobInParams pRip, [In] RobRestartMode restartMode);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackSystemClock([MarshalAs(UnmanagedType.Struct), In] ref object pData, out _FILETIME pSysClock);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetVersionInfo([In] ref RobInParams pRip, [In] RobControllerInfo infoType, [MarshalAs(UnmanagedType.BStr)] out string pVersionInfo);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetVersionInfoFromSystem([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string systemName, [In] RobControllerInfo infoType, [MarshalAs(UnmanagedType.BStr)] out string pVersionInfo);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackVersionInfo([MarshalAs(UnmanagedType.Struct), In] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pVersionInfo);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetControllerName([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string ctrlName);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetControllerName([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr)] out string pCtrlName);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackControllerName([MarshalAs(UnmanagedType.Struct), In] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pCtrlName);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetControllerID([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr)] out string pCtrlID);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackControllerID([MarshalAs(UnmanagedType.Struct), In] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pCtrlID);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetSystemID([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr)] out string pGUID);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackSystemID([MarshalAs(UnmanagedType.Struct), In] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pGUID);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetEnvironmentVariable([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string envVariableName, [MarshalAs(UnmanagedType.BStr)] out string pVariableData);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackEnvironmentVariable([MarshalAs(UnmanagedType.Struct), In] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pVariableData);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void CheckFileTransferLink([In] ref RobInParams pRip);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void IsOptionPresent([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string option, out int bPresent);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void UnpackIsOptionPresent([MarshalAs(UnmanagedType.Struct), In] ref object pData, out int bPresent);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetControllerId([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string ctrlId);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void SetLanguage([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr), In] string Language);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void GetSystemStartupClock([In] ref RobInParams pRip, out _FILETIME pSysStartupClock);
+	}
+}

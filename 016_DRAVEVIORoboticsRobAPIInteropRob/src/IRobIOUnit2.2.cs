@@ -1,0 +1,47 @@
+namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// A vtable-bound interface, so declaration order sets the slot order; the Configuration2
+    /// members add a RobIOConfigurationType selector.
+    /// </summary>
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [Guid("1911A262-C598-4B78-85F0-34063CA392D2")]
+    [ComConversionLoss]
+    public interface IRobIOUnit2 {
+        [DispId(1)]
+        void Init([In] [MarshalAs(UnmanagedType.BStr)] string Url);
+        [DispId(2)]
+        void SetLogicalState([In] ref RobInParams pRip, [In] RobIOUnitLogicalState state);
+        [DispId(3)]
+        void GetProperties([In] ref RobInParams pRip, out RobIOUnitLogicalState pLogicalState, out RobIOUnitPhysicalState pPhysicalState);
+        [DispId(4)]
+        void UnpackProperties([In] [MarshalAs(UnmanagedType.Struct)] ref object pData, out RobIOUnitLogicalState pLogicalState, out RobIOUnitPhysicalState pPhysicalState);
+        [DispId(5)]
+        void GetConfiguration([In] ref RobInParams pRip, [MarshalAs(UnmanagedType.BStr)] out string pConfigurationXML);
+        [DispId(6)]
+        void UnpackConfiguration([In] [MarshalAs(UnmanagedType.Struct)] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pConfigurationXML);
+        [DispId(7)]
+        void ReadInputData([In] ref RobInParams pRip, [In][Out] ref RobRetrievalParams pRetPar, [MarshalAs(UnmanagedType.Interface)] out IEnumRobUnitData ppEnumUnitData);
+        [DispId(8)]
+        void ReadOutputData([In] ref RobInParams pRip, [In][Out] ref RobRetrievalParams pRetPar, [MarshalAs(UnmanagedType.Interface)] out IEnumRobUnitData ppEnumUnitData);
+        [DispId(9)]
+        void UnpackData([In] [MarshalAs(UnmanagedType.Struct)] ref object pVarData, [In][Out] ref RobRetrievalParams pRetPar, [MarshalAs(UnmanagedType.Interface)] out IEnumRobUnitData ppEnumUnitData);
+        [DispId(10)]
+        void WriteInputData([In] ref RobInParams pRip, [In] ushort dwStartByte, [In] uint dwSignalData, [In] uint dwDataMask);
+        [DispId(11)]
+        void WriteOutputData([In] ref RobInParams pRip, [In] ushort StartByte, [In] uint dwSignalData, [In] uint dwDataMask);
+        [DispId(12)]
+        void UnpackState([In] [MarshalAs(UnmanagedType.Struct)] ref object pData, out RobIOUnitLogicalState pState);
+        /// <summary>
+        /// type chooses which configuration comes back as XML.
+        /// </summary>
+        [DispId(23)]
+        void GetConfiguration2([In] ref RobInParams pRip, [In] RobIOConfigurationType type, [MarshalAs(UnmanagedType.BStr)] out string pConfigurationXML);
+        [DispId(24)]
+        void UnpackConfiguration2([In] [MarshalAs(UnmanagedType.Struct)] ref object pData, [MarshalAs(UnmanagedType.BStr)] out string pConfigurationXML);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Adapters
+{
+    /// <summary>
+    /// Receives the status, a data value and the time the event was raised.
+    /// </summary>
+    public delegate void AsyncEventCallback(int status, int pdata, System.DateTime timestamp);
+}

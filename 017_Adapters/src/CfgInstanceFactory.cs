@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+using DRAVEVIO.Robotics.Internal;
+
+namespace Adapters
+{
+    /// <summary>
+    /// Gathers configuration instances; ToList returns the list object itself.
+    /// </summary>
+    class CfgInstanceFactory
+    {
+        public CfgInstanceFactory()
+        {
+            _list = new System.Collections.Generic.List<CfgInstance>(32);
+        }
+
+        public List<CfgInstance> ToList()
+        {
+            return _list;
+        }
+
+        List<CfgInstance> _list;
+    }
+}

@@ -1,0 +1,15 @@
+using DRAVEVIO.Robotics.Controllers.RapidDomain;
+using System;
+
+namespace Adapters
+{
+    public struct ControllerAutoCondition
+    {
+        public ControllerAutoConditionType Type;
+        /// <summary>
+        /// Whether the condition may be kept on the controller.
+        /// </summary>
+        public bool AllowKeep;
+        public int Id;
+    }
+}

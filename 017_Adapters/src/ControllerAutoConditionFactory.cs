@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+
+using DRAVEVIO.Robotics.Controllers;
+
+namespace Adapters
+{
+    /// <summary>
+    /// Turns native auto-condition records into managed objects.
+    /// </summary>
+    class ControllerAutoConditionFactory
+    {
+        public ControllerAutoConditionFactory()
+        {
+            _list = new List<ControllerAutoCondition>();
+        }
+
+        public unsafe void OnRobEnum(RobAutoCondition *condition)
+        {
+            ControllerAutoCondition controllerAutoCondition = new ControllerAutoCondition();
+
+            controllerAutoCondition.Id = condition->dwInterconnectId;
+            // Only exactly 1 counts as true; any other nonzero value gives false.
+            controllerAutoCondition.AllowKeep = condition->bAllowKeep == 1 ? true : false;
+            // Assumes the native and managed condition type enums share their values.
+            controllerAutoCondition.Type = (ControllerAutoConditionType)(condition->nType);
+
+            _list.Add(controllerAutoCondition);
+        }
+
+        public List<ControllerAutoCondition> ToList()
+        {
+            return _list;
+        }
+
+        List<ControllerAutoCondition> _list;
+    }
+}

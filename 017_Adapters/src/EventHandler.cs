@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Adapters
+{
+    /// <summary>
+    /// The values must match the native event identifiers exactly; do not renumber them.
+    /// </summary>
+    public enum EventId
+    {
+        UIInstructionChanged = 589844,
+        ExecutionChanged = 19,
+        LogicalAndPhysicalState = 65554,
+        IOUnitStateBitChanged = 131089,
+        ExecutionCycleChanged = 524304,
+        AutoConditionChanged = 851983,
+        MechUnitModeChanged = 14,
+        NetscanChanged = 13,
+        IOSignalChanged = 12,
+        BackupCompleted = 786443,
+        StateChanged = 10,
+        OperatingModeChanged = 65545,
+        ConnectionChanged = 327688,
+        MasterCfgChanged = 458759,
+        MasterRapidChanged = 131078,
+        EventLogMessageWritten = 5,
+        ProgramCounterChanged = 262148,
+        MotionPointerChanged = 327683,
+        ExecutionStatusChanged = 196610,
+        DataChanged = 1
+    }
+
+    /// <summary>
+    /// Only the variant type tag at offset 0 is declared; the rest of the 16 bytes follows COM
+    /// VARIANT layout.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 16)]
+    public struct NativeVariant
+    {
+        [FieldOffset(0)]
+        public ushort vt;
+    }
+
+    [ComVisible(true)]
+    [Guid("4DE7E747-CDAA-11d2-84F2-00C04F8EC595")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IRobApiEvent
+    {
+        unsafe void OnChange(RobApiEventData* data);
+    }
+
+    public interface IEventSink
+    {
+        /// <summary>
+        /// Receives the raw variant from a native event, along with the subscription id and a user
+        /// value.
+        /// </summary>
+        void OnEvent(int status, NativeVariant data, System.DateTime timestamp, int id, int userDef);
+    }
+
+}
