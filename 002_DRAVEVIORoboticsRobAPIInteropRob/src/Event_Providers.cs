@@ -250,7 +250,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
         public void Dispose()
         {
 
-            this.Finalize();
             // Comes after the explicit Finalize call, so the cleanup runs once here and not again
             // from the finalizer.
             GC.SuppressFinalize(this);
@@ -384,7 +383,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
         public void Dispose()
         {
 
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
         #endregion
@@ -516,7 +514,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
         public void Dispose()
         {
 
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -102,7 +102,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

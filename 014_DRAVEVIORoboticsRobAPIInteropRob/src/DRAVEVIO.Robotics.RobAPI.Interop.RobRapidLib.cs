@@ -138,7 +138,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		/// run a second time.
 		/// </summary>
 		public void Dispose() {
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 		

@@ -524,7 +524,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
     /// </summary>
     [ComVisible(false)]
     [StructLayout(LayoutKind.Sequential)]
-    [TypeLibType(TypeLibTypeFlags.FHasNonConformantFields)]
     public struct RobModPos {
 
         public uint refKey;
@@ -573,7 +572,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
     [DefaultMember("Item")]
     [Guid("74A56FE8-11E5-4DC9-BEEF-80E0A0748A39")]
     [ComImport()]
-    public interface RobRapid4 : IRobRapid3, IRobExecution3, IRobRapidSymbolSearch2, IRobRapid2, IRobExecution2, IRobRapidSymbolInfo2, IRobRapid {
+    public interface RobRapid4 : IRobRapidSymbolSearch2, IRobRapid2, IRobExecution2, IRobRapid {
     }
 
     /// <summary>

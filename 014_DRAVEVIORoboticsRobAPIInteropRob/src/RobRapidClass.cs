@@ -17,8 +17,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib
     using ClassInterfaceAttribute = System.Runtime.InteropServices.ClassInterfaceAttribute;
     using ClassInterfaceType = System.Runtime.InteropServices.ClassInterfaceType;
     using ImportedFromTypeLibAttribute = System.Runtime.InteropServices.ImportedFromTypeLibAttribute;
-    using DispatchWrapperAttribute = System.Runtime.InteropServices.DispatchWrapperAttribute;
-    using IUnknownWrapperAttribute = System.Runtime.InteropServices.IUnknownWrapperAttribute;
     using ComImportAttribute = System.Runtime.InteropServices.ComImportAttribute;
     using ComVisibleAttribute = System.Runtime.InteropServices.ComVisibleAttribute;
 

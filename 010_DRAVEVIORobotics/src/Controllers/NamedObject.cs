@@ -1,4 +1,5 @@
 using System;
+using DRAVEVIO.Robotics.Controllers.Internal;
 
 namespace DRAVEVIO.Robotics.Controllers
 {

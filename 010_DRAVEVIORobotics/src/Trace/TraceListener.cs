@@ -3,7 +3,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 
-namespace DRAVEVIO.Robotics.Trace
+namespace DRAVEVIO.Robotics.Diagnostics
 {
 	/// <summary>
 	/// A simple UDP based trace mechanism and listener.
