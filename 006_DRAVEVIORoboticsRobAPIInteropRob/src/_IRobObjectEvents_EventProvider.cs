@@ -66,7 +66,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

@@ -164,7 +164,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         }
 
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

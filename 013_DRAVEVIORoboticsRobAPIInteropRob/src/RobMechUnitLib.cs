@@ -87,9 +87,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
         public void Dispose()
         {
             // Releases the connection point and any remaining sink registrations through the
-            // partial Finalize method, then stops the GC from calling it again on an already
+            // partial Release method, then stops the GC from calling it again on an already
             // disposed provider.
-            this.Finalize();
+            this.Release();
             GC.SuppressFinalize(this);
         }
 

@@ -153,7 +153,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 
 		public void Dispose()
 		{
-			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
 

@@ -1,0 +1,28 @@
+namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
+{
+    using System.Runtime.InteropServices;
+
+    internal sealed partial class _IRobObjectEvents_EventProvider
+    {
+        /// <summary>
+        /// The cleanup Dispose runs: each sink still registered is unadvised and the connection
+        /// point is released, so a later add_OnChange starts over through Init.
+        /// </summary>
+        private void Release()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IRobObjectEvents_SinkHelper obj1 in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(obj1.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+}
