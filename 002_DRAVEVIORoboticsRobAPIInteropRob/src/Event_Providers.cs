@@ -250,8 +250,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
         public void Dispose()
         {
 
-            // Comes after the explicit Finalize call, so the cleanup runs once here and not again
-            // from the finalizer.
+            // The class has no finalizer work, so the finalizer is suppressed.
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -134,7 +134,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         
         public void Dispose()
         {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -134,11 +134,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         }
         
         /// <summary>
-        /// Runs Finalize directly, then stops the GC from calling it a second time.
+        /// The class has no finalizer of its own, so this only stops the GC from finalizing it.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -98,7 +98,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMotionSystemLib {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Release();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -129,7 +129,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib {
         void Unsubscribe([In] ref RobInParams prin, [In] uint dw);
     }
 
-    [Guid("15A5220C-DRAVEVIO2-477A-BDF0-30D523EBD5EA")]
+    [Guid("15A5220C-DAE2-477A-BDF0-30D523EBD5EA")]
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITunedDataProgram {

@@ -105,7 +105,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 		///// <summary>IDisposable implementation</summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

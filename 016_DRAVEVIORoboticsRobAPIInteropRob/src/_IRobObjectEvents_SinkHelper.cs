@@ -156,7 +156,6 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
         }
 
         public void Dispose() {
-            Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,0 +1,16 @@
+namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCtrlInfoLib {
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    /// Low word before high word; the full 64-bit value is high shifted left 32, plus low.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct _FILETIME {
+        
+        public uint dwLowDateTime;
+        
+        public uint dwHighDateTime;
+    }
+}
