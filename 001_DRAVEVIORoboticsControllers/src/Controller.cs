@@ -20,7 +20,7 @@ using DRAVEVIO.Robotics.Controllers.IOSystemDomain;
 using DRAVEVIO.Robotics.Controllers.Internal;
 using DRAVEVIO.Robotics.Controllers.Events;
 using DRAVEVIO.Robotics.Utility;
-using DRAVEVIO.Robotics.Adapters;
+using DRAVEVIO.Robotics.Controllers.Adapters;
 using DRAVEVIO.Robotics.Adapters.RapidDomain;
 using InternalController = DRAVEVIO.Robotics.Controllers.Internal.Controller;
 using BaseThread = DRAVEVIO.Robotics.Controllers.Internal.Thread;

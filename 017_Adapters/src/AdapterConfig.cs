@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	/// <summary>
 	/// Static holder only; the private constructor keeps it from being created.

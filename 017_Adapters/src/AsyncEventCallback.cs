@@ -1,6 +1,6 @@
 using System;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Receives the status, a data value and the time the event was raised.

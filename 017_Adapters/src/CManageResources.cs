@@ -1,11 +1,11 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	public class CManageResources
 	{
 		public static void ReleaseUnmanagedResources()
 		{  
             // Releases native resources held by the process as a whole, not by one adapter.
-            Module1.ReleaseUnmanagedResources();
+            // Managed adapters hold their RobAPI objects themselves, so the process holds none.
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Gathers configuration instances; ToList returns the list object itself.

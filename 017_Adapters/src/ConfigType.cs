@@ -1,10 +1,14 @@
 using System;
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class ConfigType : Adapter
     {
+        public ConfigType(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Maps a native configuration type code to a .NET TypeCode; bitset, bitmask, enum types
         /// and unknown codes fall back to Object.

@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	public partial class Configuration : Adapter
 	{
+		public Configuration(Url url) : base(url)
+		{
+		}
+
         /// <summary>
         /// The int load mode is cast to the native enum without any range check.
         /// </summary>

@@ -7,10 +7,14 @@ using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Exceptions;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {  
     public partial class Controller : Adapter, IIpcAdapter, IControllerAdapter
     {
+        public Controller(Url url) : base(url)
+        {
+        }
+
 
         /// <summary>
         /// Outcome of a restore check; ErrorInfo holds the text returned when the check fails.
@@ -120,7 +124,7 @@ namespace Adapters
 
 		public void ReleaseUnmanagedResources()
 		{  
-            Module1.ReleaseUnmanagedResources();
+            CManageResources.ReleaseUnmanagedResources();
         }
 
         private unsafe CriticalSection* _pCs;

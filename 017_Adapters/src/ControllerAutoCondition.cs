@@ -1,7 +1,7 @@
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using System;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public struct ControllerAutoCondition
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Controllers;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Turns native auto-condition records into managed objects.

@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Kinds of condition that are checked before switching to automatic mode.

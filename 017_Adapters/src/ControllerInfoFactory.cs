@@ -7,7 +7,7 @@ using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Exceptions;
 
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     partial class ControllerInfoFactory
     {

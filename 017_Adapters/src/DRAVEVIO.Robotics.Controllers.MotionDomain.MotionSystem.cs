@@ -1,10 +1,14 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers.MotionDomain;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class MotionSystem : Adapter
     {
+        public MotionSystem(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native motion system handle.
         /// </summary>

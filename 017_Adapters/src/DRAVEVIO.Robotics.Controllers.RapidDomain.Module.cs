@@ -1,10 +1,14 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class Module : RapidAdapter
     {
+        public Module(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native RAPID module handle.
         /// </summary>

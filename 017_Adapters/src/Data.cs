@@ -1,10 +1,14 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class Data : Adapter, DRAVEVIO.Robotics.Internal.IDataAdapter
     {
+        public Data(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds a native handle for controller data access.
         /// </summary>

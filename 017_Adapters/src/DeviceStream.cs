@@ -6,10 +6,14 @@ using DRAVEVIO.Robotics.Exceptions;
 
 using ResMgr = System.Resources.ResourceManager;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	public partial class DeviceStream : Adapter
 	{
+		public DeviceStream(Url url) : base(url)
+		{
+		}
+
         DRAVEVIO.Robotics.Controllers.DeviceAccess _access;
         int _fd;
         int _flags;

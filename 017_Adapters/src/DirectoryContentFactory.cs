@@ -8,7 +8,7 @@ using RapidDirectoryInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.Direct
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Gathers directory entries and keeps only the kinds asked for by the include flags.

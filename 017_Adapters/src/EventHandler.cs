@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using RobControllerLib = DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// The values must match the native event identifiers exactly; do not renumber them.
@@ -27,18 +28,20 @@ namespace Adapters
         ProgramCounterChanged = 262148,
         MotionPointerChanged = 327683,
         ExecutionStatusChanged = 196610,
-        DataChanged = 1
+        DataChanged = 1,
+        /// <summary>
+        /// RobRapidSubscriptions.TaskPanelEvents (2) in the high word, as the ids above carry
+        /// their library's subscription.
+        /// </summary>
+        TaskEnabledChanged = 131093
     }
 
     /// <summary>
-    /// Only the variant type tag at offset 0 is declared; the rest of the 16 bytes follows COM
-    /// VARIANT layout.
+    /// The event payload: the VARIANT of the RobAPI event as the interop delivers it, an object.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 16)]
     public struct NativeVariant
     {
-        [FieldOffset(0)]
-        public ushort vt;
+        public object Data;
     }
 
     [ComVisible(true)]
@@ -46,7 +49,7 @@ namespace Adapters
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IRobApiEvent
     {
-        unsafe void OnChange(RobApiEventData* data);
+        void OnChange([In] ref RobControllerLib.RobEventData data);
     }
 
     public interface IEventSink

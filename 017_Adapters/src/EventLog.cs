@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class EventLog : Adapter
     {
+        public EventLog(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds a native event log handle.
         /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public struct EventLogMessage
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     // Must be a structure to make sure the fields are contiguous in memory
     public struct EventLogMessageArgument

@@ -9,10 +9,14 @@ using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Exceptions;
 
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public partial class FileBrowser : Adapter
     {
+        public FileBrowser(Url url) : base(url)
+        {
+        }
+
         public ControllerFileEntry GetDirectoryEntry(string path)
         {
             return GetEntry(path, true);

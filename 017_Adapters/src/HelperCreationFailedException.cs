@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
    /// <summary>
    /// Thrown when a native helper object cannot be created; keeps the standard exception

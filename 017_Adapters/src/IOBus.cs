@@ -3,10 +3,14 @@ using DRAVEVIO.Robotics.Exceptions;
 
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	public class IOBus : Adapter
 	{
+		public IOBus(Url url) : base(url)
+		{
+		}
+
 
         unsafe NativeIOBus *_bus;
 

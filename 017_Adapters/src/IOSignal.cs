@@ -1,6 +1,8 @@
 using DRAVEVIO.Robotics;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib;
+using RobIOSystemLib = DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public partial class IOSignal : Adapter
     {
@@ -8,62 +10,21 @@ namespace Adapters
         /// Allocates and builds the native signal and its I/O system; if any step throws, the
         /// adapter is disposed.
         /// </summary>
-        public unsafe IOSignal(Url url) : base(url)
+        public IOSignal(Url url) : base(url)
         {
           bool constructed = false;
           try
           {
             string name = url[0];
-            // 72 bytes are allocated; this must be at least the native size of the object.
-            NativeIOSignal *pSignalMemory = (NativeIOSignal *) Module1.@new(72);
-            bool signalCreated = false;
-            NativeIOSignal *pSignal;
-            try
-            {
-              // A failed allocation leaves the pointer null and does not throw.
-              if (pSignalMemory != null)
-              {
-                pSignal = Module1.ConstructIOSignal(pSignalMemory, name, url.ToString());
-              }
-              else
-              {
-                pSignal = null;
-              }
-              signalCreated = true;
-            }
-            finally
-            {
-              // Memory is freed only when the constructor threw.
-              if (!signalCreated)
-              {
-                Module1.delete((void*) pSignalMemory);
-              }
-            }
-            this._signal = pSignal;
-            NativeIOSystem *pSystemMemory = (NativeIOSystem *) Module1.@new(72);
-            bool systemCreated = false;
-            NativeIOSystem *pSystem;
-            try
-            {
-              if (pSystemMemory != null)
-              {
-                // The I/O system is addressed through the signal URL's grandparent.
-                pSystem = Module1.ConstructIOSystem(pSystemMemory, name, url.GetParent().GetParent().ToString());
-              }
-              else
-              {
-                pSystem = null;
-              }
-              systemCreated = true;
-            }
-            finally
-            {
-              if (!systemCreated)
-              {
-                Module1.delete((void*) pSystemMemory);
-              }
-            }
-            this._system = pSystem;
+            // The signal object is created and bound to the signal's URL.
+            IRobIOSignal4 signal = (IRobIOSignal4)CreateObject(typeof(RobIOSignal6Class).GUID);
+            signal.Init(url.ToString());
+            this._signal = signal;
+            base._eventSource = signal;
+            RobIOSystemLib.IRobIOSystem2 system = (RobIOSystemLib.IRobIOSystem2)CreateObject(typeof(RobIOSystemLib.RobIOSystemClass).GUID);
+            // The I/O system is addressed through the signal URL's grandparent.
+            system.Init(url.GetParent().GetParent().ToString());
+            this._system = system;
             base._traceCategory = "Adapters.IOSignal";
             constructed = true;
           }
@@ -82,11 +43,18 @@ namespace Adapters
             return this.GetState().LogicalValue.Value;
         }
 
+        protected override void ReleaseNative()
+        {
+            _signal = null;
+            _system = null;
+            base.ReleaseNative();
+        }
+
         static unsafe void InitWriteValue(RobIOSignalValue* pValue)
         {
         }
 
-        unsafe NativeIOSignal* _signal;
-        unsafe NativeIOSystem* _system;
+        IRobIOSignal4 _signal;
+        RobIOSystemLib.IRobIOSystem2 _system;
     }
 }

@@ -1,6 +1,6 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Blocked flag plus the logical and physical values of a signal.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Combinable bit flags, for example Digital | Input gives 9.

@@ -1,7 +1,7 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Signal value together with a quality code from the controller.

@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class IOSystem : Adapter
     {
+        public IOSystem(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native I/O system handle.
         /// </summary>

@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class IOUnit : Adapter
     {
+        public IOUnit(Url url) : base(url)
+        {
+        }
+
         private unsafe NativeIOUnit* _unit;
 
         public unsafe void TranslateState(RobIOUnitLogicalState logicalState, RobIOUnitPhysicalState physicalState, DRAVEVIO.Robotics.Internal.IOUnitLogState* LogicalValue, DRAVEVIO.Robotics.Internal.IOUnitPhysState* PhysicalValue)

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Collects I/O unit entries handed over one at a time by a native enumeration callback.

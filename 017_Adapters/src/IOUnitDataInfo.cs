@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// A data byte together with its mask byte for an I/O unit.

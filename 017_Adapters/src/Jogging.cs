@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class Jogging : Adapter
     {
+        public Jogging(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native jogging handle.
         /// </summary>

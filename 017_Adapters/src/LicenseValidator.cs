@@ -1,8 +1,12 @@
 using DRAVEVIO.Robotics;
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class LicenseValidator : Adapter
     {
+        public LicenseValidator(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Guards access to the validator across threads.
         /// </summary>

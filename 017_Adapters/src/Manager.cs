@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public abstract class Manager : Adapter
     {
@@ -7,14 +7,13 @@ namespace Adapters
         }
 
         /// <summary>
-        /// Sets the shared timeout and slow factor and allocates both thread-local slots; call once
-        /// before any adapter is used.
+        /// Sets the shared timeout and slow factor; call once before any adapter is used. The
+        /// per-thread context is thread-static, so no thread-local slot is allocated.
         /// </summary>
         public static void Init(int timeout, float slow)
         {
             Adapter._dwTimeout = (uint)timeout;
             Adapter._fSlow = slow;
-            Native.AdapterTlsIndex = Native.TlsAlloc();
             Uas.Init();
         }
     }

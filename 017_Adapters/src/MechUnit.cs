@@ -3,10 +3,14 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public partial class MechUnit : Adapter
     {
+        public MechUnit(Url url) : base(url)
+        {
+        }
+
         private unsafe NativeMechUnit* _mech;
 
         public float[] GetCartesianValues(int coordinate)

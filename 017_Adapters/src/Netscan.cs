@@ -1,6 +1,6 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public struct NetscanChangedInfo
     {
@@ -56,6 +56,10 @@ namespace Adapters
 
     public partial class Netscan : Adapter
     {
+        public Netscan(Url url) : base(url)
+        {
+        }
+
         private unsafe NativeNetscan* _info;
 
         /// <summary>

@@ -1,10 +1,14 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class ObjectBrowser : Adapter, DRAVEVIO.Robotics.Internal.IObjectBrowserAdapter
     {
+        public ObjectBrowser(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native object browser handle.
         /// </summary>

@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public struct PCP
     {

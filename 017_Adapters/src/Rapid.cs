@@ -1,9 +1,13 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public class Rapid : RapidAdapter
     {
+        public Rapid(Url url) : base(url)
+        {
+        }
+
         /// <summary>
         /// Holds the native RAPID domain handle.
         /// </summary>

@@ -1,7 +1,7 @@
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public abstract partial class RapidAdapter : Adapter
     {

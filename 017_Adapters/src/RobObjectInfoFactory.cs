@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     class RobObjectInfoFactory
     {

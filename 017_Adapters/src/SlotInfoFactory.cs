@@ -4,7 +4,7 @@ using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.Discovery;
 using DRAVEVIO.Robotics.Controllers.Configuration;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Gathers IPC slot info; ToList returns the live list.

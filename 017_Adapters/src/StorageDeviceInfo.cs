@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public struct StorageDeviceInfo
     {

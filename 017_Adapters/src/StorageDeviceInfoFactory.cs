@@ -7,7 +7,7 @@ using DRAVEVIO.Robotics;
 using Debug = System.Diagnostics.Debug;
 using Convert = System.Convert;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     class StorageDeviceInfoFactory
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Gathers strings from native enumeration; ToList returns the live list.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     partial class SymbolFactory
     {

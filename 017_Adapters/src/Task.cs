@@ -2,10 +2,14 @@ using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using System.Runtime.InteropServices;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     public partial class Task : RapidAdapter
     {
+        public Task(Url url) : base(url)
+        {
+        }
+
         private uint _id;
         private unsafe NativeTask* _task;
         private TaskEvent _event;

@@ -1,7 +1,7 @@
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using System;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Flags; Add and Replace take the low bits, while S4 and S5 pick the program format.

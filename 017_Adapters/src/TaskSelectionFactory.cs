@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Internal;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Gathers task panel items filled in during native enumeration; ToList returns the live list,

@@ -1,4 +1,4 @@
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Carries one UI instruction event; the event kind and execution level are stored as plain

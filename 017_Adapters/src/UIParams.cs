@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
     /// Name and value pair for a UI instruction parameter.

@@ -1,6 +1,6 @@
 using DRAVEVIO.Robotics;
 
-namespace Adapters
+namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
 	public partial class Uas : Adapter
 	{
@@ -66,12 +66,10 @@ namespace Adapters
         }
 
         /// <summary>
-        /// Must run before ThreadId is used, since that property reads and writes the slot this
-        /// allocates.
+        /// ThreadId is thread-static, so there is no slot to allocate.
         /// </summary>
         public static void Init()
         {
-            Native.UasTlsIndex = Native.TlsAlloc();
         }
 
         /// <summary>
@@ -81,12 +79,15 @@ namespace Adapters
         {
             set
             {
-                Native.TlsSetValue(Native.UasTlsIndex, value);
+                _threadId = value;
             }
             get
             {
-                return Native.TlsGetValue(Native.UasTlsIndex);
+                return _threadId;
             }
         }
+
+        [System.ThreadStatic]
+        private static int _threadId;
     }
 }

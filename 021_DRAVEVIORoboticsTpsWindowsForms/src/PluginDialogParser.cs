@@ -9,6 +9,7 @@ using DRAVEVIO.Robotics.Tps.Resources;
 using DRAVEVIO.Robotics.WinCore.TPAppFwk.Base;
 
 namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
+#if GTPU_FILE_DIALOG // the file dialogs build with GTPUFileDialog.cs (it needs the Controllers assembly)
     [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification="The field sizeHandle is disposed in the Destroy method (detached dialog forms)")]
     public sealed class GTPUFolderBrowserDialog : GTPUFileDialog {
         private string _selectedPath;
@@ -280,6 +281,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
             base.ActionItem_Click(sender, e);
         }
     }
+#endif
     //----------------------------------------------------------------------------------
     [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification="The field sizeHandle is disposed in the Destroy method (detached dialog forms)")]
     public class GTPUMasterDialog_Input1 : GTPUMasterDialog {

@@ -240,13 +240,13 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         {
             // Environment variables are expanded before the path is handed to the adapter.
             path = Controller.Environment.ExpandEnvironmentVariables(path);
-            using (Adapters.Configuration ca = new DRAVEVIO.Robotics.Controllers.Internal.Adapters.Configuration(_url))
+            using (Adapters.Configuration ca = new DRAVEVIO.Robotics.Controllers.Adapters.Configuration(_url))
             { ca.Load(path, (int)mode); }
         }
 
         public void ResetDomain(string name)
         {
-            using (Adapters.ConfigDomain cd = new DRAVEVIO.Robotics.Controllers.Internal.Adapters.ConfigDomain(Url.Append(_url, name, true)))
+            using (Adapters.ConfigDomain cd = new DRAVEVIO.Robotics.Controllers.Adapters.ConfigDomain(Url.Append(_url, name, true)))
             { cd.Reset(); }
         }
 

@@ -9,7 +9,7 @@ using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Controllers.Internal;
-using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+using DRAVEVIO.Robotics.Controllers.Adapters;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using DRAVEVIO.Robotics.Controllers.Properties;
 using DRAVEVIO.Robotics.Internal;

@@ -67,7 +67,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         private static void ConfigureAdapters()
         {
             CapiConfig config = CapiConfig.Instance;
-            DRAVEVIO.Robotics.Adapters.Manager.Init(config.Timeout, config.Slow);
+            DRAVEVIO.Robotics.Controllers.Adapters.Manager.Init(config.Timeout, config.Slow);
         }
 
         /// <summary>

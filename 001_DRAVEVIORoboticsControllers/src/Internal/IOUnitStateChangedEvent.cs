@@ -1,6 +1,6 @@
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.IOSystemDomain;
-using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+using DRAVEVIO.Robotics.Controllers.Adapters;
 
 namespace DRAVEVIO.Robotics.Controllers.Internal
 {
@@ -9,7 +9,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
   /// subscribers.
   /// </summary>
   internal class IOUnitStateChangedEvent :
-    Event<DRAVEVIO.Robotics.Controllers.Internal.Adapters.IOUnit,
+    Event<DRAVEVIO.Robotics.Controllers.Adapters.IOUnit,
           UnitStateChangedEventArgs>
   {
     public IOUnitStateChangedEvent(EventServer server)

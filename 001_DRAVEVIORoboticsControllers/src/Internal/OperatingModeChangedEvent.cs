@@ -1,5 +1,5 @@
 using DRAVEVIO.Robotics.Controllers;
-using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+using DRAVEVIO.Robotics.Controllers.Adapters;
 
 namespace DRAVEVIO.Robotics.Controllers.Internal
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
-using DRAVEVIO.Robotics.Controllers.Internal.Adapters;
+using DRAVEVIO.Robotics.Controllers.Adapters;
 
 namespace DRAVEVIO.Robotics.Controllers.Internal
 {

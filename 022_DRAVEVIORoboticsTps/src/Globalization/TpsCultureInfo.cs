@@ -309,7 +309,7 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 							try {
 								language = file.GetEnvironmentVariable("LANGUAGE");
 							}
-							catch (GeneralException) {
+							catch (GeneralException e) when (!(e is InternalException)) {
 								counter++;
 								if (counter < 10) {
 									System.Threading.Thread.Sleep(1000);

@@ -95,14 +95,10 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 				_devicePlatform = Environment.OSVersion.Platform == PlatformID.WinCE;
 				if (!_designMode)
 				{
-					StringBuilder fullPath = new StringBuilder(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase));
-					fullPath.Append("\\");
+					StringBuilder fullPath = new StringBuilder(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
+					fullPath.Append(Path.DirectorySeparatorChar);
 					
 					_imagesOptionsDir = fullPath.ToString();
-					
-					//	Make a temporary fix since URI:file/// is returned
-					if (!_devicePlatform)
-						_imagesOptionsDir = _imagesOptionsDir.Remove(0, 6);
 				}
 					
 				/* 1 - 'call Releasemode/XDesProc during code generation/preview mode'
@@ -167,7 +163,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 						if (pathToResourceDll.Length > 0)
 							_imagesOptionsDir = string.Empty;
 						else
-							pathToResourceDll = _imagesTpsDir = Path.GetFullPath(_imagesOptionsDir + "\\..\\");
+							pathToResourceDll = _imagesTpsDir = Path.GetFullPath(Path.Combine(_imagesOptionsDir, "..") + Path.DirectorySeparatorChar);
 				
 						//	Set the language directory
 						_langDir = "(RELEASE$)/language/";
@@ -312,14 +308,11 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 					{
 						//	Put: "/language/en/tps/"	instead of "/tps/"
 						string			path		= string.Empty;
-						StringBuilder	fullPath	= new StringBuilder(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase));
+						StringBuilder	fullPath	= new StringBuilder(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
 						
 						if (fullPath != null && fullPath.Length > 0)
 						{
 							fullPath.Append(@"/../language/en/tps/");
-							
-							//	Temporary fix since URI:file/// is returned
-							fullPath.Remove(0, 6);
 							
 							path = fullPath.ToString();
 
@@ -433,7 +426,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 				} 
 				else if (!fileExists && !_devicePlatform)
 				{
-					imageFile = _imagesTpsDir + "Options\\" + fileName;
+					imageFile = Path.Combine(_imagesTpsDir, "Options", fileName);
 					fileExists = System.IO.File.Exists(imageFile);
 				}
 

@@ -93,7 +93,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 					{
 						//1)Check this is VS.net or Robotic studio
 						Process proc = Process.GetCurrentProcess();
-						string procName = FindProcessNameById(proc.Id);
+						string procName = proc.ProcessName + ".exe";
 						if (procName.ToLower().Equals("devenv.exe") ||
 							procName.ToLower().Equals("robotstudio.exe"))
 						{

@@ -1,0 +1,26 @@
+using System;
+
+namespace DRAVEVIO.Robotics.Controllers.Adapters
+{
+    /// <summary>
+    /// Creates the RobAPI objects the adapters use. A host may set an activator that serves the
+    /// coclass GUIDs itself; without one the coclass is activated through COM.
+    /// </summary>
+    public static class RobApiFactory
+    {
+        /// <summary>
+        /// Nothing in the library sets this; a host that brings its own RobAPI objects does.
+        /// </summary>
+        public static Func<Guid, object> Activator { get; set; }
+
+        public static object CreateObject(Guid clsid)
+        {
+            Func<Guid, object> activator = Activator;
+            if (activator != null)
+            {
+                return activator(clsid);
+            }
+            return System.Activator.CreateInstance(Type.GetTypeFromCLSID(clsid, true));
+        }
+    }
+}
