@@ -18,14 +18,21 @@ using DRAVEVIO.Robotics.Controllers.Messaging;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using DRAVEVIO.Robotics.Controllers.IOSystemDomain;
 using DRAVEVIO.Robotics.Controllers.Internal;
-using DRAVEVIO.Robotics.Controllers.Events;
-using DRAVEVIO.Robotics.Utility;
+// using DRAVEVIO.Robotics.Controllers.Events; (no such namespace)
+// using DRAVEVIO.Robotics.Utility; (no such namespace)
 using DRAVEVIO.Robotics.Controllers.Adapters;
-using DRAVEVIO.Robotics.Adapters.RapidDomain;
+// using DRAVEVIO.Robotics.Adapters.RapidDomain; (no such namespace)
 using InternalController = DRAVEVIO.Robotics.Controllers.Internal.Controller;
-using BaseThread = DRAVEVIO.Robotics.Controllers.Internal.Thread;
+using BaseThread = System.Threading.Thread;
 using IFileSystem = DRAVEVIO.Robotics.Controllers.FileSystemDomain.IFileSystem;
 using DRAVEVIO.Robotics.Controllers.Virtual;
+// These names stand in several imported namespaces; the public Controller means these.
+using EventLog = DRAVEVIO.Robotics.Controllers.EventLogDomain.EventLog;
+using IOSystem = DRAVEVIO.Robotics.Controllers.IOSystemDomain.IOSystem;
+using MotionSystem = DRAVEVIO.Robotics.Controllers.MotionDomain.MotionSystem;
+using Rapid = DRAVEVIO.Robotics.Controllers.RapidDomain.Rapid;
+using String = System.String;
+using Type = System.Type;
 
 
 namespace DRAVEVIO.Robotics.Controllers {

@@ -142,7 +142,7 @@ namespace DRAVEVIO.Robotics.Controllers
             }
             catch (Exception ex)
             {
-                CapiDebug.TraceException(ex, "[Mastership.ReleaseInternal]");
+                Internal.CapiDebug.TraceException(ex, "[Mastership.ReleaseInternal]");
             }
         }
     }

@@ -11,7 +11,7 @@ namespace DRAVEVIO.Robotics.Controllers
         /// can return default values.
         /// </summary>
         private DRAVEVIO.Robotics.Internal.MastershipInfo _info;
-        private DRAVEVIO.Robotics.Internal.MastershipResource _resource;
+        private DRAVEVIO.Robotics.Controllers.MastershipResource _resource;
 
         /// <summary>Constructs an empty ControllerEventArgs.</summary>
         public MastershipChangedEventArgs()
@@ -19,14 +19,14 @@ namespace DRAVEVIO.Robotics.Controllers
         }
 
         /// <summary>Gets the resource to which this change applies.</summary>
-        public DRAVEVIO.Robotics.Internal.MastershipResource Resource
+        public DRAVEVIO.Robotics.Controllers.MastershipResource Resource
         {
             get { return _resource; }
             set { _resource = value; }
         }
 
         /// <summary>Gets the status of the resource.</summary>
-        public DRAVEVIO.Robotics.Internal.MastershipStatus Status
+        public DRAVEVIO.Robotics.Controllers.MastershipStatus Status
         {
             get { return _info.Status; }
         }

@@ -11,5 +11,19 @@ namespace DRAVEVIO.Robotics.Controllers
     Cfg           = 1,
 		///<summary>Mechanical Unit Motion mastership</summary>
 		Motion        = 2,
+		///<summary>Info stream mastership</summary>
+		InfoStream    = 3,
+		///<summary>Configuration mastership, as Cfg</summary>
+		Config        = Cfg,
+		///<summary>Configuration mastership, as Cfg</summary>
+		Configuration = Cfg,
+		///<summary>Rapid and configuration mastership together</summary>
+		All           = 4,
+		///<summary>Mastership of the session</summary>
+		Session       = 5,
+		///<summary>Mastership of the task</summary>
+		Task          = 6,
+		///<summary>Mastership of the authentication rights</summary>
+		AuthenticationRights = 7,
 	}		// enum MastershipResource
 }

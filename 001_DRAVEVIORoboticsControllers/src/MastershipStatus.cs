@@ -16,6 +16,8 @@ namespace DRAVEVIO.Robotics.Controllers
         Local         = 2,
 		///<summary>Internal mastership</summary>
         Internal      = 3,
+		///<summary>Mastership changed hands</summary>
+        Changed       = 4,
 		
 	}		// enum MastershipStatus
 }

@@ -1,7 +1,7 @@
 using DRAVEVIO.Robotics.Controllers.Internal;
 using ControllerInternal = DRAVEVIO.Robotics.Controllers.Internal.Controller;
 using EventDataInternal = DRAVEVIO.Robotics.Controllers.Internal.RawEventData;
-using TaskInternal = DRAVEVIO.Robotics.Controllers.Internal.Task;
+using TaskInternal = DRAVEVIO.Robotics.Controllers.Internal.RapidTask;
 namespace DRAVEVIO.Robotics.Controllers
 {
     /// <summary>

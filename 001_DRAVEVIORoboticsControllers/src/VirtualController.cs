@@ -215,7 +215,7 @@ namespace DRAVEVIO.Robotics.Controllers
                 // Stops the controller on a failed lookup or ownership request, so no controller
                 // is left running without an owner.
                 this.TryStop(id);
-                CapiDebug.TraceException(exception, "VirtualController.GetInfoAndOwnership");
+                Internal.CapiDebug.TraceException(exception, "VirtualController.GetInfoAndOwnership");
                 throw;
             }
         }
@@ -310,7 +310,7 @@ namespace DRAVEVIO.Robotics.Controllers
             }
             catch (Exception exception)
             {
-                CapiDebug.TraceException(exception, "VirtualController.TryStop");
+                Internal.CapiDebug.TraceException(exception, "VirtualController.TryStop");
                 Trace.WriteLine(string.Format("Failed to stop controller:{0}", id), "VirtualController.TryStop");
             }
         }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Internal;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -12,6 +13,11 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public CfgInstanceFactory()
         {
             _list = new System.Collections.Generic.List<CfgInstance>(32);
+        }
+
+        public void Add(RobCfgInstance instance)
+        {
+            _list.Add(new CfgInstance(instance.name, instance.id));
         }
 
         public List<CfgInstance> ToList()

@@ -1,3 +1,5 @@
+using DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib;
+
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>
@@ -7,9 +9,29 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
     {
         public ConfigDomain(Url url) : base(url)
         {
+            IRobCfgDomain domain = (IRobCfgDomain)CreateObject(typeof(RobCfgDomainClass).GUID);
+            domain.Init(url.ToString());
+            _domain = domain;
+            base._traceCategory = "Adapters.ConfigDomain";
         }
 
-        private unsafe NativeConfigDomain* _domain;
+        /// <summary>
+        /// Removes every instance of the domain.
+        /// </summary>
+        public void Reset()
+        {
+            RobInParams rip = new RobInParams();
+            InitSlowRip(ref rip);
+            _domain.Reset(ref rip);
+        }
+
+        protected override void ReleaseNative()
+        {
+            Release(ref _domain);
+            base.ReleaseNative();
+        }
+
+        private IRobCfgDomain _domain;
     }
 
 }

@@ -1,4 +1,5 @@
 using DRAVEVIO.Robotics;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -6,6 +7,10 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
 	{
 		public Configuration(Url url) : base(url)
 		{
+            IRobCfg cfg = (IRobCfg)CreateObject(typeof(RobCfgClass).GUID);
+            cfg.Init(url.ToString());
+            _cfg = cfg;
+            base._traceCategory = "Adapters.Configuration";
 		}
 
         /// <summary>
@@ -20,6 +25,28 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             return RobValidate(path, (RobCfgLoadMode) loadMode);
         }
 
-        unsafe NativeConfiguration* _cfg;
+        void RobLoad(string path, RobCfgLoadMode mode)
+        {
+            RobInParams rip = new RobInParams();
+            InitSlowRip(ref rip);
+            _cfg.Load(ref rip, path, mode);
+        }
+
+        string RobValidate(string path, RobCfgLoadMode mode)
+        {
+            RobInParams rip = new RobInParams();
+            InitSlowRip(ref rip);
+            string result;
+            _cfg.Validate(ref rip, path, mode, out result);
+            return result;
+        }
+
+        protected override void ReleaseNative()
+        {
+            Release(ref _cfg);
+            base.ReleaseNative();
+        }
+
+        IRobCfg _cfg;
 	}
 }

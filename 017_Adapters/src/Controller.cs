@@ -4,7 +4,7 @@ using System.Xml;
 
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
-using DRAVEVIO.Robotics.Exceptions;
+// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 using DRAVEVIO.Robotics.Internal;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters

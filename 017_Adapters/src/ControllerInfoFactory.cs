@@ -4,7 +4,7 @@ using System.Net;
 
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
-using DRAVEVIO.Robotics.Exceptions;
+// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
-using DRAVEVIO.Robotics.Exceptions;
+// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 
 using ResMgr = System.Resources.ResourceManager;
 
@@ -14,10 +14,72 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
 		{
 		}
 
+        /// <summary>
+        /// Opens the named stream under the /STREAMS url; device errors (busy, locked ...) come
+        /// from here.
+        /// </summary>
+        public DeviceStream(Url url, string name, DRAVEVIO.Robotics.Controllers.DeviceAccess access, int flags) : this(url)
+        {
+            _access = access;
+            _flags = flags;
+            _pName = name;
+            IRobStream stream = (IRobStream)CreateObject(typeof(RobStreamClass).GUID);
+            stream.Init(url.ToString());
+            _stream = stream;
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            _stream.Open(ref rip, _pName, (int)_access, _flags, out _fd);
+        }
+
+        /// <summary>
+        /// Closes once; later calls do nothing.
+        /// </summary>
+        public void Close()
+        {
+            if (_stream != null && _fd != 0)
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                int fd = _fd;
+                _fd = 0;
+                _stream.Close(ref rip, fd);
+            }
+        }
+
+        /// <summary>
+        /// Fills buffer from offset with what the device gives, up to count bytes.
+        /// </summary>
+        public void Read(byte[] buffer, int offset, int count)
+        {
+            RobInParams rip = new RobInParams();
+            InitSlowRip(ref rip);
+            byte[] data;
+            _stream.Read(ref rip, _fd, count, out data);
+            if (data != null)
+            {
+                System.Array.Copy(data, 0, buffer, offset, System.Math.Min(data.Length, count));
+            }
+        }
+
+        public void Write(byte[] buffer, int offset, int count)
+        {
+            byte[] data = new byte[count];
+            System.Array.Copy(buffer, offset, data, 0, count);
+            RobInParams rip = new RobInParams();
+            InitSlowRip(ref rip);
+            _stream.Write(ref rip, _fd, data);
+        }
+
+        protected override void ReleaseNative()
+        {
+            Release(ref _stream);
+            base.ReleaseNative();
+        }
+
         DRAVEVIO.Robotics.Controllers.DeviceAccess _access;
         int _fd;
         int _flags;
-        unsafe NativeDeviceStream* _stream = null;
+        IRobStream _stream = null;
         string _pName;
 
         /// <summary>

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using System.IO;
 
-using RapidFileInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.FileInfo;
-using RapidFileSystemInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.FileSystemInfo;
-using RapidDirectoryInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.DirectoryInfo;
+using RapidFileInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.ControllerFileInfo;
+using RapidFileSystemInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.ControllerFileSystemInfo;
+using RapidDirectoryInfo = DRAVEVIO.Robotics.Controllers.FileSystemDomain.ControllerDirectoryInfo;
 
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -28,6 +29,31 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
           // Directories pass only when Directories is included, everything else only when Files is
           // included.
           return ( ( FileAttributes.Directory & attributes ) == FileAttributes.Directory ? ( _include & FileListIncludes.Directories ) == FileListIncludes.Directories : ( _include & FileListIncludes.Files ) == FileListIncludes.Files );
+        }
+
+        /// <summary>
+        /// Adds an entry of the RobAPI listing when its kind is included.
+        /// </summary>
+        public void Add(RobFileEntry item)
+        {
+            FileAttributes attributes = (FileAttributes)item.attributes;
+            if (IsIncluded(attributes))
+            {
+                ControllerFileEntry entry = new ControllerFileEntry();
+                entry.Name = item.name;
+                entry.Attributes = attributes;
+                entry.IsDirectory = (FileAttributes.Directory & attributes) == FileAttributes.Directory;
+                entry.Size = item.size;
+                entry.CreationTime = ToDateTime(item.creationTime);
+                entry.AccessTime = ToDateTime(item.accessTime);
+                entry.WriteTime = ToDateTime(item.writeTime);
+                _files.Add(entry);
+            }
+        }
+
+        static System.DateTime ToDateTime(System.Runtime.InteropServices.ComTypes.FILETIME time)
+        {
+            return System.DateTime.FromFileTime(((long)time.dwHighDateTime << 32) | (uint)time.dwLowDateTime);
         }
 
         public List<ControllerFileEntry> ToList()

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.Controllers;
-using DRAVEVIO.Robotics.Exceptions;
+// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
@@ -15,6 +15,121 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
     {
         public FileBrowser(Url url) : base(url)
         {
+            IRobFileBrowser browser = (IRobFileBrowser)CreateObject(typeof(RobFileBrowserClass).GUID);
+            browser.Init(url.ToString());
+            _browser = browser;
+            base._traceCategory = "Adapters.FileBrowser";
+        }
+
+        /// <summary>
+        /// Copies a file within the controller's file system.
+        /// </summary>
+        public void CopyLocalFile(string source, string destination)
+        {
+            RobInParams rip = NewRip(true);
+            _browser.CopyFile(ref rip, source, destination);
+        }
+
+        /// <summary>
+        /// Copies a directory tree within the controller's file system.
+        /// </summary>
+        public void CopyLocalDirectory(string source, string destination)
+        {
+            RobInParams rip = NewRip(true);
+            _browser.CopyDirectory(ref rip, source, destination);
+        }
+
+        public void CreateDirectory(string path)
+        {
+            RobInParams rip = NewRip(false);
+            _browser.CreateDirectory(ref rip, path);
+        }
+
+        public bool DirectoryExists(string path)
+        {
+            RobInParams rip = NewRip(false);
+            int exists;
+            _browser.DirectoryExists(ref rip, path, out exists);
+            return exists != 0;
+        }
+
+        public bool FileExists(string path)
+        {
+            RobInParams rip = NewRip(false);
+            int exists;
+            _browser.FileExists(ref rip, path, out exists);
+            return exists != 0;
+        }
+
+        /// <summary>
+        /// Copies a controller file to a local file, which it creates or replaces.
+        /// </summary>
+        public void Download(string remote, string local)
+        {
+            RobInParams rip = NewRip(true);
+            byte[] data;
+            _browser.GetFile(ref rip, remote, out data);
+            File.WriteAllBytes(local, data ?? new byte[0]);
+        }
+
+        /// <summary>
+        /// Copies a controller directory tree to a local directory, which it creates.
+        /// </summary>
+        public void DownloadDirectory(string remote, string local)
+        {
+            Directory.CreateDirectory(local);
+            foreach (ControllerFileEntry entry in ListDirectory(remote))
+            {
+                string remotePath = remote.TrimEnd('/') + "/" + entry.Name;
+                string localPath = Path.Combine(local, entry.Name);
+                if (entry.IsDirectory)
+                    DownloadDirectory(remotePath, localPath);
+                else
+                    Download(remotePath, localPath);
+            }
+        }
+
+        public void Move(string source, string destination)
+        {
+            RobInParams rip = NewRip(false);
+            _browser.Move(ref rip, source, destination);
+        }
+
+        public void RemoveDirectoryW(string path, [MarshalAs(UnmanagedType.U1)] bool recursive)
+        {
+            RobInParams rip = NewRip(true);
+            _browser.RemoveDirectory(ref rip, path, recursive ? 1 : 0);
+        }
+
+        public void RemoveFile(string path)
+        {
+            RobInParams rip = NewRip(false);
+            _browser.RemoveFile(ref rip, path);
+        }
+
+        /// <summary>
+        /// Copies a local file to a controller file, which it creates or replaces.
+        /// </summary>
+        public void Upload(string local, string remote)
+        {
+            RobInParams rip = NewRip(true);
+            _browser.PutFile(ref rip, remote, File.ReadAllBytes(local));
+        }
+
+        /// <summary>
+        /// Copies a local directory tree to a controller directory, which it creates.
+        /// </summary>
+        public void UploadDirectory(string local, string remote)
+        {
+            CreateDirectory(remote);
+            foreach (string file in Directory.GetFiles(local))
+            {
+                Upload(file, remote.TrimEnd('/') + "/" + Path.GetFileName(file));
+            }
+            foreach (string directory in Directory.GetDirectories(local))
+            {
+                UploadDirectory(directory, remote.TrimEnd('/') + "/" + Path.GetFileName(directory));
+            }
         }
 
         public ControllerFileEntry GetDirectoryEntry(string path)
@@ -30,6 +145,44 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public List<ControllerFileEntry> ListDirectory(string filter)
         {
             return ListDirectory(filter, FileListIncludes.Files | FileListIncludes.Directories);
+        }
+
+        /// <summary>
+        /// Lists the entries the filter names (see IRobFileBrowser.ListDirectory), keeping the
+        /// kinds asked for.
+        /// </summary>
+        public List<ControllerFileEntry> ListDirectory(string filter, FileListIncludes include)
+        {
+            RobInParams rip = NewRip(true);
+            IRobEnumFileEntries entries;
+            _browser.ListDirectory(ref rip, filter, out entries);
+            DirectoryContentFactory factory = new DirectoryContentFactory(0, include);
+            RobFileEntry entry;
+            uint fetched;
+            for (entries.RemNext(1, out entry, out fetched); fetched == 1; entries.RemNext(1, out entry, out fetched))
+            {
+                factory.Add(entry);
+            }
+            return factory.ToList();
+        }
+
+        /// <summary>
+        /// File transfers, listings and tree operations take the slow timeout.
+        /// </summary>
+        static RobInParams NewRip(bool slow)
+        {
+            RobInParams rip = new RobInParams();
+            if (slow)
+                InitSlowRip(ref rip);
+            else
+                InitRip(ref rip);
+            return rip;
+        }
+
+        protected override void ReleaseNative()
+        {
+            Release(ref _browser);
+            base.ReleaseNative();
         }
 
         /// <summary>
@@ -122,8 +275,6 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             return path.Substring(lastBackSlash + 1); 
         }
 
-        unsafe CoRobFileBrowser* _browser;
-        unsafe NativeController* _controller;
-        unsafe char* _current;
+        IRobFileBrowser _browser;
     }
 }

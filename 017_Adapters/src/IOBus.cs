@@ -1,5 +1,5 @@
 using DRAVEVIO.Robotics;
-using DRAVEVIO.Robotics.Exceptions;
+// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 
 using DRAVEVIO.Robotics.Internal;
 

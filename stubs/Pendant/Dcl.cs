@@ -14,17 +14,17 @@ namespace DRAVEVIO.Robotics.Dcl
 	{
 		public static void GenerateException(object o, string method, Exception e)
 		{
-			throw new GeneralException(e, method, Where(o), null);
+			throw new GeneralException(Where(o) + "." + method + ": " + e.Message, e);
 		}
 
 		public static void GenerateException(object o, string method, Exception e, string[] additionInfo)
 		{
-			throw new GeneralException(e, method, Where(o), string.Join(" ", additionInfo));
+			throw new GeneralException(Where(o) + "." + method + ": " + e.Message + " " + string.Join(" ", additionInfo), e);
 		}
 
 		public static void GenerateException(string obj, string method, string e)
 		{
-			throw new GeneralException(e, method, obj, null);
+			throw new GeneralException(obj + "." + method + ": " + e);
 		}
 
 		public static void ReThrowException(object o, string method, Exception e)

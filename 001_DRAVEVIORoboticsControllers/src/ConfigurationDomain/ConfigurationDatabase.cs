@@ -2,7 +2,7 @@ using System;
 
 using DRAVEVIO.Robotics.Controllers.Internal;
 using DRAVEVIO.Robotics.Controllers.Licenses;
-using MastershipResource = DRAVEVIO.Robotics.Internal.MastershipResource;
+using MastershipResource = DRAVEVIO.Robotics.Controllers.MastershipResource;
 
 namespace DRAVEVIO.Robotics.Controllers.ConfigurationDomain
 {

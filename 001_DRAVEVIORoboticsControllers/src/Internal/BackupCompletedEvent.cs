@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 	/// </summary>
 	internal class BackupCompletedEvent:Event<Adapters.Controller,BackupEventArgs>
 	{
-		public BackupCompletedEvent(EventServer server):base(server,Adapters.EventId.ControllerBackupCompleted)
+		public BackupCompletedEvent(EventServer server):base(server,Adapters.EventId.BackupCompleted)
 		{
 		}
 	}

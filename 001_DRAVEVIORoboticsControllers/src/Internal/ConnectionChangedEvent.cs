@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             ConnectionChangedEventArgs>
     {
         public ConnectionChangedEvent(EventServer server)
-            : base(server, EventId.ConnectionStateChanged)
+            : base(server, EventId.ConnectionChanged)
         {
         }
     }

@@ -726,11 +726,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             if (e.Status == MastershipStatus.Changed &&
                 OperatingMode == ControllerOperatingMode.Manual)
             {
-                if (_mastershipManager.Check(DRAVEVIO.Robotics.Internal.MastershipResource.Session))
+                if (_mastershipManager.Check(DRAVEVIO.Robotics.Controllers.MastershipResource.Session))
                 {
                     return;
                 }
-                if (_mastershipManager.Check(DRAVEVIO.Robotics.Internal.MastershipResource.Motion))
+                if (_mastershipManager.Check(DRAVEVIO.Robotics.Controllers.MastershipResource.Motion))
                 {
                     return;
                 }

@@ -1,6 +1,5 @@
 using System;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
-using DRAVEVIO.Robotics.Controllers.Internal.DAL.FileSystem;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using System.IO;
 using DRAVEVIO.Robotics.Internal;

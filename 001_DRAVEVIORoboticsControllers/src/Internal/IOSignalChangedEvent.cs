@@ -8,7 +8,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     /// </summary>
     internal class IOSignalChangedEvent : Event<Adapters.IOSignal, SignalChangedEventArgs>
     {
-        public IOSignalChangedEvent(EventServer server) : base(server, EventId.SignalChanged)
+        public IOSignalChangedEvent(EventServer server) : base(server, EventId.IOSignalChanged)
         {
         }
     }

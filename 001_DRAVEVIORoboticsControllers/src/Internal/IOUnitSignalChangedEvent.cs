@@ -13,7 +13,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
           UnitSignalChangedEventArgs>
   {
     public IOUnitSignalChangedEvent(EventServer server)
-      : base(server, EventId.IOUnitSignalChanged)
+      : base(server, EventId.IOUnitStateBitChanged)
     {
     }
   }

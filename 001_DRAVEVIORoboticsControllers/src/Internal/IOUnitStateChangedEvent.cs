@@ -13,7 +13,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
           UnitStateChangedEventArgs>
   {
     public IOUnitStateChangedEvent(EventServer server)
-      : base(server, EventId.IOUnitStateChanged)
+      : base(server, EventId.LogicalAndPhysicalState)
     {
     }
   }

@@ -7,6 +7,6 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     /// </summary>
     internal interface IUnpack<TAdapter>
     {
-        void Unpack(DRAVEVIO.Robotics.Controllers.Internal.RawEventData data, DRAVEVIO.Robotics.Controllers.Controller ctrl, TAdapter adapter);
+        void Unpack(DRAVEVIO.Robotics.Controllers.Internal.RawEventData data, DRAVEVIO.Robotics.Controllers.Internal.Controller ctrl, TAdapter adapter);
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRAVEVIO.Robotics.Controllers.Internal.DAL.FileSystem;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Internal;

@@ -26,7 +26,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     internal class RapidMastershipChangedEvent : MastershipChangedEvent
     {
         public RapidMastershipChangedEvent(EventServer server)
-            : base(server, Adapters.EventId.MastershipRapidChanged)
+            : base(server, Adapters.EventId.MasterRapidChanged)
         {
         }
     }
@@ -37,7 +37,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     internal class ConfigMastershipChangedEvent : MastershipChangedEvent
     {
         public ConfigMastershipChangedEvent(EventServer server)
-            : base(server, Adapters.EventId.MastershipConfigChanged)
+            : base(server, Adapters.EventId.MasterCfgChanged)
         {
         }
     }

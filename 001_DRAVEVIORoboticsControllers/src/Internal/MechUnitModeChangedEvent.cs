@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 	internal class MechUnitModeChangedEvent : Event<Adapters.MotionSystem, MechUnitModeChangedEventArgs>
 	{
 		public MechUnitModeChangedEvent(EventServer server) : 
-			base(server, Adapters.EventId.MechUnitMode)
+			base(server, Adapters.EventId.MechUnitModeChanged)
 		{
 		}
 	}

@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             OperatingModeChangeEventArgs>
     {
         public OperatingModeChangedEvent(EventServer server)
-            : base(server, EventId.OpModeModified)
+            : base(server, EventId.OperatingModeChanged)
         {
         }
     }

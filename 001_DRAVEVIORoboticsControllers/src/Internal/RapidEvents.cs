@@ -9,29 +9,29 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
     /// Each class ties one event id to its source adapter and argument type.
     /// </summary>
     internal class ExecutionCycleChangedEvent : Event<Adapters.Rapid, EventArgs> {
-        public ExecutionCycleChangedEvent(EventServer server) : base(server, (EventId)Service.ExecutionCycleChanged) {
+        public ExecutionCycleChangedEvent(EventServer server) : base(server, EventId.ExecutionCycleChanged) {
         }
     }
 
     internal class ExecutionStatusChangedEvent : Event<Adapters.Rapid, ExecutionStatusChangedEventArgs> {
-        public ExecutionStatusChangedEvent(EventServer server) : base(server, (EventId)Service.ExecutionStatusChanged) {
+        public ExecutionStatusChangedEvent(EventServer server) : base(server, EventId.ExecutionStatusChanged) {
         }
     }
 
     internal class RapidDataChangedEvent :
         Event<Adapters.Data, DataValueChangedEventArgs> {
         public RapidDataChangedEvent(EventServer server) :
-            base(server, (EventId)Service.RapidDataChanged) {
+            base(server, EventId.DataChanged) {
         }
     }
 
     internal class MotionPointerChangedEvent : Event<Adapters.Task, ProgramPositionEventArgs> {
-        public MotionPointerChangedEvent(EventServer server) : base(server, (EventId)Service.MotionPointerChanged) {
+        public MotionPointerChangedEvent(EventServer server) : base(server, EventId.MotionPointerChanged) {
         }
     }
 
     internal class ProgramPointerChangedEvent : Event<Adapters.Task, ProgramPositionEventArgs> {
-        public ProgramPointerChangedEvent(EventServer server) : base(server, (EventId)Service.ProgramPointerChanged) {
+        public ProgramPointerChangedEvent(EventServer server) : base(server, EventId.ProgramCounterChanged) {
         }
     }
 
@@ -39,15 +39,15 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
         /// <summary>
         /// Execution changes are mapped to the WorkStateChanged event id.
         /// </summary>
-        public ExecutionChangedEvent(EventServer server) : base(server, (EventId)Service.WorkStateChanged) {
+        public ExecutionChangedEvent(EventServer server) : base(server, EventId.ExecutionChanged) {
         }
     }
     internal class UIInstructionInternalChangedEvent : Event<Adapters.Rapid, UIInstructionInternalChangedEventArgs> {
-        public UIInstructionInternalChangedEvent(EventServer server) : base(server, (EventId)Service.UiInstructionInternalChanged) {
+        public UIInstructionInternalChangedEvent(EventServer server) : base(server, EventId.UIInstructionChanged) {
         }
     }
     internal class EnabledChangedEvent : Event<Adapters.Rapid, TaskEnabledChangedEventArgs> {
-        public EnabledChangedEvent(EventServer server) : base(server, (EventId)Service.TaskEnabledChanged) {
+        public EnabledChangedEvent(EventServer server) : base(server, EventId.TaskEnabledChanged) {
         }
     }
 }

@@ -1,4 +1,3 @@
-using DRAVEVIO.Robotics.Controllers.Internal.DAL.FileSystem;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using System.IO;

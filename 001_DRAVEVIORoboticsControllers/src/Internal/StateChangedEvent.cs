@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         StateChangedEventArgs>
     {
         public StateChangedEvent(EventServer server) :
-            base(server, EventId.OpStateModified)
+            base(server, EventId.StateChanged)
         {
         }
     }

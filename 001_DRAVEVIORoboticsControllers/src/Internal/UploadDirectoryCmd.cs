@@ -1,7 +1,6 @@
 using System;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using System.IO;
-using DRAVEVIO.Robotics.Controllers.Internal.DAL.FileSystem;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.Controllers.Internal;

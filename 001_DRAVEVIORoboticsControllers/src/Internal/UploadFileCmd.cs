@@ -1,5 +1,4 @@
 using System;
-using DRAVEVIO.Robotics.Controllers.Internal.DAL.FileSystem;
 using DRAVEVIO.Robotics.Controllers.Internal.DAL;
 using DRAVEVIO.Robotics.Controllers.Internal;
 using DRAVEVIO.Robotics.Internal;

@@ -1,6 +1,6 @@
 using System;
 using DRAVEVIO.Robotics.Controllers.Internal;
-using TaskInternal = DRAVEVIO.Robotics.Controllers.Internal.Task;
+using TaskInternal = DRAVEVIO.Robotics.Controllers.Internal.RapidTask;
 using EventDataInternal = DRAVEVIO.Robotics.Controllers.Internal.RawEventData;
 using ControllerInternal = DRAVEVIO.Robotics.Controllers.Internal.Controller;
 using DRAVEVIO.Robotics.Controllers;

@@ -10,6 +10,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Text;
+using Adapters = DRAVEVIO.Robotics.Controllers.Adapters;
 
 namespace DRAVEVIO.Robotics
 {

@@ -1,0 +1,58 @@
+using System;
+using System.Drawing;
+using System.IO;
+using DRAVEVIO.Robotics.Tps.Globalization;
+using DRAVEVIO.Robotics.Tps.Resources;
+using Xunit;
+
+namespace DRAVEVIO.Robotics.Tests.Tps
+{
+	[Collection("Pendant")]
+	public class ResourceTests
+	{
+		[Fact]
+		public void ResourceManagerGivesTextsAndImages()
+		{
+			TpsResourceManager rm = new TpsResourceManager();
+			Assert.Equal("Cancel", rm.GetString("COMMON_TXT_CANCEL"));
+			Assert.Equal("NO_SUCH_TEXT", rm.GetString("NO_SUCH_TEXT"));
+			Image image = rm.GetImage("tpu-question32.png");
+			Assert.Equal(32, image.Width);
+			Assert.Same(image, rm.GetImage("tpu-question32.png"));
+		}
+
+		[Fact]
+		public void CultureInfoListsLanguageFoldersAndSetsOne()
+		{
+			// The stand-in controller's RELEASE folder, with language folders and a stray file.
+			string release = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			foreach (string folder in new[] { "en", "sv", "xx" })
+			{
+				Directory.CreateDirectory(Path.Combine(release, "language", folder));
+			}
+			File.WriteAllText(Path.Combine(release, "language", "fr"), string.Empty);
+			Environment.SetEnvironmentVariable("PENDANT_RELEASE", release);
+			string changed = null;
+			TpsCultureInfoEventHandler handler = (s, e) => changed = e.CultureName;
+			try
+			{
+				string[] languages = TpsCultureInfo.GetInstalledLanguages();
+				Array.Sort(languages);
+				Assert.Equal(new[] { "en", "sv" }, languages);
+				TpsCultureInfo.SetLanguage("sv");
+				Assert.Equal("sv", TpsCultureInfo.GetLanguage());
+				// No Swedish texts ship, so the English ones stand in.
+				Assert.Equal("OK", new TpsResourceManager().GetString("COMMON_TXT_OK"));
+				TpsCultureInfo.Changed += handler;
+				TpsCultureInfo.SetLanguage("en");
+				Assert.Equal("en", changed);
+			}
+			finally
+			{
+				TpsCultureInfo.Changed -= handler;
+				Environment.SetEnvironmentVariable("PENDANT_RELEASE", null);
+				Directory.Delete(release, true);
+			}
+		}
+	}
+}
