@@ -14,6 +14,10 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         Input = 1,
         Group = 128,
         Output = 2,
+        /// <summary>
+        /// The signals of one unit, as the Unit filter asks for them: the same bit as Unit.
+        /// </summary>
+        Bitset = 16,
         None = 0
     }
 }
