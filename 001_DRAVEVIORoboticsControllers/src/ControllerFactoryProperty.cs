@@ -6,6 +6,10 @@ namespace DRAVEVIO.Robotics.Controllers
     public enum ControllerFactoryProperty
     {
         SystemId,
-        IPAddress
+        IPAddress,
+        // Bits telling whether a virtual and/or a physical controller is created.
+        CreateVirtual = 2,
+        CreateFromSimulated = 4,
+        CreatePhysical = 8
     }
 }

@@ -19,5 +19,9 @@ namespace DRAVEVIO.Robotics.Controllers
 		ManualReducedSpeed    = 5,
 		///<summary>Operating mode not applicable</summary> 
 		NotApplicable     = 6,
+		///<summary>Manual operating mode, as ManualReducedSpeed</summary> 
+		Manual            = ManualReducedSpeed,
+		///<summary>Manual full speed operating mode, as ManualFullSpeed</summary> 
+		ManualFull        = ManualFullSpeed,
 	}         // ControllerOperatingMode
 }

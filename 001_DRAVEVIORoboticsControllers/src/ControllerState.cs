@@ -21,6 +21,16 @@ namespace DRAVEVIO.Robotics.Controllers
         SystemFailure                  = 6,
 		///<summary>Controller in unknown state</summary>
         Unknown                        = 7,
+		///<summary>Controller state not defined, as Unknown</summary>
+        Undefined                      = Unknown,
+		///<summary>Power failure</summary>
+        PowerFailure                   = 8,
+		///<summary>Controller not connected</summary>
+        Disconnected                   = 9,
+		///<summary>Motors on, as MotorsOn</summary>
+        MotorOn                        = MotorsOn,
+		///<summary>Motors off, as MotorsOff</summary>
+        MotorOff                       = MotorsOff,
 		
 	}
 }

@@ -34,7 +34,7 @@ namespace DRAVEVIO.Robotics.Controllers
             ControllerContext.Current.UserId = userId;
         }
 
-        void IDisposable.Dispose()
+        public void Dispose()
         {
             // When the saved id is 0, Dispose neither logs off nor restores, and the new id stays
             // current.

@@ -21,8 +21,8 @@ namespace DRAVEVIO.Robotics.Controllers
 		All           = 4,
 		///<summary>Mastership of the session</summary>
 		Session       = 5,
-		///<summary>Mastership of the task</summary>
-		Task          = 6,
+		///<summary>Mastership of the RAPID tasks, as Rapid</summary>
+		Task          = Rapid,
 		///<summary>Mastership of the authentication rights</summary>
 		AuthenticationRights = 7,
 	}		// enum MastershipResource

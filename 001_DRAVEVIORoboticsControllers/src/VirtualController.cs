@@ -239,7 +239,7 @@ namespace DRAVEVIO.Robotics.Controllers
             // The system id is read from the first line of Internal\system.guid under the system
             // folder. If the file is missing, this throws SystemDirectoryCorruptException instead
             // of FileNotFoundException.
-            string path = System.IO.Path.Combine(directory, @"Internal\system.guid");
+            string path = System.IO.Path.Combine(directory, System.IO.Path.Combine("Internal", "system.guid"));
             if (File.Exists(path))
             {
                 using (StreamReader reader = new StreamReader(path))

@@ -216,6 +216,19 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         }
 
         /// <summary>
+        /// Drops a RobAPI object; a COM object is released at once. Release each object once, even
+        /// when several fields refer to it.
+        /// </summary>
+        protected static void Release<T>(ref T obj) where T : class
+        {
+            if (obj != null && Marshal.IsComObject(obj))
+            {
+                Marshal.ReleaseComObject(obj);
+            }
+            obj = null;
+        }
+
+        /// <summary>
         /// Drops the references to the RobAPI objects; derived adapters drop theirs and call the
         /// base. The finalizer runs only this.
         /// </summary>

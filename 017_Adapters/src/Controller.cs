@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Security;
 using System.Xml;
 
@@ -6,6 +7,7 @@ using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
 // using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 using DRAVEVIO.Robotics.Internal;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {  
@@ -13,6 +15,11 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
     {
         public Controller(Url url) : base(url)
         {
+            IRobController ctrl = (IRobController)CreateObject(typeof(RobController16Class).GUID);
+            ctrl.Init(url.ToString());
+            _ctrl = ctrl;
+            base._eventSource = ctrl;
+            base._traceCategory = "Adapters.Controller";
         }
 
 
@@ -96,12 +103,13 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         /// </summary>
         public XmlTextReader GetSystemInfo(string name)
         {
-            return GetSystemInfo(name, RobControllerInfo.vrSysInfo);
+            return GetSystemInfo(name, RobControllerInfo.SystemInfo);
         }
 
         public XmlTextReader GetSystemOptionInfo(string name)
         {
-            return GetSystemInfo(name, RobControllerInfo.vrSysOptInfo);
+            // The options of a system are part of its release info.
+            return GetSystemInfo(name, RobControllerInfo.ReleaseInfo);
         }
 
 		/// <summary>
@@ -114,22 +122,96 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
 		}
 
 
-        /// <summary>
-        /// The pointer must refer to a native VARIANT that stays valid during the call.
-        /// </summary>
-        public unsafe RmmpInfo UnpackRmmpInfo(IntPtr data, int userId)
-        {
-            return UnpackRmmpInfo( (tagVARIANT*) data.ToPointer(), userId);
-        }
-
 		public void ReleaseUnmanagedResources()
 		{  
             CManageResources.ReleaseUnmanagedResources();
         }
 
-        private unsafe CriticalSection* _pCs;
+        /// <summary>
+        /// Whether the system has the RobotWare option.
+        /// </summary>
+        public bool CheckOption(string option)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            int present;
+            _ctrl.IsOptionPresent(ref rip, option, out present);
+            return present != 0;
+        }
 
-        private unsafe NativeController* _ctrl;
+        /// <summary>
+        /// The value of one of the controller's environment variables (HOME, SYSTEM, TEMP ...).
+        /// </summary>
+        public string GetVariable(string name)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            string value;
+            _ctrl.GetEnvironmentVariable(ref rip, name, out value);
+            return value;
+        }
+
+        string GetName()
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            string name;
+            _ctrl.GetControllerName(ref rip, out name);
+            return name;
+        }
+
+        string GetSystemName()
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            string name;
+            ((IRobBoot)_ctrl).GetSystemName(ref rip, out name);
+            return name;
+        }
+
+        DateTime GetTime()
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            _FILETIME time;
+            _ctrl.GetSystemClock(ref rip, out time);
+            return DateTime.FromFileTime(((long)time.dwHighDateTime << 32) | time.dwLowDateTime);
+        }
+
+        void SetTime(DateTime value)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            long fileTime = value.ToFileTime();
+            _FILETIME time = new _FILETIME();
+            time.dwLowDateTime = (uint)fileTime;
+            time.dwHighDateTime = (uint)(fileTime >> 32);
+            _ctrl.SetSystemClock(ref rip, time);
+        }
+
+        XmlTextReader GetSystemInfo(string name, RobControllerInfo infoType)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            string info;
+            _ctrl.GetVersionInfoFromSystem(ref rip, name, infoType, out info);
+            return new XmlTextReader(new StringReader(info));
+        }
+
+        void RobRestart(RobRestartMode mode)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            _ctrl.Restart(ref rip, mode);
+        }
+
+        protected override void ReleaseNative()
+        {
+            Release(ref _ctrl);
+            base.ReleaseNative();
+        }
+
+        private IRobController _ctrl;
 
         private int _cnt;
     }

@@ -7,6 +7,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
     {
         Undefined = -1,
         ManualFullspeedMode = 1,
+        FullManMode = ManualFullspeedMode,
         AutoMode = 0
     }
 }

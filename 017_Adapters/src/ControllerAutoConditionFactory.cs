@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -15,15 +16,15 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             _list = new List<ControllerAutoCondition>();
         }
 
-        public unsafe void OnRobEnum(RobAutoCondition *condition)
+        public void OnRobEnum(RobAutoCondition condition)
         {
             ControllerAutoCondition controllerAutoCondition = new ControllerAutoCondition();
 
-            controllerAutoCondition.Id = condition->dwInterconnectId;
+            controllerAutoCondition.Id = (int)condition.ConditionID;
             // Only exactly 1 counts as true; any other nonzero value gives false.
-            controllerAutoCondition.AllowKeep = condition->bAllowKeep == 1 ? true : false;
+            controllerAutoCondition.AllowKeep = condition.KeepIsAllowed == 1 ? true : false;
             // Assumes the native and managed condition type enums share their values.
-            controllerAutoCondition.Type = (ControllerAutoConditionType)(condition->nType);
+            controllerAutoCondition.Type = (ControllerAutoConditionType)(condition.Condition);
 
             _list.Add(controllerAutoCondition);
         }

@@ -60,7 +60,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         }
 
         /// <summary>
-        /// Holds the RobAPI event log.
+        /// Holds a native event log handle.
         /// </summary>
         private IRobEventLog _log;
     }

@@ -7,6 +7,7 @@ using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.Controllers;
 // using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
+using DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib;
 
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {

@@ -2,6 +2,7 @@ using DRAVEVIO.Robotics;
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -9,13 +10,175 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
     {
         public MechUnit(Url url) : base(url)
         {
+            IRobMechUnit mech = (IRobMechUnit)CreateObject(typeof(RobMechUnitClass).GUID);
+            mech.Init(url.ToString());
+            this._mech = mech;
+            base._eventSource = mech;
+            base._traceCategory = "Adapters.MechUnit";
         }
 
-        private unsafe NativeMechUnit* _mech;
+        private IRobMechUnit _mech;
+
+        /// <summary>
+        /// A unit counts as calibrated once its calibration status is synchronized.
+        /// </summary>
+        public bool IsCalibrated
+        {
+            get
+            {
+                return GetStatus() == RobMechUnitStatus.RobMechUnitStatus_Synchronized;
+            }
+        }
+
+        /// <summary>
+        /// The six joint values, in degrees or millimetres.
+        /// </summary>
+        public float[] Joints
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                RobTypeJoint joints;
+                ((IRobMechUnitPosition)_mech).GetJointValues(ref rip, out joints);
+                return new float[] { joints.rax_1, joints.rax_2, joints.rax_3, joints.rax_4, joints.rax_5, joints.rax_6 };
+            }
+        }
+
+        public int NoOfAxes
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                int axes;
+                _mech.GetNoOfAxes(ref rip, out axes);
+                return axes;
+            }
+        }
+
+        public string PayLoad
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                string payload;
+                _mech.GetPayload(ref rip, out payload);
+                return payload;
+            }
+        }
+
+        public string Task
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                string task;
+                _mech.GetTask(ref rip, out task);
+                return task;
+            }
+        }
+
+        public string Tool
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                string tool;
+                _mech.GetTool(ref rip, out tool);
+                return tool;
+            }
+        }
+
+        /// <summary>
+        /// The RobAPI unit type as its number: 0 none, 1 TCP robot, 2 multiple axes, 3 single axis.
+        /// </summary>
+        public int Type
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                RobMechUnitType type;
+                _mech.GetType(ref rip, out type);
+                return (int)type;
+            }
+        }
+
+        public string WorkObject
+        {
+            get
+            {
+                RobInParams rip = new RobInParams();
+                InitRip(ref rip);
+                string wobj;
+                _mech.GetWorkObject(ref rip, out wobj);
+                return wobj;
+            }
+        }
 
         public float[] GetCartesianValues(int coordinate)
         {
             return this.GetCartesianValues(null, null, coordinate);
+        }
+
+        /// <summary>
+        /// The position of the unit's TCP in the given coordinate system; a null tool or work
+        /// object means the one in use.
+        /// </summary>
+        public unsafe float[] GetCartesianValues(string tool, string wobj, int coordinate)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            RobCartesian cart;
+            ((IRobMechUnitPosition)_mech).GetCartesianValue(ref rip, tool, wobj, (RobCoordSystem)coordinate, out cart);
+            return ToArray(&cart);
+        }
+
+        public void FineCalibrate(int axis)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            ((IRobAxisCalibration)_mech).FineCalibrate(ref rip, axis);
+        }
+
+        public void SetRevolutionCounter(int axis)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            ((IRobAxisCalibration)_mech).SetRevCounter(ref rip, axis);
+        }
+
+        public DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus GetMechanicalUnitStatus()
+        {
+            return MapMechanicalUnitStatus(GetStatus());
+        }
+
+        public DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus GetSingleAxisStatus(int axis)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            RobMechUnitStatus status;
+            ((IRobAxisCalibration)_mech).GetSingleAxisStatus(ref rip, axis, out status);
+            return MapMechanicalUnitStatus(status);
+        }
+
+        protected override void ReleaseNative()
+        {
+            _mech = null;
+            base.ReleaseNative();
+        }
+
+        private RobMechUnitStatus GetStatus()
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            RobMechUnitStatus status;
+            ((IRobAxisCalibration)_mech).GetStatus(ref rip, out status);
+            return status;
         }
 
         /// <summary>
@@ -25,42 +188,44 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         private static unsafe float[] ToArray(RobCartesian* cart)
         {
             float[] cartesian = new float[11];
-            cartesian[0] = cart->x;
-            cartesian[1] = cart->y;
-            cartesian[2] = cart->z;
-            cartesian[3] = cart->q1;
-            cartesian[4] = cart->q2;
-            cartesian[5] = cart->q3;
-            cartesian[6] = cart->q4;
-            cartesian[7] = cart->cf1;
-            cartesian[8] = cart->cf4;
-            cartesian[9] = cart->cf6;
-            cartesian[10] = cart->cfx;
+            cartesian[0] = cart->trans.x;
+            cartesian[1] = cart->trans.y;
+            cartesian[2] = cart->trans.z;
+            cartesian[3] = cart->rot.q1;
+            cartesian[4] = cart->rot.q2;
+            cartesian[5] = cart->rot.q3;
+            cartesian[6] = cart->rot.q4;
+            cartesian[7] = cart->robconf.cf1;
+            cartesian[8] = cart->robconf.cf4;
+            cartesian[9] = cart->robconf.cf6;
+            cartesian[10] = cart->robconf.cfx;
             return cartesian;
         }
 
         /// <summary>
         /// Several native states collapse into one managed status, so the mapping cannot be
-        /// reversed; Unknown and any unlisted value both give Unavailable.
+        /// reversed; Unknown and any unlisted value both give Unavailable. The RobAPI reports the
+        /// calibration status: a synchronized unit is active, a locked one inactive, one whose
+        /// measurement system is not yet synchronized waits on that subordinate, and one still
+        /// initiating, uncommutated or uncalibrated is pending.
         /// </summary>
         private DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus MapMechanicalUnitStatus(RobMechUnitStatus rstaus)
         {
             switch (rstaus)
             {
-                case RobMechUnitStatus.Unknown:
+                case RobMechUnitStatus.RobMechUnitStatus_Undefined:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Unavailable;
-                case RobMechUnitStatus.Free:
+                case RobMechUnitStatus.RobMechUnitStatus_Locked:
+                case RobMechUnitStatus.RobMechUnitStatus_LockedShow:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Inactive;
-                case RobMechUnitStatus.Active:
+                case RobMechUnitStatus.RobMechUnitStatus_Synchronized:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Active;
-                case RobMechUnitStatus.TrackingActive:
-                    return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Tracking;
-                case RobMechUnitStatus.ServoUpdating:
-                case RobMechUnitStatus.ChangingMode:
+                case RobMechUnitStatus.RobMechUnitStatus_NotAMSSynchronized:
+                case RobMechUnitStatus.RobMechUnitStatus_NotSMSSynchronized:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.SubordinatePending;
-                case RobMechUnitStatus.Activating:
-                case RobMechUnitStatus.Deactivating:
-                case RobMechUnitStatus.SynchTask:
+                case RobMechUnitStatus.RobMechUnitStatus_Initiated:
+                case RobMechUnitStatus.RobMechUnitStatus_NotCommutated:
+                case RobMechUnitStatus.RobMechUnitStatus_NotCalibrated:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Pending;
                 default:
                     return DRAVEVIO.Robotics.Controllers.MotionDomain.MechanicalUnitStatus.Unavailable;

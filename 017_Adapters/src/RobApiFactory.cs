@@ -1,4 +1,6 @@
 using System;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -20,7 +22,18 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             {
                 return activator(clsid);
             }
-            return System.Activator.CreateInstance(Type.GetTypeFromCLSID(clsid, true));
+            Type coclass = Type.GetTypeFromCLSID(clsid, true);
+            try
+            {
+                return System.Activator.CreateInstance(coclass);
+            }
+            catch (TargetInvocationException ex)
+            {
+                // The activation error itself (under Mono: DllNotFoundException for ole32), not
+                // its reflection wrapper.
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobObjectBrowserLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -11,13 +12,11 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
 
         }
 
-        public unsafe void OnRobEnum(RobObjectInfo* info)
+        public void OnRobEnum(RobObjectInfo info)
         {
-            // Copies the native string into a managed string before freeing it, because the
-            // pointer is invalid after SysFreeString.
-            string name = new string(*(char**)info);
+            // The interop has already copied the name into a managed string.
+            string name = info.name;
             _names.Add(name);
-            Native.SysFreeString(*(char**)info);
         }
 
         public List<string> ToList()

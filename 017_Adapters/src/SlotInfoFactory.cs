@@ -2,7 +2,8 @@ using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.Discovery;
-using DRAVEVIO.Robotics.Controllers.Configuration;
+// using DRAVEVIO.Robotics.Controllers.Configuration; (no such namespace)
+using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -19,6 +20,17 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public List<IpcSlotInfo> ToList()
         {
             return _list;
+        }
+
+        public void OnRobEnum(RobIPCSlot slot)
+        {
+            IpcSlotInfo info = new IpcSlotInfo();
+            info.slotName = slot.slotName;
+            info.slotId = slot.slotId;
+            info.queueSize = slot.queueSize;
+            info.maxMessageSize = slot.maxMessageSize;
+            info.remote_accessible = slot.remote_accessible != 0;
+            _list.Add(info);
         }
 
         List<IpcSlotInfo> _list;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 
 using DRAVEVIO.Robotics;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 using Debug = System.Diagnostics.Debug;
 using Convert = System.Convert;
@@ -26,6 +27,16 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public List<StorageDeviceInfo> ToList()
         {
             return _devices;
+        }
+
+        public void OnRobEnum(RobStorageDevice device)
+        {
+            StorageDeviceInfo info = new StorageDeviceInfo();
+            info.Name = device.deviceName;
+            info.Type = GetDriveTypeW(device.deviceType);
+            info.Enabled = device.bEnabled != 0;
+            info.ReadOnly = device.bReadOnly != 0;
+            _devices.Add(info);
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -18,94 +20,138 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         }
 
         /// <summary>
-        /// Builds symbol data from a native symbol record; the module name becomes the block URL
-        /// the symbol belongs to.
+        /// Adds one symbol of an enumeration (a search, a record's components).
         /// </summary>
-        public static unsafe RapidSymbolData Create( RobSymbol* pRobSymbol )
+        public void OnRobEnum(RobSymbol robSymbol)
         {
-            String ObjectName = new String(pRobSymbol->pszName);
-            String ModuleName = new String(pRobSymbol->pszModule);
-
-            BlockUrl pIRCUrl;
-            pIRCUrl = DRAVEVIO.Robotics.BlockUrl.Create( ModuleName );
-
-            return Create(ObjectName, pRobSymbol->properties, pIRCUrl) ;
+            _pList.Add(Create(robSymbol));
         }
 
         /// <summary>
-        /// Only number, position-type and atomic-position symbols carry a type module name; all
-        /// other kinds get a URL built from an empty string.
+        /// Builds symbol data from a symbol record; its url is the block url of the symbol (for
+        /// example RAPID/T_ROB1/MainModule/counter).
         /// </summary>
-        static unsafe BlockUrl GetSymbolTypeUrl(RobSymbolType type, RobSymbolProperties* pProps)
+        public static RapidSymbolData Create(RobSymbol robSymbol)
         {
-            char* pS;
+            String ObjectName = robSymbol.name;
 
-            switch( type )
+            BlockUrl pIRCUrl;
+            pIRCUrl = DRAVEVIO.Robotics.BlockUrl.Create(robSymbol.symbolURL);
+
+            return Create(ObjectName, robSymbol.props, pIRCUrl);
+        }
+
+        /// <summary>
+        /// The kind of symbol, its data type and its array dimensions, from its properties; the
+        /// kind's own properties block is read where the controller gave one.
+        /// </summary>
+        public static RapidSymbolData Create(string name, RobSymbolPropertiesEx props, BlockUrl url)
+        {
+            RapidSymbolData data = new RapidSymbolData();
+            data.Url = url;
+            data.Name = name;
+            data.Type = (int)props.Type;
+            data.TypeUrl = GetSymbolTypeUrl(props.Type, props.pProps);
+            SetArrayDimensions(props, ref data);
+            return data;
+        }
+
+        /// <summary>
+        /// Only data, aliases, record components, parameters and functions carry a data type url;
+        /// all other kinds get a URL built from an empty string.
+        /// </summary>
+        static BlockUrl GetSymbolTypeUrl(RobSymbolType type, IntPtr pProps)
+        {
+            string pS = null;
+
+            if (pProps != IntPtr.Zero)
             {
-                case RobSymbolType.vrNum :
-                    pS = pProps->pszType;
-                    break;
-                case RobSymbolType.vrAtPos :
-                    pS = pProps->pszMStruc;
-                    break;
-                case RobSymbolType.vrPostype :
-                    pS = pProps->pszType;
-                    break;
-                default :
-                    pS = null;
-                    break;
+                switch( type )
+                {
+                    case RobSymbolType.RobSymbolType_Atomic :
+                        pS = Read<RobAtomic>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Alias :
+                        pS = Read<RobAlias>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_RecordComponent :
+                        pS = Read<RobRecordComponent>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Constant :
+                        pS = Read<RobConstant>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Variable :
+                        pS = Read<RobVariable>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Persistent :
+                        pS = Read<RobPersistent>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Parameter :
+                        pS = Read<RobParameter>(pProps).typurl;
+                        break;
+                    case RobSymbolType.RobSymbolType_Function :
+                        pS = Read<RobFunction>(pProps).typurl;
+                        break;
+                    default :
+                        pS = null;
+                        break;
+                }
             }
-            String TypeModuleName = pS != null ? new String( pS ) : "";
+            String TypeModuleName = pS != null ? pS : "";
             return DRAVEVIO.Robotics.BlockUrl.Create( TypeModuleName );
 
         }
 
         /// <summary>
-        /// Only array, array alias and record symbols have dimensions; any other kind throws
-        /// InvalidOperationException.
+        /// Only constants, variables and persistents have dimensions; every other kind, and data
+        /// that is no array, gets none.
         /// </summary>
-        private static unsafe int* GetDimPtr(RobSymbolProperties* props, RobSymbolType type)
+        private static void SetArrayDimensions(RobSymbolPropertiesEx props, ref RapidSymbolData data)
         {
-            switch (type)
+            short nDim = 0;
+            int[] pDim = null;
+
+            if (props.pProps != IntPtr.Zero)
             {
-                case RobSymbolType.vrArrayAlias:
-                    return &props->type.array.nAliasDim;
-                case RobSymbolType.vrArray:
-                    return &props->type.array.nDim;        
-                case RobSymbolType.vrRecord:
-                    return &props->type.record.nDim ;
-                default:
-                    throw new System.InvalidOperationException();
+                switch (props.Type)
+                {
+                    case RobSymbolType.RobSymbolType_Constant:
+                        RobConstant constant = Read<RobConstant>(props.pProps);
+                        nDim = constant.ndim;
+                        pDim = constant.dim;
+                        break;
+                    case RobSymbolType.RobSymbolType_Variable:
+                        RobVariable variable = Read<RobVariable>(props.pProps);
+                        nDim = variable.ndim;
+                        pDim = variable.dim;
+                        break;
+                    case RobSymbolType.RobSymbolType_Persistent:
+                        RobPersistent persistent = Read<RobPersistent>(props.pProps);
+                        nDim = persistent.ndim;
+                        pDim = persistent.dim;
+                        break;
+                }
             }
+
+            SetArrayDimensions(nDim, pDim, ref data);
         }
 
-        private static unsafe short* GetNDimPtr(RobSymbolProperties* props, RobSymbolType type)
+        private static void SetArrayDimensions(short nDim, int[] pDim, ref RapidSymbolData data)
         {
-
-            switch (type)
+            int[] dimensions = new int[nDim];
+            for (int i = 0; i < nDim; i++)
             {
-                case RobSymbolType.vrArrayAlias:
-                    return &props->type.array.nAliasNDim;
-                case RobSymbolType.vrArray:
-                    return &props->type.array.nNDim;
-                case RobSymbolType.vrRecord:
-                    return &props->type.record.nNDim;
-                default:
-                    throw new System.InvalidOperationException();
-            
+                dimensions[i] = pDim[i];
             }
+            data.Dimensions = dimensions;
         }
 
         /// <summary>
-        /// Both pointers point into the same properties block, so it must stay valid until the
-        /// overload that copies the dimensions returns.
+        /// The properties block is the controller's memory, copied out as the kind's struct.
         /// </summary>
-        private static unsafe void SetArrayDimensions(RobSymbolPropertiesEx *pprops, RapidSymbolData*data)
+        private static T Read<T>(IntPtr pProps)
         {
-            short* pNDim = GetNDimPtr(&pprops->properties, pprops->nType);
-            int* pDim = GetDimPtr(&pprops->properties, pprops->nType);
-
-            SetArrayDimensions(*pNDim, pDim, data);
+            return (T)Marshal.PtrToStructure(pProps, typeof(T));
         }
 
         List<RapidSymbolData> _pList;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Internal;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -18,6 +19,18 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public List<TaskPanelItem> ToList()
         {
             return _list;
+        }
+
+        /// <summary>
+        /// Adds one task of the task panel; On and Off are the Auto and NotAuto states.
+        /// </summary>
+        public void OnRobEnum(RobTaskPanelItem item)
+        {
+            TaskPanelItem task = new TaskPanelItem();
+            task.TskName = item.name;
+            task.MotionTsk = item.motion != 0;
+            task.state = (TaskSelectionState)(int)item.state;
+            _list.Add(task);
         }
 
         List<TaskPanelItem> _list;

@@ -1,3 +1,5 @@
+using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
+
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
     /// <summary>

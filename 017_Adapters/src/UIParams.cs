@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -51,6 +52,11 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public List<UIParams> ToList()
         {
             return _list;
+        }
+
+        public void OnRobEnum(RobUIParams item)
+        {
+            _list.Add(new UIParams(item.name, item.Value));
         }
 
         List<UIParams> _list;

@@ -3,6 +3,7 @@
 // with the licences of the machine; the Guids are placeholders, as the tree holds none of them.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.LicenseValidatorLib
 {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0cab94c7-ecf3-4528-a9f7-9075421e4f87")]
@@ -16,7 +17,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.LicenseValidatorLib
     }
 
     [ComImport, Guid("6a0f3bd2-5d1e-4c8a-9b8f-2e47c51d0a93"), ClassInterface(ClassInterfaceType.None)]
-    public class LicenseValidatorClass
+    public class LicenseValidatorClass : ILicenseValidator
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void CheckAcquire([In, MarshalAs(UnmanagedType.BStr)] string function, [In, MarshalAs(UnmanagedType.BStr)] string version, out int pLicensed);
     }
 }

@@ -5,6 +5,7 @@
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     public enum RobCallType
@@ -138,17 +139,49 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib
     }
 
     [ComImport, Guid("b2938e99-de18-4500-aa70-5a8a1bf421e3"), ClassInterface(ClassInterfaceType.None)]
-    public class RobCfgClass
+    public class RobCfgClass : IRobCfg
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Load([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, [In] RobCfgLoadMode mode);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Validate([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, [In] RobCfgLoadMode mode, [MarshalAs(UnmanagedType.BStr)] out string pResult);
     }
 
     [ComImport, Guid("8bba1642-80d6-4697-8c6a-6b8a78407df7"), ClassInterface(ClassInterfaceType.None)]
-    public class RobCfgDomainClass
+    public class RobCfgDomainClass : IRobCfgDomain
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Reset([In] ref RobInParams rip);
     }
 
     [ComImport, Guid("4b51c74b-8c8b-4df7-af92-e25627da6e1c"), ClassInterface(ClassInterfaceType.None)]
-    public class RobCfgDomainTypeClass
+    public class RobCfgDomainTypeClass : IRobCfgDomainType
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetAttributes([In] ref RobInParams rip, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] out string[] pNames);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetAttributeInfo([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string attribute, out RobCfgAttributeInfo pInfo);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetAttributeType([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string attribute, out ushort pType);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetInstances([In] ref RobInParams rip, [MarshalAs(UnmanagedType.Interface)] out IRobEnumCfgInstances ppInstances);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetInstance([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string name, out int pId);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void CreateInstance([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string name, out int pId);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void DeleteInstance([In] ref RobInParams rip, [In] int id);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetInstanceReadOnly([In] ref RobInParams rip, [In] int id, out int pReadOnly);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetAttributeValue([In] ref RobInParams rip, [In] int id, [In, MarshalAs(UnmanagedType.BStr)] string attribute, [In] int index, [MarshalAs(UnmanagedType.Struct)] out object pValue);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void SetAttributeValue([In] ref RobInParams rip, [In] int id, [In, MarshalAs(UnmanagedType.BStr)] string attribute, [In] int index, [In, MarshalAs(UnmanagedType.Struct)] object value);
     }
 }

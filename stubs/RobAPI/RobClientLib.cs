@@ -5,6 +5,7 @@
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobClientLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     public enum RobCallType
@@ -61,12 +62,28 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobClientLib
     }
 
     [ComImport, Guid("a05a5cbd-1bb2-4276-a824-4fd2e4c61436"), ClassInterface(ClassInterfaceType.None)]
-    public class RobClientClass
+    public class RobClientClass : IRobClient
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Register([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string application, [In, MarshalAs(UnmanagedType.BStr)] string password, out int pUserId);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Logon([In] ref RobInParams rip, [In] int userId, [In] int local);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Logoff([In] ref RobInParams rip);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Unregister([In] ref RobInParams rip);
     }
 
     [ComImport, Guid("2d4a19f3-6a46-4f85-ad89-dc911cb3c487"), ClassInterface(ClassInterfaceType.None)]
-    public class RobUASClass
+    public class RobUASClass : IRobUAS
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetGrants([In] ref RobInParams rip, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] out string[] pNames, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] out string[] pValues);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetGrantConfiguration([In] ref RobInParams rip, [MarshalAs(UnmanagedType.BStr)] out string pXml);
     }
 }

@@ -1,11 +1,13 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI event log library, declared here
 // with only the members the adapters (017's EventLog) call. The library itself is part of the
 // controller software; the Guids are placeholders, as the tree holds none of its IIDs or CLSIDs.
-// The event log object also answers IRobSubscribe (the IID all RobAPI libraries share); its
-// message-written subscription is subscription type 0.
+// The event log object also answers IRobSubscribe (the IID all RobAPI libraries share, whose
+// members the adapters call through RobControllerLib's declaration); its message-written
+// subscription is subscription type 0.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobEventLogLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using FILETIME = System.Runtime.InteropServices.ComTypes.FILETIME;
 
@@ -69,8 +71,24 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobEventLogLib
         void ClearAll([In] ref RobInParams rip);
     }
 
-    [ComImport, Guid("7de9c785-938b-4805-baee-66057d53f332"), ClassInterface(ClassInterfaceType.None)]
-    public class RobEventLogClass
+    /// <summary>
+    /// IRobSubscribe of this library: same IID and members as every RobAPI library's.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("C430912F-0F5D-11D3-8500-00C04F8EC595")]
+    public interface IRobSubscribe
     {
+    }
+
+    [ComImport, Guid("7de9c785-938b-4805-baee-66057d53f332"), ClassInterface(ClassInterfaceType.None)]
+    public class RobEventLogClass : IRobEventLog, IRobSubscribe
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetMessages([In] ref RobInParams rip, [In] int sequenceNumber, [MarshalAs(UnmanagedType.Interface)] out IRobEnumEventLogMessages ppMessages);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Clear([In] ref RobInParams rip);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void ClearAll([In] ref RobInParams rip);
     }
 }

@@ -5,6 +5,7 @@
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using FILETIME = System.Runtime.InteropServices.ComTypes.FILETIME;
 
@@ -77,7 +78,31 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib
     }
 
     [ComImport, Guid("4bc4c352-3da4-4363-97fa-86f1c804ca32"), ClassInterface(ClassInterfaceType.None)]
-    public class RobFileBrowserClass
+    public class RobFileBrowserClass : IRobFileBrowser
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void ListDirectory([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string filter, [MarshalAs(UnmanagedType.Interface)] out IRobEnumFileEntries ppEntries);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void FileExists([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, out int pExists);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void DirectoryExists([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, out int pExists);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void CreateDirectory([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void RemoveDirectory([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, [In] int recursive);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void RemoveFile([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void CopyFile([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string source, [In, MarshalAs(UnmanagedType.BStr)] string destination);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void CopyDirectory([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string source, [In, MarshalAs(UnmanagedType.BStr)] string destination);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Move([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string source, [In, MarshalAs(UnmanagedType.BStr)] string destination);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void GetFile([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1)] out byte[] pData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void PutFile([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string path, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1)] byte[] data);
     }
 }

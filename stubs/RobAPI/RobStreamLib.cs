@@ -5,6 +5,7 @@
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobStreamLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     public enum RobCallType
@@ -44,7 +45,17 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobStreamLib
     }
 
     [ComImport, Guid("0b70618c-c8ab-47c1-836e-5194c9b37b37"), ClassInterface(ClassInterfaceType.None)]
-    public class RobStreamClass
+    public class RobStreamClass : IRobStream
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Init([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Open([In] ref RobInParams rip, [In, MarshalAs(UnmanagedType.BStr)] string name, [In] int access, [In] int flags, out int pHandle);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Read([In] ref RobInParams rip, [In] int handle, [In] int count, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1)] out byte[] pData);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Write([In] ref RobInParams rip, [In] int handle, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1)] byte[] data);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Close([In] ref RobInParams rip, [In] int handle);
     }
 }

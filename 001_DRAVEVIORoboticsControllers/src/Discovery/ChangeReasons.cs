@@ -11,6 +11,10 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
     {
         Collision = 0x40,
         Connection = 2,
+        /// <summary>
+        /// A controller was found: the reason of a new controller (New).
+        /// </summary>
+        Found = New,
         IPAddress = 7,
         Lan = 3,
         Lost = 0x80,

@@ -107,7 +107,7 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
 		private void OnNewController(object sender, NetworkWatcherEventArgs e)
 		{
 			// Only additions count; removals or changes of the same system id never signal.
-			if ((e.Reason == NetworkChange.Added) && (e.Controller.SystemId == _systemId))
+			if ((e.Reason == ChangeReasons.Found) && (e.Controller.SystemId == _systemId))
 			{
 				_event.Set();
 			}

@@ -5,7 +5,6 @@ using System.IO;
 
 namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
 {
-    using Internal;
 
     /// <summary>
     /// Public wrapper over the internal controller file system. Remote paths are resolved against

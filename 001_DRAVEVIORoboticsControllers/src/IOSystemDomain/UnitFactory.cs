@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DRAVEVIO.Robotics.Controllers.Internal;
-using DRAVEVIO.Robotics.Controllers.Schema;
 using System.Collections;
 
 namespace DRAVEVIO.Robotics.Controllers.IOSystemDomain

@@ -317,7 +317,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
                 }
                 // Mode, motor and enable writes all go through the local panel IO unit.
                 Url url = Url.Append(Url, "/IOSYSTEM/IOBUSES/Local/Panel");
-                using (IOUnit ioUnit = new IOUnit(url))
+                using (Adapters.IOUnit ioUnit = new Adapters.IOUnit(url))
                 {
                     ioUnit.WriteInputData(0, buttonPushMask, buttonsToWriteMask);
                 }
@@ -346,7 +346,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
                 buttonsToWriteMask = 4096;
             }
             Url url = Url.Append(Url, "/IOSYSTEM/IOBUSES/Local/Panel");
-            using (IOUnit ioUnit = new IOUnit(url))
+            using (Adapters.IOUnit ioUnit = new Adapters.IOUnit(url))
             {
                 ioUnit.WriteInputData(0, buttonPushMask, buttonsToWriteMask);
             }
@@ -374,7 +374,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             buttonsToWriteMask = 24;
 
             Url url = Url.Append(Url, "/IOSYSTEM/IOBUSES/Local/Panel");
-            using (IOUnit ioUnit = new IOUnit(url))
+            using (Adapters.IOUnit ioUnit = new Adapters.IOUnit(url))
             {
                 ioUnit.WriteInputData(0, buttonPushMask, buttonsToWriteMask);
             }

@@ -7,6 +7,6 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     internal interface IRapidSymbolSource : DRAVEVIO.Robotics.Controllers.Internal.IUrlBoundObject, DRAVEVIO.Robotics.Controllers.Internal.INamedObject
     {
         DRAVEVIO.Robotics.Url BlockUrl { get; }
-        DRAVEVIO.Robotics.Controllers.RapidDomain.RapidTask Task { get; }
+        DRAVEVIO.Robotics.Controllers.Internal.RapidTask Task { get; }
     }
 }

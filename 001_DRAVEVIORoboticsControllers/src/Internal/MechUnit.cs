@@ -198,13 +198,13 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 		{
 			get
 			{
-                // Unknown marks not-yet-loaded, so a unit the adapter really reports as Unknown is
+                // None marks not-yet-loaded, so a unit the adapter really reports as None is
                 // fetched again on each read.
-                if ( _type == MechanicalUnitType.Unknown )
+                if ( _type == MechanicalUnitType.None )
 				{
 					lock ( this )
 					{
-                        if ( _type == MechanicalUnitType.Unknown )
+                        if ( _type == MechanicalUnitType.None )
 						{
                             _type = (MechanicalUnitType) MechUnitAdapter.Type;
 						}

@@ -11,6 +11,7 @@ using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using DRAVEVIO.Robotics.Internal;
 
 using ComponentModel = System.ComponentModel;
+using String = System.String;
 
 namespace DRAVEVIO.Robotics.Controllers.Internal {
     /// <summary>

@@ -404,6 +404,14 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             Fill(newValue);
         }
 
+        /// <summary>
+        /// The array's text read back as a tree, one child per element of the first dimension.
+        /// </summary>
+        public DataNode ToStructure()
+        {
+            return new DataParser(ToString()).Parse();
+        }
+
 
         public void Fill(DataNode root)
         {

@@ -12,6 +12,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         StepMotion = 7,
         StepOut = 4,
         StepOver = 3,
-        Undefined = 0
+        Undefined = 0,
+        None = Undefined
     }
 }

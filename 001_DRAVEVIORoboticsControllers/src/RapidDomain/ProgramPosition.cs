@@ -1,5 +1,4 @@
 using System;
-using DRAVEVIO.Robotics.Controllers.SignalDomain;
 
 namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 {

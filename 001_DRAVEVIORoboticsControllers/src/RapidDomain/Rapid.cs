@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.Controllers.Adapters;
 using DRAVEVIO.Robotics.Controllers.Internal;
-using DRAVEVIO.Robotics.Controllers.RapidDomain.Search;
 
 namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 {

@@ -7,6 +7,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     {
         Clear = 2,
         Continue = 0,
-        Regain = 1
+        Regain = 1,
+        RegainNoClear = 3
     }
 }

@@ -6,6 +6,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     public enum StartCheck
     {
         CallChain = 1,
-        None = 0
+        None = 0,
+        SyntaxProgPanel = 2
     }
 }

@@ -7,6 +7,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     {
         Cycle = 0,
         Immediate = 2,
-        Instruction = 1
+        Instruction = 1,
+        Stop = Immediate
     }
 }

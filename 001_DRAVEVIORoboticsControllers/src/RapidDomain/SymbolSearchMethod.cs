@@ -14,5 +14,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     /// Search within the scope of where declared.
     /// </summary>
     Scope,
+
+    Global,
   }
 }

@@ -9,6 +9,10 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
   public enum SymbolTypes
   {
     NoSymbol   = 0,
+    /// <summary>
+    /// A record type declaration (RECORD ... ENDRECORD).
+    /// </summary>
+    RecordTypeDeclaration = 0x2,
     Constant   = 0x10,
     Variable   = 0x20,
     Persistent = 0x40,
@@ -24,6 +28,14 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     /// <summary>
     /// RapidData is 0x70, which is Constant | Variable | Persistent.
     /// </summary>
-    RapidData  = 0x70
+    RapidData  = 0x70,
+    /// <summary>
+    /// A task persistent (TASK PERS), which the controller reports apart from the shared ones.
+    /// </summary>
+    TaskPersistent = 0x8000,
+    /// <summary>
+    /// Any kind of symbol.
+    /// </summary>
+    Any        = 0xffff
   }
 }

@@ -306,7 +306,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 					properties.InUse = false;
 					properties.LocalSymbols = true;
 					properties.Recursive = true;
-					properties.SearchMethod = SymbolSearchMethod.Global;
+					properties.SearchMethod = SymbolSearchMethod.Block;
 					properties.Types = SymbolTypes.Constant | SymbolTypes.Persistent | SymbolTypes.Variable;
 
 					RapidSymbol[] symbols = this.SearchRapidSymbol(properties, string.Empty, rapidData[0]);
@@ -513,19 +513,19 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 		{
 			string argument = null;
 
-			if (regain < RegainMode.Clear || regain > RegainMode.RegainNoClear)
+			if (regain < RegainMode.Continue || regain > RegainMode.Clear)
 			{
 				argument = "regain";
 			}
-			else if (execution < ExecutionMode.None || execution > ExecutionMode.StepOver) 
+			else if (execution < ExecutionMode.Continuous || execution > ExecutionMode.StepMotion) 
 			{
 				argument = "execution";
 			}
-			else if (cycle < ExecutionCycle.AsIs || cycle > ExecutionCycle.Cycles)
+			else if (cycle < ExecutionCycle.AsIs || cycle > ExecutionCycle.Max)
 			{
 				argument = "cycle";
 			}
-			else if (check < StartCheck.None || check > StartCheck.SyntaxProgPanel)
+			else if (check < StartCheck.None || check > StartCheck.CallChain)
 			{
 				argument = "check";
 			}
@@ -569,8 +569,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 
 		public void Stop(StopMode mode)
 		{
-			// Accepts only modes from Instruction through Stop.
-			if (mode < StopMode.Instruction || mode > StopMode.Stop)
+			// Accepts only modes from Cycle through Immediate.
+			if (mode < StopMode.Cycle || mode > StopMode.Immediate)
 			{
 				throw new ArgumentOutOfRangeException("mode");
 			}

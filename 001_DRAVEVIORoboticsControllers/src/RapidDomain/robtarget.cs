@@ -9,7 +9,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     /// Target made of position, orientation, configuration and external axes, in that fixed order.
     /// </summary>
     [Serializable]
-    public struct RobTarget : IRapidData
+    public partial struct RobTarget : IRapidData
     {
         public Pos Trans;
         public Orient Rot;

@@ -10,7 +10,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL
    /// device: its children, and the attribute values of its instances. Each read borrows a pooled
    /// adapter of the controller.
    /// </summary>
-   internal abstract class DataAccessObject : UrlBoundObject
+   internal abstract class DataAccessObject : UrlBoundObject, IDisposable
    {
       private Controller _controller;
 
@@ -26,6 +26,13 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL
          {
             return _controller;
          }
+      }
+
+      /// <summary>
+      /// Nothing is held between reads, so there is nothing to release.
+      /// </summary>
+      public virtual void Dispose()
+      {
       }
 
       protected List<string> GetChildren()

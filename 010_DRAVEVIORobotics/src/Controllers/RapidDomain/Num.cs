@@ -60,6 +60,79 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 			}
 		}
 
+		#region 001 RAPID DATA INTERFACE
+		/// <summary>
+		/// The value with every field zero.
+		/// </summary>
+		public static Num Empty
+		{
+			get { return new Num(); }
+		}
 
+		public static RapidDataType GetDataType(Controller controller)
+		{
+			return controller.Rapid.GetRapidDataType(BlockUrl.Create("RAPID/num"));
+		}
+
+		public static Num Parse(string value)
+		{
+			Num result = new Num();
+			result.Fill2(value);
+			return result;
+		}
+
+		public static bool TryParse(string value, out Num result)
+		{
+			try
+			{
+				result = Parse(value);
+				return true;
+			}
+			catch
+			{
+				result = Empty;
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// The node is written back as RAPID text, which FillFromString reads.
+		/// </summary>
+		[Obsolete("Use Fill2(DataNode) instead.")]
+		public void Fill(DataNode root)
+		{
+			FillFromString(new DataFormatter(root).ToString());
+		}
+
+		[Obsolete("Use Fill2(string) instead.")]
+		public void Fill(string value)
+		{
+			FillFromString(value);
+		}
+
+		public void FillFromString2(string newValue)
+		{
+			Fill2(newValue);
+		}
+
+		public void Fill2(DataNode root)
+		{
+			Fill2(new DataFormatter(root).ToString());
+		}
+
+		/// <summary>
+		/// Any text that is not a valid Num throws RapidDataFormatException, and the value is left
+		/// as it was.
+		/// </summary>
+		public void Fill2(string value)
+		{
+			FillFromString(value);
+		}
+
+		public DataNode ToStructure()
+		{
+			return new DataParser(ToString()).Parse();
+		}
+		#endregion
 	}
 }

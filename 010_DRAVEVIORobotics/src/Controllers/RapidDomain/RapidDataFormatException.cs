@@ -49,5 +49,25 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             : base(exception, method, location, additionalinfo)
         {
         }
+
+        /// <summary>
+        /// Construct an instance of the RapidDataFormatException class, as 001's RAPID value types
+        /// throw it
+        /// </summary>
+        /// <param name="message">Message describing the error</param>
+        public RapidDataFormatException(string message)
+            : base(message)
+        {
+        }
+
+        /// <summary>
+        /// Construct an instance of the RapidDataFormatException class
+        /// </summary>
+        /// <param name="message">Message describing the error</param>
+        /// <param name="innerException">Exception that caused the failure</param>
+        public RapidDataFormatException(string message, System.Exception innerException)
+            : base(message, innerException)
+        {
+        }
     }
 }
