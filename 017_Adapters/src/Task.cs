@@ -2,6 +2,7 @@ using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib;
+using RobRapidLib = DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters
 {
@@ -100,7 +101,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             RobInParams rip = NewRip();
             try
             {
-                ((IRobExecution)_task).Start(ref rip, (RobRegainMode)regain, (RobExecutionMode)execution, (uint)cycle, (RobStartPreCheck)check);
+                ((IRobExecution)_task).Start(ref rip, (RobRapidLib.RobRegainMode)regain, (RobExecutionMode)execution, (uint)cycle, (RobRapidLib.RobStartPreCheck)check);
             }
             catch (COMException ex)
             {
@@ -112,7 +113,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         public void Stop(int mode)
         {
             RobInParams rip = NewRip();
-            ((IRobExecution)_task).Stop(ref rip, (RobStopMode)mode);
+            ((IRobExecution)_task).Stop(ref rip, (RobRapidLib.RobStopMode)mode);
         }
 
         public void ResetProgramPointer()

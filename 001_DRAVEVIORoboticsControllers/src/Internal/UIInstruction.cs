@@ -77,7 +77,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 
   internal class UIInstruction : ControllerBoundObject
   {
-    internal UIInstruction(DRAVEVIO.Robotics.Controllers.Controller controller)
+    internal UIInstruction(DRAVEVIO.Robotics.Controllers.Internal.Controller controller)
       : base(controller)
     {
     }

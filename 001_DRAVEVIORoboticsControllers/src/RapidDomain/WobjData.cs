@@ -140,7 +140,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             string robhold = Robhold.ToString().ToUpper();
             string ufprog = Ufprog.ToString().ToUpper();
             // The unit name is wrapped in double quotes, so an empty name is written as "".
-            string ufmec = String.Format(formatProvider, "\"{0}\"", Ufmec);
+            string ufmec = string.Format(formatProvider, "\"{0}\"", Ufmec);
 
             // Field order here must match the child order read by Fill2: robhold, ufprog, ufmec,
             // uframe, oframe.
@@ -165,7 +165,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             // case.
             bool robhold = bool.Parse(root.Children[0].Value);
             bool ufprog = bool.Parse(root.Children[1].Value);
-            string ufmec = root.Children[2].Value.Trim();
+            string ufmec = String.Trim(root.Children[2].Value.Trim());
             Pose uframe = new Pose();
             uframe.Fill(root.Children[3]);
             Pose oframe = new Pose();
@@ -204,7 +204,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                 IFormatProvider formatProvider = CultureInfo.InvariantCulture;
                 bool robhold = bool.Parse(root.Children[0].Value);
                 bool ufprog = bool.Parse(root.Children[1].Value);
-                string ufmec = root.Children[2].Value.Trim();
+                string ufmec = String.Trim(root.Children[2].Value.Trim());
                 Pose uframe = new Pose();
                 uframe.Fill2(root.Children[3]);
                 Pose oframe = new Pose();

@@ -21,6 +21,15 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         /// </summary>
         public static readonly JointTarget Undefined = UndefinedJointTarget();
 
+        /// <summary>
+        /// A joint target of the given robot and external axes.
+        /// </summary>
+        public JointTarget(RobJoint robAx, ExtJoint extAx)
+        {
+            RobAx = robAx;
+            ExtAx = extAx;
+        }
+
 
         /// <summary>
         /// Get an undefined JointTarget as readonly.
