@@ -8,7 +8,6 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         AsIs = -3,
         Forever = -1,
         Max = 0x7fff,
-        Cycles = Max,
         None = 0,
         Once = 1,
         Undefined = -2

@@ -12,7 +12,6 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         StepMotion = 7,
         StepOut = 4,
         StepOver = 3,
-        Undefined = 0,
-        None = Undefined
+        Undefined = 0
     }
 }

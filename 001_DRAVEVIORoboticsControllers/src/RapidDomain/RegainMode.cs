@@ -7,7 +7,6 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     {
         Clear = 2,
         Continue = 0,
-        Regain = 1,
-        RegainNoClear = 3
+        Regain = 1
     }
 }

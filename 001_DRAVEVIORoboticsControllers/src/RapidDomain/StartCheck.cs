@@ -6,7 +6,6 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     public enum StartCheck
     {
         CallChain = 1,
-        None = 0,
-        SyntaxProgPanel = 2
+        None = 0
     }
 }

@@ -7,7 +7,6 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     {
         Cycle = 0,
         Immediate = 2,
-        Instruction = 1,
-        Stop = Immediate
+        Instruction = 1
     }
 }

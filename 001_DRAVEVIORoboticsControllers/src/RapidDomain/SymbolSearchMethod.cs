@@ -14,7 +14,5 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
     /// Search within the scope of where declared.
     /// </summary>
     Scope,
-
-    Global,
   }
 }
