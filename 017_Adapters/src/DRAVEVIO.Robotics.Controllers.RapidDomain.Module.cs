@@ -40,7 +40,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             ModuleAttributes attributes = ModuleAttributes.None;
             if (props.pProps != System.IntPtr.Zero)
             {
-                RobRapidLib.RobModule module = (RobRapidLib.RobModule)Marshal.PtrToStructure(props.pProps, typeof(RobRapidLib.RobModule));
+                RobRapidLib.RobModule module = SymbolFactory.Read<RobRapidLib.RobModule>(props.pProps);
                 if (module.sysmod != 0) attributes |= ModuleAttributes.System;
                 if (module.encode != 0) attributes |= ModuleAttributes.Encoded;
                 if (module.noview != 0) attributes |= ModuleAttributes.NoView;

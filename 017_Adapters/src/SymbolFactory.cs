@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
@@ -147,11 +148,32 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         }
 
         /// <summary>
-        /// The properties block is the controller's memory, copied out as the kind's struct.
+        /// The properties block is the controller's memory, copied out as the kind's struct. It is
+        /// read field by field, as Mono's PtrToStructure cannot convert BSTR fields.
         /// </summary>
-        private static T Read<T>(IntPtr pProps)
+        internal static T Read<T>(IntPtr pProps)
         {
-            return (T)Marshal.PtrToStructure(pProps, typeof(T));
+            object props = default(T);
+            foreach (FieldInfo field in typeof(T).GetFields())
+            {
+                IntPtr at = pProps + (int)Marshal.OffsetOf(typeof(T), field.Name);
+                Type type = field.FieldType.IsEnum ? Enum.GetUnderlyingType(field.FieldType) : field.FieldType;
+                object value;
+                if (type == typeof(string))
+                    value = Marshal.ReadIntPtr(at) == IntPtr.Zero ? null : Marshal.PtrToStringBSTR(Marshal.ReadIntPtr(at));
+                else if (type == typeof(int[]))
+                {
+                    int[] array = new int[((MarshalAsAttribute)field.GetCustomAttributes(typeof(MarshalAsAttribute), false)[0]).SizeConst];
+                    Marshal.Copy(at, array, 0, array.Length);
+                    value = array;
+                }
+                else if (type == typeof(short))
+                    value = Marshal.ReadInt16(at);
+                else
+                    value = type == typeof(uint) ? (object)(uint)Marshal.ReadInt32(at) : Marshal.ReadInt32(at);
+                field.SetValue(props, field.FieldType.IsEnum ? Enum.ToObject(field.FieldType, value) : value);
+            }
+            return (T)props;
         }
 
         List<RapidSymbolData> _pList;

@@ -1,7 +1,6 @@
 using System;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Dcl;
-using DRAVEVIO.Robotics.Dcl.Rapid;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using DRAVEVIO.Robotics.Tps;
@@ -12,7 +11,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 	/// <summary>
 	/// The Rapid data form
 	/// </summary>
-	public class FpRapidData : DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog, IWrapperHelper
+	public class FpRapidData : DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog, IWrapperHelper
 	{
 		/// <summary>
 		/// Set only when the variable is an array; it lists the elements and raises
@@ -42,7 +41,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
 				_wrapHelper = new WrapperHelper(this);
 				_wrapHelper.CheckDataNull(rapidData);
-				RapidDataInfo rdi = _wrapHelper.GetRapidData(rapidData);
+				RapidData rdi = _wrapHelper.GetRapidData(rapidData);
 				if (rdi.IsArray)
 				{
 					_internalUIA = new DRAVEVIO.Robotics.Tps.Controls.TpsCtrlRapidDataArrayElements();
@@ -82,7 +81,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
 				_wrapHelper = new WrapperHelper(this);
 				_wrapHelper.CheckDataNull(rapidData);
-				RapidDataInfo rdi = _wrapHelper.GetRapidData(rapidData);
+				RapidData rdi = _wrapHelper.GetRapidData(rapidData);
 				if (rdi.IsArray)
 				{
 					// The index is checked against the array before the edit dialog receives it.
@@ -198,7 +197,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
 		#region IWrapperHelper Members
 
-		DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
+		DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
 		{
 			get
 			{
@@ -261,7 +260,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 			_internalUI.Closed -= new EventHandler(_internalUIArrayElement_Closed);
 			// An empty new value means nothing was entered, and the list keeps the old element
 			// value.
-			if (_internalUI.NewValueAsString != String.Empty)
+			if (_internalUI.NewValueAsString != string.Empty)
 			{
 				_internalUIA.UpdateSelectedElement(_internalUI.NewValueAsString);
 			}

@@ -12,7 +12,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 	/// <summary>
 	/// The Calibrate Tool form
 	/// </summary>
-	public class FpToolCalibration : DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog, IWrapperHelper
+	public class FpToolCalibration : DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog, IWrapperHelper
 	{
 		private DRAVEVIO.Robotics.Tps.Calibration.TpsCtrlToolCalib _internalUI;
 		private WrapperHelper _wrapHelper;
@@ -127,7 +127,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
 		#region IWrapperHelper Members
 
-		DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
+		DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
 		{
 			get
 			{

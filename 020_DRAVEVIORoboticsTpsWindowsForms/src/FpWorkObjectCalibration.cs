@@ -1,7 +1,4 @@
 using System;
-using Dcl.Base;
-using Dcl.Data.Calibration;
-using Dcl.Data;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Dcl;
 using DRAVEVIO.Robotics.Controllers;
@@ -17,7 +14,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 	/// <summary>
 	/// The Calibrate Workobject form
 	/// </summary>
-	public class FpWorkObjectCalibration : DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog, IWrapperHelper
+	public class FpWorkObjectCalibration : DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog, IWrapperHelper
 	{
 		private DRAVEVIO.Robotics.Tps.Calibration.TpsCtrlWorkObjectCalib _internalUI;
 		private WrapperHelper _wrapHelper;
@@ -129,7 +126,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
 		#region IWrapperHelper Members
 
-		DRAVEVIO.Robotics.GTPU.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
+		DRAVEVIO.Robotics.Tps.Windows.Forms.GTPUMasterDialog IWrapperHelper.Dialog
 		{
 			get
 			{

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Dcl;
-using DRAVEVIO.Robotics.Dcl.Rapid;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using System.Text;
 
@@ -125,30 +124,34 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         [SuppressMessage("Microsoft.Performance", "CA1804:RemoveUnusedLocals", MessageId = "symbol", Justification = "This file is partner code, refactoring not authorized")]
         [SuppressMessage("Microsoft.Performance", "CA1804:RemoveUnusedLocals", MessageId = "dataType", Justification = "This file is partner code, refactoring not authorized")]
         [SuppressMessage("Microsoft.Performance", "CA1804:RemoveUnusedLocals", MessageId = "modIndex", Justification = "This file is partner code, refactoring not authorized")]
-        public RapidDataInfo GetRapidData(RapidData data)
+        public RapidData GetRapidData(RapidData data)
         {
             RapidDataType symbol = null;
 
             try
             {
-                using (RapidDataBrowser rapidDataBrowser = new RapidDataBrowser())
+                // The pendant's data browser is 001's symbol search: the block the data is
+                // declared in (its task, module or routine) is searched for data of that name.
                 {
-                    StringBuilder nameBuilder = new StringBuilder("RAPID/");
-                    for (int i = 0; i < data.Scope.Length; ++i)
+                    string[] scope = data.Symbol.Scope;
+                    Task task = data.Controller.Rapid.GetTask(scope[0]);
+                    IRapidSymbol block = task;
+                    if (scope.Length > 1)
                     {
-                        nameBuilder.Append(data.Scope[i]);
-                        if (i != data.Scope.Length - 1)
-                        {
-                            nameBuilder.Append('/');
-                        }
+                        block = task.GetModule(scope[1]);
                     }
-                    RapidDataInfoCollection rapidData = rapidDataBrowser.GetRapidDataByRegularExpresion(nameBuilder.ToString(), data.Name, false, true, SymbolSearchMethod.Local);
-                    // The data type object is disposed in finally, whether or not a match was
-                    // found.
-                    symbol = data.DataType;
-                    foreach (RapidDataInfo curRapidData in rapidData)
+                    if (scope.Length > 2)
                     {
-                        if (curRapidData.DataType == symbol.Name)
+                        block = ((Module)block).GetRoutine(scope[2]);
+                    }
+                    RapidSymbolSearchProperties properties = RapidSymbolSearchProperties.CreateDefaultForData(false);
+                    properties.Types |= SymbolTypes.TaskPersistent;
+                    RapidSymbol[] rapidData = block.SearchRapidSymbol(properties, string.Empty, "^" + data.Name + "$");
+                    symbol = data.Controller.Rapid.GetRapidDataType(data.Symbol);
+                    foreach (RapidSymbol curSymbol in rapidData)
+                    {
+                        RapidData curRapidData = task.GetRapidData(curSymbol);
+                        if (curRapidData.RapidType == symbol.Name)
                         {
                             return curRapidData;
                         }
@@ -160,16 +163,9 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
             {
                 ExceptionHelp.ReThrowException(this, "Parent_OnClosed", exception);
             }
-            finally
-            {
-                if (symbol != null)
-                {
-                    symbol.Dispose();
-                }
-            }
             // This is reached only when a GeneralException was handed to ExceptionHelp without
-            // being thrown, and it returns an empty RapidDataInfo.
-            return new RapidDataInfo();
+            // being thrown.
+            return null;
         }
 
         #region Check Utilities
@@ -178,18 +174,18 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         /// number of indexes must equal the number of dimensions, from 1 to 3. Any failure goes
         /// through ExceptionHelp.GenerateException.
         /// </summary>
-        public void CheckArrayIndex(RapidDataInfo info, int[] arrayIndex)
+        public void CheckArrayIndex(RapidData info, int[] arrayIndex)
         {
             try
             {
-                switch (info.Dimensions.Length)
+                switch (info.Symbol.GetArrayDimensions().Length)
                 {
                     case 1:
-                        if (info.Dimensions.Length == 1)
+                        if (info.Symbol.GetArrayDimensions().Length == 1)
                         {
                             if (arrayIndex.Length == 1)
                             {
-                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Dimensions[0])
+                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Symbol.GetArrayDimensions()[0])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
@@ -206,15 +202,15 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
                         break;
                     case 2:
-                        if (info.Dimensions.Length == 2)
+                        if (info.Symbol.GetArrayDimensions().Length == 2)
                         {
                             if (arrayIndex.Length == 2)
                             {
-                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Dimensions[0])
+                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Symbol.GetArrayDimensions()[0])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
-                                if (arrayIndex[1] < 1 || arrayIndex[1] > info.Dimensions[1])
+                                if (arrayIndex[1] < 1 || arrayIndex[1] > info.Symbol.GetArrayDimensions()[1])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
@@ -231,19 +227,19 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
                         break;
                     case 3:
-                        if (info.Dimensions.Length == 3)
+                        if (info.Symbol.GetArrayDimensions().Length == 3)
                         {
                             if (arrayIndex.Length == 3)
                             {
-                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Dimensions[0])
+                                if (arrayIndex[0] < 1 || arrayIndex[0] > info.Symbol.GetArrayDimensions()[0])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
-                                if (arrayIndex[1] < 1 || arrayIndex[1] > info.Dimensions[1])
+                                if (arrayIndex[1] < 1 || arrayIndex[1] > info.Symbol.GetArrayDimensions()[1])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
-                                if (arrayIndex[2] < 1 || arrayIndex[2] > info.Dimensions[2])
+                                if (arrayIndex[2] < 1 || arrayIndex[2] > info.Symbol.GetArrayDimensions()[2])
                                 {
                                     throw new ArgumentOutOfRangeException("data", "Array index not correct");
                                 }
@@ -294,10 +290,10 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
             try
             {
-                symbol = data.DataType;
+                symbol = data.Controller.Rapid.GetRapidDataType(data.Symbol);
                 if (symbol.Name != dataType)
                 {
-                    throw new ArgumentException(String.Format("Parameter 'data' is not of type '{0}', it is of type '{1}'", dataType, symbol.Name));
+                    throw new ArgumentException(string.Format("Parameter 'data' is not of type '{0}', it is of type '{1}'", dataType, symbol.Name));
                 }
             }
             catch (System.Exception exception)
@@ -306,11 +302,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
             }
             finally
             {
-                if (symbol != null)
-                {
-                    symbol.Dispose();
-                    symbol = null;
-                }
+                symbol = null;
             }
         }
         #endregion

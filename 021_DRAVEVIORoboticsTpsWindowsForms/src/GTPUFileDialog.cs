@@ -7,7 +7,11 @@ using System;
 
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Dcl;
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
+// The controller's device kinds as 001 gives them (Local: its RAM disk).
+using StorageDeviceType = System.IO.DriveType;
 using System.Collections.Generic;
 
 
@@ -398,12 +402,12 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         // and the later string concatenations rely on that separator.
         path = path.TrimEnd(new char[] { '/', '\\' }) + "/";
 
-        _dclFileSystem.CurrentDirectory = path;
+        _dclFileSystem.RemoteDirectory = path;
 
         _lvFiles.Items.Clear();
 
-        DclFileInfo[] files = null;
-        _dclFileSystem.GetFiles(string.Empty, out files);
+        ControllerFileSystemInfo[] files = null;
+        files = _dclFileSystem.GetFilesAndDirectories("*");
 
         if (files != null) {
           _lvFiles.SuspendLayout();
@@ -412,9 +416,9 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
           string textFolder = _tpsRM.GetString("COMMON_TXT_FDLGFOLDERTYPE");
 
-          foreach (DclFileInfo fi in files) {
+          foreach (ControllerFileSystemInfo fi in files) {
             //Add folders
-            if ((fi.Type == FileType.Directory) && (!fi.Name.StartsWith("."))) {
+            if ((fi is ControllerDirectoryInfo) && (!fi.Name.StartsWith("."))) {
               ListViewItem lvi = new ListViewItem(fi.Name);
               lvi.SubItems.Add(textFolder);
               lvi.ImageIndex = 0;
@@ -423,7 +427,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
             }
 
             //Add file 
-            else if ((fi.Type == FileType.File)) {
+            else if ((fi is ControllerFileInfo)) {
               dirs.Add(fi);
             }
           }
@@ -437,7 +441,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
           dirs.Sort(new DclFileInfoComparer());
 
-          foreach (DclFileInfo fi in dirs) {
+          foreach (ControllerFileSystemInfo fi in dirs) {
             // A filter entry of "." (from "*.*" once '*' is removed) matches every file. Any other
             // entry is matched as an upper-case suffix of the name.
             if (IsFileTypeOfFilterType(fi.Name)) {
@@ -492,7 +496,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
     }
 
     void ListDevices() {
-      List<StorageDeviceInfo> list = _dclController.GetStorageDevices(_showAllDevices);
+      List<StorageDeviceInfo> list = new List<StorageDeviceInfo>(_dclFileSystem.GetStorageDevices());
       // With no devices, the previous list items stay in place.
       if (list.Count > 0) {
         _lvFiles.SuspendLayout();
@@ -529,13 +533,12 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
     string GetDeviceText(StorageDeviceInfo devInfo) {
       string loclaizedMediaName;
 
-      switch (devInfo.Type) {
-        case StorageDeviceType.Local:
+      switch (devInfo.DriveType) {
+        case StorageDeviceType.Ram:
           loclaizedMediaName = _tpsRM.GetString("COMMON_TXT_REMOVABLE");
           break;
 
-        case StorageDeviceType.Mounted:
-        case StorageDeviceType.Internal:
+        case StorageDeviceType.Fixed:
           loclaizedMediaName = _tpsRM.GetString("COMMON_TXT_HARDDRIVE");
           break;
 
@@ -560,13 +563,12 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
       int imgIdx = 15;
 
       if (devInfo.Enabled) {
-        switch (devInfo.Type) {
-          case StorageDeviceType.Local:
+        switch (devInfo.DriveType) {
+          case StorageDeviceType.Ram:
             imgIdx = 9;     //Local (Non shared device) image
             break;
 
-          case StorageDeviceType.Mounted:
-          case StorageDeviceType.Internal:
+          case StorageDeviceType.Fixed:
             imgIdx = 10;    //Mounted (Device shared with Master) image
             break;
 
@@ -583,13 +585,12 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         }
       }
       else {
-        switch (devInfo.Type) {
-          case StorageDeviceType.Local:
+        switch (devInfo.DriveType) {
+          case StorageDeviceType.Ram:
             imgIdx = 13;    //Disabled Local (Non shared device) image
             break;
 
-          case StorageDeviceType.Mounted:
-          case StorageDeviceType.Internal:
+          case StorageDeviceType.Fixed:
             imgIdx = 14;    //Disabled Mounted (Device shared with Master) image
             break;
 
@@ -760,12 +761,12 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
       try {
 
-        _dclController.GetEnvVariable("HOME", ref homePath);
+        homePath = _dclController.GetEnvironmentVariable("HOME");
 
         if (homePath != string.Empty) {
-          if (_dclFileSystem.DirectoryExists(homePath)) {
-            _dclFileSystem.CurrentDirectory = homePath;
-            TraverseDirectory(_dclFileSystem.CurrentDirectory);
+          if (_dclFileSystem.DirectoryExists(FileSystem.Prefix + homePath)) {
+            _dclFileSystem.RemoteDirectory = homePath;
+            TraverseDirectory(_dclFileSystem.RemoteDirectory);
           }         
         }
         else {
@@ -793,8 +794,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
           }
 
           // The path is joined without a separator. This relies on CurrentDirectory ending with
-          // '/', as set in TraverseDirectory.
-          if (_dclFileSystem.DirectoryExists(_dclFileSystem.CurrentDirectory +
+          // '/', as set in TraverseDirectory. (001's FileSystem joins a name to RemoteDirectory.)
+          if (_dclFileSystem.DirectoryExists(
                              ap.SelectedText)) {
             e.Cancel = true;
             GTPUMessageBox.Show(this, null, string.Format(_tpsRM.GetString(
@@ -813,8 +814,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
       AlphaPad ap = (AlphaPad)sender;
       if (ap.DialogResult == DialogResult.OK) {
         try {
-          _dclFileSystem.CreateDirectory(_dclFileSystem.CurrentDirectory + ap.SelectedText);
-          TraverseDirectory(_dclFileSystem.CurrentDirectory);
+          _dclFileSystem.CreateDirectory(ap.SelectedText);
+          TraverseDirectory(_dclFileSystem.RemoteDirectory);
         }
         catch (Exception ex_generic) {
           ExceptionHandler.HandleException(this, "Alphapad_New_Closed", ex_generic);
@@ -828,8 +829,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
     void _miUp_Click(object sender, EventArgs e) {
       //Will return '' in case of root directory
-      if (_dclFileSystem.MoveUp() != string.Empty) {
-        TraverseDirectory(_dclFileSystem.CurrentDirectory);
+      if (MoveUp() != string.Empty) {
+        TraverseDirectory(_dclFileSystem.RemoteDirectory);
       }
       else {
         //Go to device list from root folder
@@ -856,7 +857,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
       _filterIndex = _cbFilter.SelectedIndex + 1;
       SetCurrentFilter();
       if (_currentPath != string.Empty) {
-        TraverseDirectory(_dclFileSystem.CurrentDirectory);
+        TraverseDirectory(_dclFileSystem.RemoteDirectory);
       }
       else {
         ListDevices();
@@ -868,13 +869,13 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
       _selItem = _lvFiles.SelectedItem;
       if (_selItem != null) {
 
-        if (_selItem.Tag is DclFileInfo) {
-          DclFileInfo dclFileInfo = (DclFileInfo)_selItem.Tag;
+        if (_selItem.Tag is ControllerFileSystemInfo) {
+          ControllerFileSystemInfo dclFileInfo = (ControllerFileSystemInfo)_selItem.Tag;
 
-          if (dclFileInfo.Type == FileType.Directory) {
-            TraverseDirectory(string.Format("{0}{1}/", dclFileInfo.Path, dclFileInfo.Name));
+          if (dclFileInfo is ControllerDirectoryInfo) {
+            TraverseDirectory(string.Format("{0}/", dclFileInfo.FullName));
           }
-          else if (dclFileInfo.Type == FileType.File) {
+          else if (dclFileInfo is ControllerFileInfo) {
             _tbSelected.Text = dclFileInfo.Name;
             ActionItem.Enabled = true;
           }
@@ -901,7 +902,19 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
     void CreateDcl() {
       _dclController = new Controller();
-      _dclFileSystem = new FileSystem();
+      _dclFileSystem = _dclController.FileSystem;
+    }
+
+    /// <summary>
+    /// Moves the current directory one folder up and returns it; returns '' in a device's root
+    /// folder (001's FileSystem has no MoveUp).
+    /// </summary>
+    string MoveUp() {
+      string path = _dclFileSystem.RemoteDirectory.TrimEnd('/');
+      int index = path.LastIndexOf('/');
+      if (index <= path.IndexOf('/')) return string.Empty;
+      _dclFileSystem.RemoteDirectory = path.Substring(0, index + 1);
+      return _dclFileSystem.RemoteDirectory;
     }
 
     void RemoveDcl() {
@@ -918,7 +931,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
     }
 
     protected internal string[] GetDeviceNames() {
-      List<StorageDeviceInfo> list = _dclController.GetStorageDevices(_showAllDevices);
+      List<StorageDeviceInfo> list = new List<StorageDeviceInfo>(_dclFileSystem.GetStorageDevices());
       string[] deviceNames = new string[list.Count];
       for (int i = 0; i < list.Count; i++) deviceNames[i] = list[i].Name;
       return deviceNames;
@@ -984,7 +997,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
     protected override void OnLoad(EventArgs e) {
       // The controller's current directory is read before any traversal, because TraverseDirectory
       // changes it.
-      string initalPath = _dclFileSystem.CurrentDirectory;
+      string initalPath = _dclFileSystem.RemoteDirectory;
 
       if (_initialDirectory != string.Empty)
         TraverseDirectory(_initialDirectory);
@@ -1012,7 +1025,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
       int IComparer.Compare(object x, object y) {
         // Uses invariant, case-insensitive name order, so results are the same under any UI
         // culture.
-        return _iComp.Compare(((DclFileInfo)x).Name, ((DclFileInfo)y).Name);
+        return _iComp.Compare(((ControllerFileSystemInfo)x).Name, ((ControllerFileSystemInfo)y).Name);
       }
     }
   }

@@ -5,11 +5,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DRAVEVIO.Robotics;
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
 using DRAVEVIO.Robotics.WinCore.TPAppFwk.Base;
 
 namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
-#if GTPU_FILE_DIALOG // the file dialogs build with GTPUFileDialog.cs (it needs the Controllers assembly)
     [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification="The field sizeHandle is disposed in the Destroy method (detached dialog forms)")]
     public sealed class GTPUFolderBrowserDialog : GTPUFileDialog {
         private string _selectedPath;
@@ -79,7 +80,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
         private string _getFileName(){
             if (_selItem == null) 
                 return String.Empty;
-            Dcl.DclFileInfo info = _selItem.Tag as Dcl.DclFileInfo;
+            ControllerFileSystemInfo info = _selItem.Tag as ControllerFileSystemInfo;
             if (info == null) 
                 return String.Empty;
             return GetFileName(info.FullName);
@@ -207,8 +208,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
                 // name is forced to start with '/', so it lands at that directory's root and not
                 // inside it.
                 if (path2 == ""){
-                    using (Dcl.FileSystem fs = new Dcl.FileSystem()){
-                        path2 = fs.CurrentDirectory;
+                    using (FileSystem fs = new Controller().FileSystem){
+                        path2 = fs.RemoteDirectory;
                         if (sb[0] != '/'){
                             sb.Insert(0, "/");
                         }
@@ -258,7 +259,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
         /// </summary>
         protected override void ActionItem_Click(object sender, EventArgs e){
             if (_overwritePrompt){
-                using (Dcl.FileSystem fs = new Dcl.FileSystem()){
+                using (FileSystem fs = new Controller().FileSystem){
                     string path = FileName;
                     if (fs.FileExists(path) || path.StartsWith("/USB") && System.IO.File.Exists(path)) {
                         // The "ctrl:" prefix (5 characters) is stripped only for the text shown in
@@ -281,7 +282,6 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
             base.ActionItem_Click(sender, e);
         }
     }
-#endif
     //----------------------------------------------------------------------------------
     [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification="The field sizeHandle is disposed in the Destroy method (detached dialog forms)")]
     public class GTPUMasterDialog_Input1 : GTPUMasterDialog {

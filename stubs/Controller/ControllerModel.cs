@@ -84,11 +84,12 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		}
 
 		/// <summary>
-		/// Data/ beside this assembly: the files shipped with the stand-in.
+		/// Data/ beside this assembly: the files shipped with the stand-in (CodeBase: the test runner
+		/// runs a shadow copy of the assembly, without Data/).
 		/// </summary>
 		public static string DataFolder
 		{
-			get { return Path.Combine(Path.GetDirectoryName(typeof(ControllerModel).Assembly.Location), "Data"); }
+			get { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(ControllerModel).Assembly.CodeBase).LocalPath), "Data"); }
 		}
 
 		public StandInUser FindUser(string name)

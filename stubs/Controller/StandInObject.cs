@@ -89,7 +89,12 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// </summary>
 		public static void RaiseAll<T>(Func<T, bool> where, uint subscriptionType, uint eventId, object payload) where T : StandInObject
 		{
-			RaiseWhere(s => s.Owner is T && (where == null || where((T)s.Owner)), subscriptionType, eventId, payload, 0);
+			RaiseAll<T>(where, subscriptionType, eventId, payload, 0);
+		}
+
+		public static void RaiseAll<T>(Func<T, bool> where, uint subscriptionType, uint eventId, object payload, int status) where T : StandInObject
+		{
+			RaiseWhere(s => s.Owner is T && (where == null || where((T)s.Owner)), subscriptionType, eventId, payload, status);
 		}
 
 		/// <summary>

@@ -89,6 +89,10 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 				MenuItem item = _menu.MenuItems[i];
 				_brush.Color = item.Enabled ? Color.Black : Color.Gray;
 				e.Graphics.DrawRectangle(_pen, bounds[i]);
+				if (item.Image != null)
+				{
+					e.Graphics.DrawImage(item.Image, bounds[i].X + (bounds[i].Width - item.Image.Width) / 2, bounds[i].Y + (bounds[i].Height - item.Image.Height) / 2);
+				}
 				e.Graphics.DrawString(item.Text, TpsFont.Font12, _brush, bounds[i], format);
 			}
 			format.Dispose();
@@ -215,6 +219,11 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		public bool DockToRight { get; set; }
 
 		public int Width { get; set; }
+
+		/// <summary>
+		/// Drawn in the middle of the item, under its text.
+		/// </summary>
+		public Image Image { get; set; }
 
 		public void PerformClick()
 		{

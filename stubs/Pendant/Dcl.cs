@@ -77,7 +77,7 @@ namespace DRAVEVIO.Robotics.Dcl
 
 	public enum ControllerType
 	{
-		Real,
+		Controller,
 		Simulation,
 		PCSDK
 	}
@@ -85,11 +85,11 @@ namespace DRAVEVIO.Robotics.Dcl
 	public static class DclBase
 	{
 		/// <summary>
-		/// The stand-in's controller is this computer, reached as a PC client.
+		/// The pendant runs on its controller: the default controller of 001.
 		/// </summary>
 		public static ControllerType ControllerType
 		{
-			get { return ControllerType.PCSDK; }
+			get { return ControllerType.Controller; }
 		}
 	}
 

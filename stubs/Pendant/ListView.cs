@@ -1,6 +1,7 @@
 // Plain stand-in for the teach-pendant runtime, which cannot be had here: its list view.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -14,13 +15,15 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 	}
 
 	/// <summary>
-	/// A list of rows, one per item, with an optional check box in front of the text. A tap on
-	/// an enabled row selects it, toggles its check box when there are check boxes, and raises
-	/// ItemActivate.
+	/// A list of rows, one per item, with an optional check box and the item's small image in
+	/// front of the text, and in the details view its sub items in the columns after the first. A
+	/// tap on an enabled row selects it, toggles its check box when there are check boxes, and
+	/// raises ItemActivate.
 	/// </summary>
 	public class ListView : TpsControl
 	{
 		private readonly ListViewItemCollection _items;
+		private readonly List<ColumnHeader> _columns = new List<ColumnHeader>();
 		private int _selectedIndex = -1;
 		private int _borderSize = 1;
 		private bool _checkBoxes;
@@ -38,6 +41,13 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		{
 			get { return _items; }
 		}
+
+		public List<ColumnHeader> Columns
+		{
+			get { return _columns; }
+		}
+
+		public ImageList SmallImageList { get; set; }
 
 		public SortOrder Sorting { get; set; }
 
@@ -135,8 +145,18 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 						}
 						x += 20;
 					}
+					if (SmallImageList != null && _items[i].ImageIndex >= 0 && _items[i].ImageIndex < SmallImageList.Images.Count)
+					{
+						g.DrawImage(SmallImageList.Images[_items[i].ImageIndex], x, row.Y + (RowHeight - SmallImageList.ImageSize.Height) / 2);
+						x += SmallImageList.ImageSize.Width + 4;
+					}
 					text.Color = _items[i].Enabled ? ForeColor : Color.Gray;
 					g.DrawString(_items[i].Text, Font, text, x, row.Y + 4);
+					for (int c = 1, left = 0; View == View.Details && c < _columns.Count && c <= _items[i].SubItems.Count; c++)
+					{
+						left += _columns[c - 1].Width;
+						g.DrawString(_items[i].SubItems[c - 1], Font, text, left + 4, row.Y + 4);
+					}
 				}
 			}
 			if (_borderSize > 0)
@@ -239,6 +259,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		public ListViewItem(string text)
 		{
 			_text = text;
+			SubItems = new List<string>();
 			Enabled = true;
 			ImageIndex = -1;
 		}
@@ -264,6 +285,11 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		public bool Selected { get; set; }
 
 		public object Tag { get; set; }
+
+		/// <summary>
+		/// The texts shown in the columns after the first.
+		/// </summary>
+		public List<string> SubItems { get; private set; }
 
 		/// <summary>
 		/// The list view that shows this item.

@@ -105,7 +105,12 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         try
         {
           string specialBuild = string.Empty;
-          DRAVEVIO.Robotics.Dcl.SystemInfo.SystemInfo.GetRobotWareVersion(ref major, ref minor, ref build, ref architecture, ref revision, ref specialBuild);
+          // 001's controller gives the version; parts it leaves undefined (-1) count as 0.
+          using(Controller ctrl = new Controller())
+          {
+            Version rw = ctrl.RobotWareVersion;
+            major = rw.Major.ToString(); minor = rw.Minor.ToString(); build = Math.Max(rw.Build, 0).ToString(); architecture = Math.Max(rw.Revision, 0).ToString();
+          }
           // The parts are joined as major.minor.build.architecture, so "6", "10", "1", "0" gives
           // 6.10.1.0. A null part becomes empty text, and System.Version then throws, which lands
           // in the generic catch.
@@ -143,7 +148,7 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         {
           // A new controller object is opened and disposed on every read, so the name is never
           // cached.
-          using(DRAVEVIO.Robotics.Dcl.Controller ctrl = new DRAVEVIO.Robotics.Dcl.Controller())
+          using(Controller ctrl = new Controller())
           {
             sysName = ctrl.SystemName;
           }
@@ -173,9 +178,9 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         {
           try
           {
-            using(DRAVEVIO.Robotics.Dcl.Controller ctrl = new DRAVEVIO.Robotics.Dcl.Controller())
+            using(Controller ctrl = new Controller())
             {
-              ctrl.GetSystemPath(ref _sysPath, ref _relPath);
+              _sysPath = ctrl.GetEnvironmentVariable("SYSTEM"); _relPath = ctrl.GetEnvironmentVariable("RELEASE");
             }
           }
           catch (GeneralException gex)
@@ -202,9 +207,9 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         {
           try
           {
-            using(DRAVEVIO.Robotics.Dcl.Controller ctrl = new DRAVEVIO.Robotics.Dcl.Controller())
+            using(Controller ctrl = new Controller())
             {
-              ctrl.GetSystemPath(ref _sysPath, ref _relPath);
+              _sysPath = ctrl.GetEnvironmentVariable("SYSTEM"); _relPath = ctrl.GetEnvironmentVariable("RELEASE");
             }
           }
           catch (GeneralException gex)
@@ -357,9 +362,9 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         {
           // This is reached only when neither cached list holds the name, including when both
           // lists are null.
-          using(DRAVEVIO.Robotics.Dcl.Controller ctrl = new DRAVEVIO.Robotics.Dcl.Controller())
+          using(Controller ctrl = new Controller())
           {
-            found = ctrl.IsOptionPresent(optionName);
+            using (ctrl.CurrentContext) found = ctrl.InternalController.IsOptionPresent(optionName);
           }
         }
       }

@@ -4,6 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 
 using DRAVEVIO.Robotics.Dcl;
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
 using System.Reflection;
 using System.Globalization;
@@ -96,15 +98,15 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 
 				// Only subdirectories of the release language folder whose name is a known culture
 				// code, such as "fr", count as installed.
-				using (FileSystem fs = new FileSystem()) {
-					string searchPath = "(RELEASE$)/language/";
-					fs.CurrentDirectory = searchPath;
+				using (FileSystem fs = new Controller().FileSystem) {
+					string searchPath = "(RELEASE)$/language/";
+					fs.RemoteDirectory = searchPath;
 
-					DclFileInfo[] files;
-					fs.GetFiles(@"", out files);
+					ControllerFileSystemInfo[] files;
+					files = fs.GetFilesAndDirectories("*");
 					if (files != null) {
-						foreach (DclFileInfo fileInfo in files) {
-							if (fileInfo.Name != "." && fileInfo.Name != ".." && fileInfo.Type == FileType.Directory) {
+						foreach (ControllerFileSystemInfo fileInfo in files) {
+							if (fileInfo.Name != "." && fileInfo.Name != ".." && fileInfo is ControllerDirectoryInfo) {
 								if (IsValidCulture(fileInfo.Name)) {
 									list.Add(fileInfo.Name);
 								}
@@ -267,7 +269,7 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 				// The controller is updated first. The cached value and resources change only if
 				// that call succeeds.
 				using (Controller controller = new Controller()) {
-					controller.SetLanguage(cultureInfoName);
+					// 001's Controller has no language setter: the language changes on this side.
 					_lang = cultureInfoName;
 					TpsResourceManager.ChangeLanguage(_lang);
 				}
@@ -300,7 +302,7 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 				// The value is read from the controller only while nothing is cached, and a value
 				// set by SetLanguage takes precedence.
 				if (_lang.Length == 0) {
-					using (FileSystem file = new FileSystem()) {
+					using (Controller file = new Controller()) {
 						string language = null;
 						int counter = 0;
 						// Retries up to 10 times, one second apart, and then falls back to "en",
@@ -309,7 +311,7 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 							try {
 								language = file.GetEnvironmentVariable("LANGUAGE");
 							}
-							catch (GeneralException e) when (!(e is InternalException)) {
+							catch (GeneralException) {
 								counter++;
 								if (counter < 10) {
 									System.Threading.Thread.Sleep(1000);

@@ -3,8 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DRAVEVIO.Robotics.Dcl;
+using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
-using Devices = DRAVEVIO.Robotics.Dcl.StorageDeviceType;
+// The controller's device kinds as 001 gives them (ReliableMassStorage: its removable drives).
+using Devices = System.IO.DriveType;
 
 namespace DRAVEVIO.Robotics.Tps.Globalization {
 	/// <summary>
@@ -58,16 +60,16 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 			// The text is looked up here, before the try, so _tpsRM must already be created.
 			string retVal = _tpsRM.GetString("COMMON_TXT_DEVUNKNOWN");
 			try {
-				switch (devInfo.Type) {
-					case Devices.Cdrom:
-					case Devices.RamDisk:
+				switch (devInfo.DriveType) {
+					case Devices.CDRom:
+					case Devices.Ram:
 						retVal = _tpsRM.GetString("COMMON_TXT_REMOVABLE");
 						break;
 					case Devices.Fixed:
-					case Devices.ReliableMassStorage:
+					case Devices.Removable:
 						retVal = _tpsRM.GetString("COMMON_TXT_HARDDRIVE");
 						break;
-					case Devices.Remote:
+					case Devices.Network:
 						retVal = _tpsRM.GetString("COMMON_TXT_NETWORKDRIVE");
 						break;
 					default:
@@ -101,18 +103,18 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 			int imageIndex = 13;  // defauult image
 			try {
 				if (devInfo.Enabled) {
-					switch (devInfo.Type) {
-						case Devices.Cdrom:
+					switch (devInfo.DriveType) {
+						case Devices.CDRom:
 							imageIndex = 8;
 							break;
-						case Devices.RamDisk:
+						case Devices.Ram:
 							imageIndex = 8;
 							break;
 						case Devices.Fixed:
-						case Devices.ReliableMassStorage:
+						case Devices.Removable:
 							imageIndex = 9;
 							break;
-						case Devices.Remote:
+						case Devices.Network:
 							imageIndex = 10;
 							break;
 						default:
@@ -123,16 +125,16 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 				else {
 					// Disabled removable media keep the enabled image at index 8, and the disabled
 					// CD image at 11 is never chosen.
-					switch (devInfo.Type) {
-						case Devices.Cdrom:
-						case Devices.RamDisk:
+					switch (devInfo.DriveType) {
+						case Devices.CDRom:
+						case Devices.Ram:
 							imageIndex = 8;
 							break;
 						case Devices.Fixed:
-						case Devices.ReliableMassStorage:
+						case Devices.Removable:
 							imageIndex = 12;
 							break;
-						case Devices.Remote:
+						case Devices.Network:
 							imageIndex = 13;
 							break;
 					}

@@ -12,6 +12,8 @@ using Microsoft.Win32;
 
 using DRAVEVIO.Robotics.Tps.Globalization;
 using DRAVEVIO.Robotics.Dcl;
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Taf.Base;
 
 namespace DRAVEVIO.Robotics.Tps.Resources
@@ -166,7 +168,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 							pathToResourceDll = _imagesTpsDir = Path.GetFullPath(Path.Combine(_imagesOptionsDir, "..") + Path.DirectorySeparatorChar);
 				
 						//	Set the language directory
-						_langDir = "(RELEASE$)/language/";
+						_langDir = "(RELEASE)$/language/";
 
 						//	Add a manifest-based resource manager. When using the Primary Assembly load the method changes.
 						_globalRM_EN = new System.Resources.ResourceManager("DRAVEVIO.Robotics.Tps.Resources.strings.8.0", 
@@ -696,18 +698,18 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 				{
 					if (bringFiles)
 					{
-						using (FileSystem fileSystem = new FileSystem())
+						using (FileSystem fileSystem = new Controller().FileSystem)
 						{
                             //	Get Font Resource Files
                             StringBuilder sb = new StringBuilder(_langDir);
 
                             sb.Append(lang);
                             sb.Append("/tps");
-                            fileSystem.CurrentDirectory = sb.ToString();
+                            fileSystem.RemoteDirectory = sb.ToString();
                             
-							DclFileInfo[] files;
+							ControllerFileSystemInfo[] files;
 							
-							try { fileSystem.GetFiles("*.resources.dll", out files); }
+							try { files = fileSystem.GetFilesAndDirectories("*.resources.dll"); }
 							catch (GeneralException ge) { ExceptionHandler.TraceHandledSystemExceptions(_THIS, "LoadGlobalResourcesFiles", ge); return false; }
 
 							//	Bring Resource Assemblies
@@ -725,7 +727,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 								path = sb.ToString();
 								fileSystem.LocalDirectory = path;
                                 
-								foreach (DclFileInfo fi in files)
+								foreach (ControllerFileSystemInfo fi in files)
 								{
 									//	_pc-sdk: 1.7.0 remote connection comes with '.' and '..' as package. Check is necessary
 									if (fi.Name != "." && fi.Name != "..")
@@ -744,10 +746,10 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 								string releaseDir = string.Empty;
 								using (Controller c = new Controller())
 								{
-									c.GetEnvVariable("RELEASE", ref releaseDir);
+									releaseDir = c.GetEnvironmentVariable("RELEASE");
 								}
 
-								sb.Replace("(RELEASE$)", releaseDir);
+								sb.Replace("(RELEASE)$", releaseDir);
 								sb.Append("/");
 								path = sb.ToString();
 							}
@@ -759,10 +761,10 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 							if (_devicePlatform) 
 							{
                                 //	Extension comes from TXD utility which generates the fonts for each language.
-                                fileSystem.GetFiles("*.ttc1", out files);
+                                files = fileSystem.GetFilesAndDirectories("*.ttc1");
 								
 								fileSystem.LocalDirectory = "/windows/";
-								foreach (DclFileInfo fi in files) 
+								foreach (ControllerFileSystemInfo fi in files) 
 								{
 									string localPath = fileSystem.LocalDirectory + fi.Name;
 									bool toFile = true;

@@ -1,5 +1,6 @@
 ! Stand-in for the robot controller, which cannot be had here: a small RAPID module the stand-in
-! can load into a task (ControllerModel.LoadModule("MainModule.mod")).
+! can load into a task (ControllerModel.LoadModule("MainModule.mod")); T_ROB1 has it loaded at the
+! start. The stand-in runs only a few statements (see ControllerModel.Rapid.cs).
 MODULE MainModule
     CONST num count:=3;
     PERS num reg1:=0;
@@ -13,12 +14,15 @@ MODULE MainModule
     TASK PERS wobjdata wobj1:=[FALSE,TRUE,"",[[0,0,0],[1,0,0,0]],[[0,0,0],[1,0,0,0]]];
 
     PROC main()
-        ! Counts up to count.
-        reg1:=0;
-        WHILE reg1 < count DO
-            Incr reg1;
-        ENDWHILE
+        ! One cycle: counts reg1 up and marks it done.
+        Incr reg1;
         done:=TRUE;
+    ENDPROC
+
+    PROC askCount()
+        TPWrite "Parts to make?";
+        TPReadNum reg1, "How many parts?";
+        done:=FALSE;
     ENDPROC
 
     FUNC num Twice(num x)

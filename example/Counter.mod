@@ -1,0 +1,3 @@
+MODULE Counter
+    PERS num parts:=12;
+ENDMODULE

@@ -1,0 +1,228 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Threading.Tasks;
+using DRAVEVIO.Robotics.ControllerStandIn;
+using DRAVEVIO.Robotics.Controllers;
+using DRAVEVIO.Robotics.Controllers.Discovery;
+using DRAVEVIO.Robotics.Controllers.Messaging;
+using Xunit;
+
+namespace DRAVEVIO.Robotics.Tests.Controllers
+{
+	/// <summary>
+	/// The controller domain through the public API on the stand-in: connect, log on, identity,
+	/// state and mode, mastership, backup/restore, IPC, virtual controllers and restart.
+	/// </summary>
+	[Collection("Controller")]
+	public class ControllerTests
+	{
+		const int Wait = 5000;
+
+		[Fact]
+		public void ScanFindsTheControllerAndCreateFromConnects()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Assert.True(c.Connected);
+				Assert.True(c.IsVirtual);
+				Assert.Equal(ControllerModel.Current.SystemId, c.SystemId);
+			}
+		}
+
+		[Fact]
+		public void LogOnAndOff()
+		{
+			using (Controller c = StandIn.Connect(null, false))
+			{
+				Assert.Null(c.CurrentUser);
+				c.Logon(UserInfo.DefaultUser);
+				Assert.Equal("Default User", c.CurrentUser.Name);
+				c.Logoff();
+				Assert.Null(c.CurrentUser);
+				Assert.Throws<COMException>(() => c.Logon(new UserInfo("Operator", "wrong")));
+				Assert.Null(c.CurrentUser);
+			}
+		}
+
+		[Fact]
+		public void ReadsIdentityStateModeAndTime()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Assert.Equal("StandIn", c.Name);
+				Assert.Equal("StandInSystem", c.SystemName);
+				Assert.Equal(new Version(1, 0, 0), c.RobotWare.Version);
+				Assert.Equal(ControllerState.MotorsOff, c.State);
+				Assert.Equal(ControllerOperatingMode.Auto, c.OperatingMode);
+				DateTime time = new DateTime(2030, 1, 2, 3, 4, 5);
+				c.DateTime = time;
+				Assert.InRange(c.DateTime, time, time.AddSeconds(5));
+			}
+		}
+
+		[Fact]
+		public void VirtualPanelChangesStateAndMode()
+		{
+			using (Controller c = StandIn.Connect())
+			using (VirtualPanel panel = VirtualPanel.Attach(c))
+			{
+				ManualResetEvent motorsOn = new ManualResetEvent(false);
+				c.StateChanged += (s, e) => { if (e.NewState == ControllerState.MotorsOn) motorsOn.Set(); };
+				panel.BeginChangeState(ControllerState.MotorsOn, null);
+				Assert.True(motorsOn.WaitOne(Wait));
+				Assert.Equal(ControllerState.MotorsOn, c.State);
+
+				ManualResetEvent manual = new ManualResetEvent(false);
+				c.OperatingModeChanged += (s, e) => { if (e.NewMode == ControllerOperatingMode.Manual) manual.Set(); };
+				panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				Assert.True(manual.WaitOne(Wait));
+				Assert.Equal(ControllerOperatingMode.Manual, c.OperatingMode);
+			}
+		}
+
+		/// <summary>
+		/// Mastership is for the manual modes only (001's MastershipManager), where the manual mode
+		/// privileges come first.
+		/// </summary>
+		[Fact]
+		public void RequestsAndReleasesMastership()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Assert.Throws<InvalidOperationException>(() => Mastership.Request(c.Rapid));
+				using (VirtualPanel panel = VirtualPanel.Attach(c))
+				{
+					panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				}
+				ManualResetEvent held = new ManualResetEvent(false);
+				ManualResetEvent released = new ManualResetEvent(false);
+				c.Rapid.MastershipChanged += (s, e) => (e.CurrentUserIsMaster ? held : released).Set();
+				using (Mastership m = Mastership.Request(c.Rapid))
+				{
+					Assert.True(held.WaitOne(Wait));
+					Assert.True(c.Rapid.IsMaster);
+				}
+				Assert.True(released.WaitOne(Wait));
+				Assert.False(c.Rapid.IsMaster);
+			}
+		}
+
+		[Fact]
+		public void BacksUpAndRestores()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				ControllerModel model = ControllerModel.Current;
+				string file = model.LocalPath(model.GetEnvironmentVariable("HOME") + "/a.txt");
+				File.WriteAllText(file, "kept");
+				ManualResetEvent completed = new ManualResetEvent(false);
+				c.BackupCompleted += (s, e) => completed.Set();
+				c.Backup("(BACKUP)$/b1");
+				Assert.True(completed.WaitOne(Wait));
+				File.Delete(file);
+
+				Assert.True(c.CheckRestore("(BACKUP)$/b1"));
+				c.Restore("(BACKUP)$/b1");
+				Assert.Equal("kept", File.ReadAllText(file));
+			}
+		}
+
+		/// <summary>
+		/// A folder without a backup, and a backup of another system unless its system id is
+		/// ignored, cannot be restored.
+		/// </summary>
+		[Fact]
+		public void CheckRestoreRefusesWhatIsNoBackupOfThisSystem()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				c.Backup("(BACKUP)$/b1");
+				Assert.False(c.CheckRestore("(BACKUP)$/none"));
+				string info = ControllerModel.Current.LocalPath(ControllerModel.Current.GetEnvironmentVariable("BACKUP") + "/b1/BACKINFO/system.guid");
+				File.WriteAllText(info, Guid.NewGuid().ToString("B"));
+				Assert.False(c.CheckRestore("(BACKUP)$/b1", RestoreIncludes.All, RestoreIgnores.None));
+				Assert.True(c.CheckRestore("(BACKUP)$/b1", RestoreIncludes.All, RestoreIgnores.SystemId));
+			}
+		}
+
+		/// <summary>
+		/// Through the interop's "ref byte" only the first byte of a message reaches the stand-in:
+		/// the messages here are one byte long.
+		/// </summary>
+		[Fact]
+		public void SendsAndReceivesAnIpcMessage()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				IpcQueue queue = c.Ipc.CreateQueue("StandInQueue", 2, 1);
+				Assert.Throws<ArgumentException>(() => c.Ipc.CreateQueue("StandInQueue", 2, 1));
+				IpcMessage sent = new IpcMessage(1);
+				sent.SetData(new byte[] { 42 });
+				sent.Cmd = 7;
+				queue.Send(sent);
+
+				IpcMessage received = new IpcMessage(1);
+				Assert.Equal(IpcReturnType.OK, c.Ipc.GetQueue("StandInQueue").Receive(1000, received));
+				Assert.Equal(new byte[] { 42 }, received.GetData());
+				Assert.Equal(7, received.Cmd);
+				Assert.Equal(IpcReturnType.Timeout, queue.Receive(100, received));
+
+				c.Ipc.DeleteQueue(queue.QueueId);
+				Assert.False(c.Ipc.Exists("StandInQueue"));
+			}
+		}
+
+		[Fact]
+		public void StartsAndStopsAVirtualController()
+		{
+			StandIn.Connect().Dispose();
+			DirectoryInfo folder = Directory.CreateDirectory(Path.Combine(ControllerModel.Current.FileSystemRoot, "VC1"));
+			Guid systemId = Guid.NewGuid();
+			Directory.CreateDirectory(Path.Combine(folder.FullName, "Internal"));
+			File.WriteAllText(Path.Combine(folder.FullName, "Internal", "system.guid"), systemId.ToString("B"));
+			using (VirtualController vc = VirtualController.Start(folder, ControllerStartMode.Warm))
+			{
+				Assert.Equal(VirtualControllerState.Started, vc.State);
+				Assert.Equal(systemId, vc.Info.SystemId);
+				ControllerInfo found;
+				Assert.True(new NetworkScanner().TryFind(systemId, out found));
+				vc.Stop();
+				Assert.Equal(VirtualControllerState.Stopped, vc.State);
+				Assert.False(new NetworkScanner().TryFind(systemId, out found));
+			}
+		}
+
+		/// <summary>
+		/// A real controller takes a logon only with the PC interface option.
+		/// </summary>
+		[Fact]
+		public void ReadsAnOptionAndAnEnvironmentVariable()
+		{
+			using (Controller c = StandIn.Connect(m => { m.IsVirtual = false; m.Options.Clear(); }, false))
+			{
+				Assert.Throws<Exception>(() => c.Logon(UserInfo.DefaultUser));
+				ControllerModel.Current.Options.Add("PCIN");
+				c.Logon(UserInfo.DefaultUser);
+				Assert.NotNull(c.CurrentUser);
+				Assert.Equal("/hd0a/StandInSystem/HOME", c.GetEnvironmentVariable("HOME"));
+			}
+		}
+
+		[Fact]
+		public void RestartsAndReconnects()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				ManualResetEvent down = new ManualResetEvent(false);
+				ManualResetEvent up = new ManualResetEvent(false);
+				c.ConnectionChanged += (s, e) => (e.Connected ? up : down).Set();
+				Assert.True(Task.Run(() => c.Restart()).Wait(Wait));
+				Assert.True(down.WaitOne(Wait));
+				Assert.True(up.WaitOne(Wait));
+				Assert.True(c.Connected);
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using DRAVEVIO.Robotics.Controllers;
+using Xunit;
+
+namespace DRAVEVIO.Robotics.Tests.Controllers
+{
+	/// <summary>
+	/// The controller's device tree, browsed with the names and units of the system's device files
+	/// (those of a system of version 5.10 or later), by a program run in English.
+	/// </summary>
+	[Collection("Controller")]
+	public class DeviceTests : IDisposable
+	{
+		readonly CultureInfo _culture = Thread.CurrentThread.CurrentUICulture;
+
+		public DeviceTests()
+		{
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+		}
+
+		public void Dispose()
+		{
+			Thread.CurrentThread.CurrentUICulture = _culture;
+		}
+
+		[Fact]
+		public void DevicesAreBrowsedWithTheirNamesUnitsAndValues()
+		{
+			using (Controller c = StandIn.Connect(m => m.Version = "6.10.0"))
+			using (DeviceManager devices = new DeviceManager(c))
+			{
+				IDeviceNode hardware = devices.GetChildren().Single();
+				Assert.Equal("Hardware devices", hardware.ToString());
+				List<IDeviceNode> units = hardware.GetChildren().ToList();
+				Assert.Equal(new[] { "Main computer", "Mechanical units" }, units.Select(n => n.ToString()).ToArray());
+
+				List<IPropertyNode> properties = units[0].GetChildren().Cast<IPropertyNode>().ToList();
+				Assert.Equal(new[] { "Board type", "Temperature" }, properties.Select(n => n.ToString()).ToArray());
+				Assert.Equal(" ", properties[0].Unit);
+				Assert.Equal("C", properties[1].Unit);
+				Assert.Equal("41.5", properties[1].Value);
+				Assert.Empty(properties[1].GetChildren());
+				Assert.Equal("Robot 1", units[1].GetChildren().Single().ToString());
+			}
+		}
+	}
+}
