@@ -238,9 +238,14 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				foreach (ConfigDomain domain in file)
 				{
 					ConfigDomain target = config.Find(d => d.Name == domain.Name);
+					if (target == null)
+					{
+						error.AppendLine("Unknown domain " + domain.Name);
+						continue;
+					}
 					foreach (ConfigType type in domain.Types)
 					{
-						ConfigType into = target == null ? null : target.Find(type.Name);
+						ConfigType into = target.Find(type.Name);
 						if (into == null)
 						{
 							error.AppendLine("Unknown type " + domain.Name + "/" + type.Name);

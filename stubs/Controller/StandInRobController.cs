@@ -315,6 +315,15 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			}
 		}
 
+		/// <summary>
+		/// The controller's one disk: the one its system folder is on (SystemPath "/hd0a/...").
+		/// </summary>
+		public void GetStorageDevices(ref RobInParams rip, ref RobRetrievalParams retPar, out object devices)
+		{
+			string disk = Model.SystemPath.Substring(0, Model.SystemPath.IndexOf('/', 1));
+			devices = StandInCtrlInfo.Enumerate(typeof(IEnumStorageDevices), new[] { new RobStorageDevice { deviceName = disk, deviceType = RobStorageDeviceType.StorageDeviceType_Fixed, bEnabled = 1 } });
+		}
+
 		StandInQueue FindQueue(short slotId)
 		{
 			StandInQueue queue = Model.Queues.Find(q => q.Id == slotId);

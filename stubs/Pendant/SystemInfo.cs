@@ -3,7 +3,6 @@
 // string and serial number, the system options of SYS.CFG and the additional options of
 // RELINF.TXT). The values come from Data/systeminfo.xml beside this assembly.
 using System.Collections.Generic;
-using System.IO;
 using System.Xml;
 
 namespace DRAVEVIO.Robotics.Dcl.SystemInfo
@@ -61,7 +60,7 @@ namespace DRAVEVIO.Robotics.Dcl.SystemInfo
 		static XmlDocument Load()
 		{
 			XmlDocument document = new XmlDocument();
-			document.Load(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(SystemInfo).Assembly.Location), "Data/systeminfo.xml"));
+			document.Load(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(SystemInfo).Assembly.CodeBase).LocalPath), "Data/systeminfo.xml"));
 			return document;
 		}
 	}

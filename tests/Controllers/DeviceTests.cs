@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using DRAVEVIO.Robotics.Controllers;
 using Xunit;
 
@@ -13,20 +10,8 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 	/// (those of a system of version 5.10 or later), by a program run in English.
 	/// </summary>
 	[Collection("Controller")]
-	public class DeviceTests : IDisposable
+	public class DeviceTests : RunInEnglish
 	{
-		readonly CultureInfo _culture = Thread.CurrentThread.CurrentUICulture;
-
-		public DeviceTests()
-		{
-			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-		}
-
-		public void Dispose()
-		{
-			Thread.CurrentThread.CurrentUICulture = _culture;
-		}
-
 		[Fact]
 		public void DevicesAreBrowsedWithTheirNamesUnitsAndValues()
 		{

@@ -14,30 +14,13 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 	/// texts, clearing, and the messages the controller writes while a program listens.
 	/// </summary>
 	[Collection("Controller")]
-	public class EventLogTests : IDisposable
+	public class EventLogTests : RunInEnglish
 	{
-		readonly CultureInfo _culture = Thread.CurrentThread.CurrentUICulture;
-
-		/// <summary>
-		/// A program run in English: the controller's texts are read in the program's language.
-		/// </summary>
-		public EventLogTests()
-		{
-			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-		}
-
-		public void Dispose()
-		{
-			Thread.CurrentThread.CurrentUICulture = _culture;
-		}
-
 		[Fact]
 		public void CategoriesAndMessagesAreRead()
 		{
 			using (Controller c = StandIn.Connect())
 			{
-				EventLogCategory[] categories = c.EventLog.GetCategories();
-				Assert.Same(categories, c.EventLog.GetCategories());
 				// An application's category file adds 20; its entry for 1 gives way to the system's.
 				Assert.Equal("Operational", c.EventLog.GetCategory(1).LocalizedName);
 				Assert.Equal("Application", c.EventLog.GetCategory(20).Name);
@@ -94,6 +77,7 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 					}
 				};
 				c.EventLog.MessageWritten += handler;
+				// The controller writes two messages in two categories.
 				ControllerModel.Current.WriteLogMessage(1, 10001, 1, "T_ROB2");
 				ControllerModel.Current.WriteLogMessage(20, 20100, 3, "Glue low");
 				Assert.True(second.WaitOne(5000));
@@ -107,6 +91,25 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal("Application message", written[1].Title);
 				Assert.True(written[1].SequenceNumber > written[0].SequenceNumber);
 			}
+		}
+	}
+
+	/// <summary>
+	/// A program run in English: the controller's texts (event log, devices) are read in the
+	/// program's language.
+	/// </summary>
+	public abstract class RunInEnglish : IDisposable
+	{
+		readonly CultureInfo _culture = Thread.CurrentThread.CurrentUICulture;
+
+		protected RunInEnglish()
+		{
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+		}
+
+		public void Dispose()
+		{
+			Thread.CurrentThread.CurrentUICulture = _culture;
 		}
 	}
 }

@@ -108,12 +108,12 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal("main", task.ProgramPointer.Routine);
 				Assert.True(task.ProgramPointer.Range.Begin.Row > 1);
 
+				RapidData reg1 = c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1");
 				Assert.Equal(StartResult.Ok, task.Start());
 				Assert.Equal(ExecutionStatus.Running, c.Rapid.ExecutionStatus);
-				Thread.Sleep(100);
+				Assert.True(SpinWait.SpinUntil(() => (double)(Num)reg1.Value > 1, Wait));
 				task.Stop();
 				Assert.Equal(ExecutionStatus.Stopped, c.Rapid.ExecutionStatus);
-				Assert.True((double)(Num)c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1").Value > 0);
 			}
 		}
 
@@ -225,12 +225,13 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.ThrowsAny<Exception>(() => c.Rapid.GetTask("T_ROB1").GetRapidData("count").Value = new Num(4));
 				Assert.Equal("0", reg1.StringValue);
 
+				ManualResetEvent asked = new ManualResetEvent(false);
 				ManualResetEvent aborted = new ManualResetEvent(false);
-				c.Rapid.UIInstruction.UIInstructionEvent += (s, e) => { if (e.InstructionEventType == UIInstructionEventType.Abort) aborted.Set(); };
+				c.Rapid.UIInstruction.UIInstructionEvent += (s, e) => (e.InstructionEventType == UIInstructionEventType.Abort ? aborted : e is UITPReadNumEventArgs ? asked : new ManualResetEvent(false)).Set();
 				Task task = c.Rapid.GetTask("T_ROB1");
 				task.SetProgramPointer("MainModule", "askCount");
 				task.Start();
-				Thread.Sleep(200);
+				Assert.True(asked.WaitOne(Wait));
 				task.Stop();
 				Assert.True(aborted.WaitOne(Wait));
 

@@ -93,7 +93,7 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 			{
 				dialog.Filter = "Modules|*.mod";
 				dialog.ShowMe(form);
-				dialog.FileName = "a";
+				dialog.FileName = "a.mod";
 				Taps.Menu(dialog, "OK");
 				Assert.True(Taps.Button(dialog, "No"));
 				Assert.Same(form, dialog.Parent);

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using DRAVEVIO.Robotics.ControllerStandIn;
 using DRAVEVIO.Robotics.Tps.Globalization;
 using DRAVEVIO.Robotics.Tps.Resources;
 using Xunit;
@@ -25,13 +26,12 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		public void CultureInfoListsLanguageFoldersAndSetsOne()
 		{
 			// The stand-in controller's RELEASE folder, with language folders and a stray file.
-			string release = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-			foreach (string folder in new[] { "en", "sv", "xx" })
+			string release = ControllerModel.Current.LocalPath("$RELEASE");
+			foreach (string folder in new[] { "en", "sv/tps", "xx" })
 			{
 				Directory.CreateDirectory(Path.Combine(release, "language", folder));
 			}
 			File.WriteAllText(Path.Combine(release, "language", "fr"), string.Empty);
-			Environment.SetEnvironmentVariable("PENDANT_RELEASE", release);
 			string changed = null;
 			TpsCultureInfoEventHandler handler = (s, e) => changed = e.CultureName;
 			try
@@ -50,8 +50,6 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 			finally
 			{
 				TpsCultureInfo.Changed -= handler;
-				Environment.SetEnvironmentVariable("PENDANT_RELEASE", null);
-				Directory.Delete(release, true);
 			}
 		}
 	}

@@ -483,7 +483,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             string lang3 = GetEnvironmentVariable("LANGUAGE", false) ?? "en";
             foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.NeutralCultures))
             {
-                if (culture.TwoLetterISOLanguageName == "zh")
+                if (culture.TwoLetterISOLanguageName == lang3)
                 {
                     return culture;
                 }

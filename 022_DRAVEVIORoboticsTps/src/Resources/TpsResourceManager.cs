@@ -709,7 +709,8 @@ namespace DRAVEVIO.Robotics.Tps.Resources
                             
 							ControllerFileSystemInfo[] files;
 							
-							try { files = fileSystem.GetFilesAndDirectories("*.resources.dll"); }
+							// 001's listing knows only a trailing wildcard: the extension is matched here.
+							try { files = Array.FindAll(fileSystem.GetFilesAndDirectories("*"), f => f.Name.EndsWith(".resources.dll")); }
 							catch (GeneralException ge) { ExceptionHandler.TraceHandledSystemExceptions(_THIS, "LoadGlobalResourcesFiles", ge); return false; }
 
 							//	Bring Resource Assemblies
@@ -761,7 +762,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 							if (_devicePlatform) 
 							{
                                 //	Extension comes from TXD utility which generates the fonts for each language.
-                                files = fileSystem.GetFilesAndDirectories("*.ttc1");
+                                files = Array.FindAll(fileSystem.GetFilesAndDirectories("*"), f => f.Name.EndsWith(".ttc1"));
 								
 								fileSystem.LocalDirectory = "/windows/";
 								foreach (ControllerFileSystemInfo fi in files) 
