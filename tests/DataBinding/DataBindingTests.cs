@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.DataBinding;
@@ -53,6 +55,31 @@ namespace DRAVEVIO.Robotics.Tests.DataBinding
 				box.Text = "7.5";
 				box.DataBindings[0].WriteValue();
 				Assert.Equal(7.5, c.IOSystem.GetSignal("ao1").SignalValue, 3);
+			}
+		}
+
+		[Fact]
+		public void RapidDataObjectWritesOnlyOnceInitEndedOrTheControllerReportedAValue()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (RapidDataBindingSource source = new RapidDataBindingSource())
+			{
+				RapidDataObject reg1 = new RapidDataObject("T_ROB1", "MainModule", "reg1");
+				source.Add(reg1);
+				bool reset = false;
+				source.ListChanged += (s, e) => reset |= e.ListChangedType == ListChangedType.ItemChanged;
+				reg1.Value = "4";
+				Assert.Equal("0", reg1.Value);
+				c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1").StringValue = "1";
+				// The change comes back on the thread that made the source, through its messages.
+				for (int i = 0; i < 100 && !reset; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(50);
+				}
+				Assert.True(reset);
+				reg1.Value = "4";
+				Assert.Equal("4", c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1").StringValue);
 			}
 		}
 	}

@@ -57,12 +57,35 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 			}
 		}
 
+		[Fact]
+		public void FpRapidDataListsAnArrayAndEditsThePickedElement()
+		{
+			using (Controller c = StandIn.Connect())
+			using (Form form = new Form())
+			{
+				RapidData grid = c.Rapid.GetTask("T_ROB1").GetRapidData("MainModule", "grid");
+				Assert.Throws<GeneralException>(() => new FpRapidData(grid, new[] { 1, 3 }));
+				Assert.Throws<GeneralException>(() => new FpRapidData(grid, new[] { 1 }));
+				using (FpRapidData fp = new FpRapidData(grid))
+				{
+					fp.ShowMe(form);
+					ListBox list = Descendants(fp).OfType<ListBox>().Single();
+					Assert.Equal(4, list.Items.Count);
+					list.SelectedIndex = 1;
+					Assert.Equal("0", Edit(fp, "6"));
+					Assert.Equal("grid{1,2} 6", list.Items[1].ToString());
+				}
+				Assert.Equal("[[0,6],[0,0]]", grid.StringValue);
+			}
+		}
+
 		/// <summary>
-		/// Types the text into the editor the wrapper shows and taps OK; returns the value it showed.
+		/// Types the text into the editor the wrapper shows on top and taps OK; returns the value it
+		/// showed.
 		/// </summary>
 		private static string Edit(Control wrapper, string text)
 		{
-			GTPUMasterDialog editor = wrapper.Controls.OfType<GTPUMasterDialog>().Single();
+			GTPUMasterDialog editor = wrapper.Controls.OfType<GTPUMasterDialog>().First();
 			System.Windows.Forms.TextBox box = Descendants(editor).OfType<System.Windows.Forms.TextBox>().Single();
 			string shown = box.Text;
 			box.Text = text;
