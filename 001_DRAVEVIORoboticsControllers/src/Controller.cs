@@ -615,6 +615,20 @@ namespace DRAVEVIO.Robotics.Controllers {
 
 
         /// <summary>
+        /// Sets the language of the controller's texts.
+        /// </summary>
+        /// <param name="language">The culture name of the language, such as "en".</param>
+        public void SetLanguage(
+            String language) {
+
+            Argument.CheckString(language, "language");
+            using (this.CurrentContext) {
+                InternalController.SetLanguage(language);
+            }
+        }
+
+
+        /// <summary>
         /// Gets the value of an environment variable.
         /// </summary>
         /// <param name="name">The name of the variable.</param>

@@ -151,6 +151,16 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             return value;
         }
 
+        /// <summary>
+        /// Sets the language of the controller's texts.
+        /// </summary>
+        public void SetLanguage(string language)
+        {
+            RobInParams rip = new RobInParams();
+            InitRip(ref rip);
+            ((IRobController2)_ctrl).SetLanguage(ref rip, language);
+        }
+
         string GetName()
         {
             RobInParams rip = new RobInParams();

@@ -63,6 +63,10 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public bool IsVirtual = true;
 		public readonly List<string> Options = new List<string> { "PCIN" };
 		public TimeSpan ClockOffset;
+		/// <summary>
+		/// The language of the controller's texts (its LANGUAGE variable); none until one is set.
+		/// </summary>
+		public string Language;
 		public short SpeedRatio = 100;
 		public readonly List<ScannedController> VirtualControllers = new List<ScannedController>();
 		public readonly List<StandInClient> Clients = new List<StandInClient>();

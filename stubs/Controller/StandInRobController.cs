@@ -35,6 +35,11 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			value = Model.GetEnvironmentVariable(name) ?? string.Empty;
 		}
 
+		public void SetLanguage(ref RobInParams rip, string language)
+		{
+			Model.Language = language;
+		}
+
 		public void GetSystemClock(ref RobInParams rip, out _FILETIME time)
 		{
 			long fileTime = (DateTime.Now + Model.ClockOffset).ToFileTime();

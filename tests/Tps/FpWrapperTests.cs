@@ -9,13 +9,16 @@ using Xunit;
 
 namespace DRAVEVIO.Robotics.Tests.Tps
 {
+	/// <summary>
+	/// The wrappers run on the pendant, whose controller (the default one) is the stand-in.
+	/// </summary>
 	[Collection("Controller")]
 	public class FpWrapperTests
 	{
 		[Fact]
 		public void FpRapidDataWritesAVariableAndAnArrayElementToTheController()
 		{
-			using (Controller c = StandIn.Connect())
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
 			using (Form form = new Form())
 			{
 				Task task = c.Rapid.GetTask("T_ROB1");
@@ -41,7 +44,7 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		[Fact]
 		public void CalibrationOpensForItsOwnDataTypeOnly()
 		{
-			using (Controller c = StandIn.Connect())
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
 			{
 				Task task = c.Rapid.GetTask("T_ROB1");
 				RapidData tool = task.GetRapidData("MainModule", "tool1");
@@ -60,7 +63,7 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		[Fact]
 		public void FpRapidDataListsAnArrayAndEditsThePickedElement()
 		{
-			using (Controller c = StandIn.Connect())
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
 			using (Form form = new Form())
 			{
 				RapidData grid = c.Rapid.GetTask("T_ROB1").GetRapidData("MainModule", "grid");

@@ -41,6 +41,7 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 				Assert.Equal(new[] { "en", "sv" }, languages);
 				TpsCultureInfo.SetLanguage("sv");
 				Assert.Equal("sv", TpsCultureInfo.GetLanguage());
+				Assert.Equal("sv", ControllerModel.Current.Language);
 				// No Swedish texts ship, so the English ones stand in.
 				Assert.Equal("OK", new TpsResourceManager().GetString("COMMON_TXT_OK"));
 				TpsCultureInfo.Changed += handler;

@@ -492,6 +492,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             return new CultureInfo(lang3);
         }
 
+        public void SetLanguage(string language)
+        {
+            _adapters.ControllerAdapter.SetLanguage(language);
+        }
+
         public string GetEnvironmentVariable(string name)
         {
             return GetEnvironmentVariable(name, false);

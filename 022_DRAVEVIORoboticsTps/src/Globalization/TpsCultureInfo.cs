@@ -269,7 +269,7 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 				// The controller is updated first. The cached value and resources change only if
 				// that call succeeds.
 				using (Controller controller = new Controller()) {
-					// 001's Controller has no language setter: the language changes on this side.
+					controller.SetLanguage(cultureInfoName);
 					_lang = cultureInfoName;
 					TpsResourceManager.ChangeLanguage(_lang);
 				}
