@@ -51,8 +51,8 @@ namespace DRAVEVIO.Robotics.Tests.DataBinding
 				box.Parent = form;
 				box.DataBindings.Add("Text", source, "SignalValue");
 				form.Show();
-				Assert.Equal("2.5", box.Text);
-				box.Text = "7.5";
+				Assert.Equal(2.5.ToString(), box.Text);
+				box.Text = 7.5.ToString();
 				box.DataBindings[0].WriteValue();
 				Assert.Equal(7.5, c.IOSystem.GetSignal("ao1").SignalValue, 3);
 			}
