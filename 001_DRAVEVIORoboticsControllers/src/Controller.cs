@@ -18,10 +18,7 @@ using DRAVEVIO.Robotics.Controllers.Messaging;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using DRAVEVIO.Robotics.Controllers.IOSystemDomain;
 using DRAVEVIO.Robotics.Controllers.Internal;
-// using DRAVEVIO.Robotics.Controllers.Events; (no such namespace)
-// using DRAVEVIO.Robotics.Utility; (no such namespace)
 using DRAVEVIO.Robotics.Controllers.Adapters;
-// using DRAVEVIO.Robotics.Adapters.RapidDomain; (no such namespace)
 using InternalController = DRAVEVIO.Robotics.Controllers.Internal.Controller;
 using BaseThread = System.Threading.Thread;
 using IFileSystem = DRAVEVIO.Robotics.Controllers.FileSystemDomain.IFileSystem;

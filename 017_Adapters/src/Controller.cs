@@ -5,7 +5,6 @@ using System.Xml;
 
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
-// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
-// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 using DRAVEVIO.Robotics.RobAPI.Interop.RobStreamLib;
 
 using ResMgr = System.Resources.ResourceManager;

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using DRAVEVIO.Robotics;
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.Controllers;
-// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 using DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib;
 
 

@@ -1,5 +1,4 @@
 using DRAVEVIO.Robotics;
-// using DRAVEVIO.Robotics.Exceptions; (no such namespace: the exceptions are in DRAVEVIO.Robotics)
 
 using DRAVEVIO.Robotics.Internal;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib;

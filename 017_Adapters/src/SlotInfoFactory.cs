@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.Discovery;
-// using DRAVEVIO.Robotics.Controllers.Configuration; (no such namespace)
 using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 namespace DRAVEVIO.Robotics.Controllers.Adapters

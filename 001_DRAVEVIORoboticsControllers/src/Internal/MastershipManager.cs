@@ -9,7 +9,6 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     using DRAVEVIO.Robotics.Internal;
     using DRAVEVIO.Robotics.Controllers.Hosting;
     using DRAVEVIO.Robotics.Controllers.Properties;
-    // using DRAVEVIO.Robotics.Controllers.Security; (no such namespace)
     using System.Threading;
 
     /// <summary>

@@ -6,7 +6,6 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
     using Diagnostics = System.Diagnostics;
     using DRAVEVIO.Robotics.Controllers.Discovery;
     using DRAVEVIO.Robotics.Controllers.Hosting;
-    // using DRAVEVIO.Robotics.Controllers.Security; (no such namespace)
     using DRAVEVIO.Robotics.Controllers.RapidDomain;
 
     /// <summary>
