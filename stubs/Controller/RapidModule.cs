@@ -27,19 +27,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// </summary>
 		public string Value;
 
-		/// <summary>
-		/// An array element by its RAPID (1-based) index, one number per dimension.
-		/// </summary>
-		public string GetElement(params int[] index)
-		{
-			return RapidValue.GetAt(Value, index);
-		}
-
-		public void SetElement(string value, params int[] index)
-		{
-			Value = RapidValue.SetAt(Value, index, value);
-		}
-
 		public string ToText()
 		{
 			StringBuilder text = new StringBuilder();
@@ -426,44 +413,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public static string Join(IEnumerable<string> elements)
 		{
 			return "[" + string.Join(",", elements) + "]";
-		}
-
-		/// <summary>
-		/// The element at a RAPID (1-based) index path; an empty path is the value itself.
-		/// </summary>
-		public static string GetAt(string value, int[] index)
-		{
-			foreach (int i in index)
-			{
-				List<string> elements = Split(value);
-				if (i < 1 || i > elements.Count)
-				{
-					throw new IndexOutOfRangeException("RAPID: index " + i + " out of 1.." + elements.Count);
-				}
-				value = elements[i - 1];
-			}
-			return value;
-		}
-
-		public static string SetAt(string value, int[] index, string element)
-		{
-			return SetAt(value, index, 0, element);
-		}
-
-		static string SetAt(string value, int[] index, int level, string element)
-		{
-			if (level == index.Length)
-			{
-				return element;
-			}
-			List<string> elements = Split(value);
-			int i = index[level];
-			if (i < 1 || i > elements.Count)
-			{
-				throw new IndexOutOfRangeException("RAPID: index " + i + " out of 1.." + elements.Count);
-			}
-			elements[i - 1] = SetAt(elements[i - 1], index, level + 1, element);
-			return Join(elements);
 		}
 	}
 }

@@ -91,7 +91,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		{
 			lock (Model.Config)
 			{
-				instances = new InstanceEnumerator(_type.Instances.ConvertAll(i => { RobCfgInstance r = new RobCfgInstance(); r.name = i.Name; r.id = i.Id; return r; }));
+				instances = StandInEnumerator.Create<IRobEnumCfgInstances, RobCfgInstance>(_type.Instances.ConvertAll(i => { RobCfgInstance r = new RobCfgInstance(); r.name = i.Name; r.id = i.Id; return r; }));
 			}
 		}
 
@@ -201,13 +201,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				throw Fail(ControllerModel.CfgError, "No instance " + id + " of " + _type.Name);
 			}
 			return instance;
-		}
-
-		class InstanceEnumerator : StandInEnumerator<RobCfgInstance>, IRobEnumCfgInstances
-		{
-			public InstanceEnumerator(IEnumerable<RobCfgInstance> instances) : base(instances)
-			{
-			}
 		}
 	}
 

@@ -14,14 +14,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	public class StandInCtrlInfo : StandInObject
 	{
 		/// <summary>
-		/// An enumeration of the items seen as the interop enumerator interface itf (RemNext only).
-		/// </summary>
-		public static object Enumerate<T>(Type itf, IEnumerable<T> items)
-		{
-			return new StandInProxy(itf, new StandInEnumerator<T>(items)).GetTransparentProxy();
-		}
-
-		/// <summary>
 		/// Tells the scan's subscribers that a controller came (CtrlNew) or went.
 		/// </summary>
 		public static void RaiseChanged(uint netScanId, RobCtrlAvailability availability, NetScanEventReason reason)
@@ -36,7 +28,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public void GetCtrlList(ref RobRetrievalParams retPar, out object controllers)
 		{
 			List<AvailableCtrlsListItem> items = Model.Scan().ConvertAll(c => new AvailableCtrlsListItem { netScanID = c.NetScanId });
-			controllers = Enumerate(typeof(IRobEnumCtrlIdentity), items);
+			controllers = StandInEnumerator.Create<IRobEnumCtrlIdentity, AvailableCtrlsListItem>(items);
 		}
 
 		/// <summary>

@@ -1,10 +1,21 @@
 // Stand-in for the robot controller, which cannot be had here: the RobAPI enumerations
-// (IRobEnumFileEntries, IRobEnumEventLogMessages ...) a stand-in hands out. A class derived for one
-// interface implements its RemNext with the one below.
+// (IRobEnumFileEntries, IRobEnumEventLogMessages ...) a stand-in hands out, each served through
+// the proxy by the RemNext below.
 using System.Collections.Generic;
 
 namespace DRAVEVIO.Robotics.ControllerStandIn
 {
+	public static class StandInEnumerator
+	{
+		/// <summary>
+		/// The items as the interop enumerator interface TEnum, whose other members stay unserved.
+		/// </summary>
+		public static TEnum Create<TEnum, T>(IEnumerable<T> items)
+		{
+			return (TEnum)new StandInProxy(typeof(TEnum), new StandInEnumerator<T>(items)).GetTransparentProxy();
+		}
+	}
+
 	public class StandInEnumerator<T>
 	{
 		readonly List<T> _items;

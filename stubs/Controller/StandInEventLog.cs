@@ -18,7 +18,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 
 		public void GetMessages(ref RobInParams rip, int sequenceNumber, out IRobEnumEventLogMessages messages)
 		{
-			messages = new MessageEnumerator(Model.GetLogMessages(Domain, sequenceNumber).ConvertAll(ToMessage));
+			messages = StandInEnumerator.Create<IRobEnumEventLogMessages, RobEventLogMessage>(Model.GetLogMessages(Domain, sequenceNumber).ConvertAll(ToMessage));
 		}
 
 		public void Clear(ref RobInParams rip)
@@ -41,13 +41,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			result.timestamp = StandInFileBrowser.ToFileTime(message.Time);
 			result.arguments = message.Arguments;
 			return result;
-		}
-
-		class MessageEnumerator : StandInEnumerator<RobEventLogMessage>, IRobEnumEventLogMessages
-		{
-			public MessageEnumerator(IEnumerable<RobEventLogMessage> messages) : base(messages)
-			{
-			}
 		}
 	}
 }

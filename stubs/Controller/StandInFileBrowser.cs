@@ -38,7 +38,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				found.AddRange(new DirectoryInfo(ExistingDirectory(filter)).GetFileSystemInfos());
 			}
-			entries = new EntryEnumerator(found.ConvertAll(ToEntry));
+			entries = StandInEnumerator.Create<IRobEnumFileEntries, RobFileEntry>(found.ConvertAll(ToEntry));
 		}
 
 		public void FileExists(ref RobInParams rip, string path, out int exists)
@@ -165,13 +165,6 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			fileTime.dwLowDateTime = (int)value;
 			fileTime.dwHighDateTime = (int)(value >> 32);
 			return fileTime;
-		}
-
-		class EntryEnumerator : StandInEnumerator<RobFileEntry>, IRobEnumFileEntries
-		{
-			public EntryEnumerator(IEnumerable<RobFileEntry> entries) : base(entries)
-			{
-			}
 		}
 	}
 }

@@ -9,26 +9,6 @@ using RobIOUnitLib = DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib;
 namespace DRAVEVIO.Robotics.ControllerStandIn
 {
 	/// <summary>
-	/// Hands out items as one of the interop enumerator interfaces (RemNext; the rest is not called).
-	/// </summary>
-	public static class InteropEnumerator
-	{
-		public static T Create<T, TItem>(IEnumerable<TItem> items)
-		{
-			return (T)new StandInProxy(typeof(T), new StandInEnumerator<TItem>(items)).GetTransparentProxy();
-		}
-
-		/// <summary>
-		/// The name an object's url ends with: ".../IOSIGNALS/do1" gives "do1".
-		/// </summary>
-		public static string NameOf(string url)
-		{
-			string[] parts = url.TrimEnd('/').Split('/');
-			return parts[parts.Length - 1];
-		}
-	}
-
-	/// <summary>
 	/// The IO system's part of the object tree: IOSYSTEM/IOSIGNALS lists the signals,
 	/// IOSYSTEM/IOBUSES the buses and IOSYSTEM/IOBUSES/bus the bus's units.
 	/// </summary>
@@ -55,7 +35,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	{
 		public string SignalName
 		{
-			get { return InteropEnumerator.NameOf(Url); }
+			get { return NameOf(Url); }
 		}
 
 		/// <summary>
@@ -125,7 +105,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				}
 			}
 			retPar.bLast = 1;
-			signals = InteropEnumerator.Create<RobIOSystemLib.IEnumRobIOSignal, RobIOSystemLib.RobIOSignalObject>(found);
+			signals = StandInEnumerator.Create<RobIOSystemLib.IEnumRobIOSignal, RobIOSystemLib.RobIOSignalObject>(found);
 		}
 	}
 
@@ -134,7 +114,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	{
 		public string UnitName
 		{
-			get { return InteropEnumerator.NameOf(Url); }
+			get { return NameOf(Url); }
 		}
 
 		public void GetProperties(ref RobIOUnitLib.RobInParams rip, out RobIOUnitLib.RobIOUnitLogicalState logical, out RobIOUnitLib.RobIOUnitPhysicalState physical)
@@ -201,7 +181,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				}
 			}
 			retPar.bLast = 1;
-			return InteropEnumerator.Create<RobIOUnitLib.IEnumRobUnitData, RobIOUnitLib.RobUnitData>(items);
+			return StandInEnumerator.Create<RobIOUnitLib.IEnumRobUnitData, RobIOUnitLib.RobUnitData>(items);
 		}
 	}
 
@@ -210,7 +190,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	{
 		public void GetProperties(ref RobIOBusLib.RobInParams rip, out RobIOBusLib.RobIOBusLogicalState logical, out RobIOBusLib.RobIOBusPhysicalState physical)
 		{
-			IOBusData bus = Model.IO.FindBus(InteropEnumerator.NameOf(Url));
+			IOBusData bus = Model.IO.FindBus(NameOf(Url));
 			logical = bus.Logical;
 			physical = bus.Physical;
 		}

@@ -23,7 +23,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				return item;
 			});
 			retPar.bLast = 1;
-			units = InteropEnumerator.Create<RobMotionSystemLib.IRobEnumMechanicalUnitsData4, RobMotionSystemLib.RobMechUnitData4>(items);
+			units = StandInEnumerator.Create<RobMotionSystemLib.IRobEnumMechanicalUnitsData4, RobMotionSystemLib.RobMechUnitData4>(items);
 		}
 
 		/// <summary>
@@ -40,7 +40,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				items.Add((RobMotionSystemLib.RobMechUnitData)StandInProxy.Convert(item, typeof(RobMotionSystemLib.RobMechUnitData)));
 			}
-			units = InteropEnumerator.Create<RobMotionSystemLib.IRobEnumMechanicalUnitsData, RobMotionSystemLib.RobMechUnitData>(items);
+			units = StandInEnumerator.Create<RobMotionSystemLib.IRobEnumMechanicalUnitsData, RobMotionSystemLib.RobMechUnitData>(items);
 		}
 	}
 
@@ -63,7 +63,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	{
 		MechUnitData Unit
 		{
-			get { return Model.FindMechUnit(InteropEnumerator.NameOf(Url)); }
+			get { return Model.FindMechUnit(NameOf(Url)); }
 		}
 
 		public void GetNoOfAxes(ref RobInParams rip, out int axes)

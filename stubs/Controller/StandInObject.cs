@@ -147,6 +147,15 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// <summary>
 		/// Fails the way the controller does: an HRESULT error (COMException with that ErrorCode).
 		/// </summary>
+		/// <summary>
+		/// The name an object's url ends with: ".../IOSIGNALS/do1" gives "do1".
+		/// </summary>
+		public static string NameOf(string url)
+		{
+			string[] parts = url.TrimEnd('/').Split('/');
+			return parts[parts.Length - 1];
+		}
+
 		public static Exception Fail(int hresult, string message)
 		{
 			return new COMException(message, hresult);

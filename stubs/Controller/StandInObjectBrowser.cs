@@ -113,14 +113,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				throw Fail(ControllerModel.RapidNotFound, "No node " + Url);
 			}
-			children = new InfoEnumerator(names.ConvertAll(n => new RobObjectInfo { name = n }));
-		}
-
-		class InfoEnumerator : StandInEnumerator<RobObjectInfo>, IRobEnumObjectInfo
-		{
-			public InfoEnumerator(IEnumerable<RobObjectInfo> infos) : base(infos)
-			{
-			}
+			children = StandInEnumerator.Create<IRobEnumObjectInfo, RobObjectInfo>(names.ConvertAll(n => new RobObjectInfo { name = n }));
 		}
 	}
 }

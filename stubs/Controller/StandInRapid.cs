@@ -44,7 +44,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				items = Model.Tasks.ConvertAll(t => new RobTaskPanelItem { name = t.Name, motion = t.Motion ? 1 : 0, state = t.Selected ? RobTaskSelectionState.TaskSelectionState_On : RobTaskSelectionState.TaskSelectionState_Off });
 			}
-			panel = (IRobEnumTaskPanel)Enumerate(typeof(IRobEnumTaskPanel), new StandInEnumerator<RobTaskPanelItem>(items));
+			panel = StandInEnumerator.Create<IRobEnumTaskPanel, RobTaskPanelItem>(items);
 		}
 
 		public void SetTaskSelectionState(ref RobInParams rip, string taskName, RobTaskSelectionState state)
@@ -91,7 +91,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		{
 			UIInstructionData ui = Model.FindUIInstruction(taskName, stackUrl);
 			List<RobUIParams> items = ui.Parameters.ConvertAll(p => new RobUIParams { name = p.Key, Value = p.Value });
-			parameters = (IRobEnumRobUIParams)Enumerate(typeof(IRobEnumRobUIParams), new StandInEnumerator<RobUIParams>(items));
+			parameters = StandInEnumerator.Create<IRobEnumRobUIParams, RobUIParams>(items);
 		}
 
 		/// <summary>
@@ -166,15 +166,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		{
 			SymbolEnumerator enumerator = new SymbolEnumerator();
 			enumerator.Items = new StandInEnumerator<RobSymbol>(symbols.ConvertAll(s => new RobSymbol { symbolURL = s.Url, name = s.Name, props = Properties(s, enumerator.Blocks) }));
-			return (IEnumRobSymbol)Enumerate(typeof(IEnumRobSymbol), enumerator);
-		}
-
-		/// <summary>
-		/// An enumeration handed out as the interop interface (its RemNext is the target's).
-		/// </summary>
-		public static object Enumerate(Type itf, object target)
-		{
-			return new StandInProxy(itf, target).GetTransparentProxy();
+			return (IEnumRobSymbol)new StandInProxy(typeof(IEnumRobSymbol), enumerator).GetTransparentProxy();
 		}
 
 		class SymbolEnumerator

@@ -316,7 +316,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		{
 			lock (Model.Queues)
 			{
-				slots = StandInCtrlInfo.Enumerate(typeof(IEnumSlots), Model.Queues.ConvertAll(q => new RobIPCSlot { slotName = q.Name, slotId = q.Id, queueSize = q.Capacity, maxMessageSize = q.MaxSize, remote_accessible = 1 }));
+				slots = StandInEnumerator.Create<IEnumSlots, RobIPCSlot>(Model.Queues.ConvertAll(q => new RobIPCSlot { slotName = q.Name, slotId = q.Id, queueSize = q.Capacity, maxMessageSize = q.MaxSize, remote_accessible = 1 }));
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public void GetStorageDevices(ref RobInParams rip, ref RobRetrievalParams retPar, out object devices)
 		{
 			string disk = Model.SystemPath.Substring(0, Model.SystemPath.IndexOf('/', 1));
-			devices = StandInCtrlInfo.Enumerate(typeof(IEnumStorageDevices), new[] { new RobStorageDevice { deviceName = disk, deviceType = RobStorageDeviceType.StorageDeviceType_Fixed, bEnabled = 1 } });
+			devices = StandInEnumerator.Create<IEnumStorageDevices, RobStorageDevice>(new[] { new RobStorageDevice { deviceName = disk, deviceType = RobStorageDeviceType.StorageDeviceType_Fixed, bEnabled = 1 } });
 		}
 
 		StandInQueue FindQueue(short slotId)

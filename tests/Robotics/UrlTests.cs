@@ -51,7 +51,7 @@ namespace DRAVEVIO.Robotics.Tests.Robotics
 		{
 			Exception e = ExceptionManager.Create(unchecked((int)0xC004841D));
 			Assert.IsType<MasterRejectException>(e);
-			Assert.Equal(unchecked((int)0xC004841D), ((GeneralException)e).ErrorCode);
+			Assert.Equal(unchecked((int)0xC004841D), e.HResult);
 			Assert.IsType<GenericControllerException>(ExceptionManager.Create(0xC0040500u));
 			Assert.IsType<SystemDirectoryCorruptException>(ExceptionManager.Create(0xC0040702u));
 			Assert.IsType<Win32Exception>(ExceptionManager.Create(0x80040154u));

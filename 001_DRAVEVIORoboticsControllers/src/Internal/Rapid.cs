@@ -248,7 +248,13 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
         }
 
         public StartResult Start(RegainMode regain, ExecutionMode execution, ExecutionCycle cycle, StartCheck check, bool mapError) {
-            uint res = _rapidAdapter.Start((int)regain, (int)execution, (int)cycle, (int)check);
+            return ToStartResult(_rapidAdapter.Start((int)regain, (int)execution, (int)cycle, (int)check), mapError);
+        }
+
+        /// <summary>
+        /// The result of a start of the program or of one task.
+        /// </summary>
+        internal static StartResult ToStartResult(uint res, bool mapError) {
             StartResult result = StartResultUtility.Convert(res);
 
             // Only Error and IllegalEntryPoint become exceptions, and only when mapError is set.

@@ -135,19 +135,9 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
         }
 
         public StartResult Start(RegainMode regain, ExecutionMode execution, ExecutionCycle cycle, StartCheck check, bool mapError) {
-            uint res;
             using (Adapters.Task task = CreateAdapter()) {
-                res = task.Start((int)regain, (int)execution, (int)cycle, (int)check);
+                return Rapid.ToStartResult(task.Start((int)regain, (int)execution, (int)cycle, (int)check), mapError);
             }
-            StartResult result = StartResultUtility.Convert(res);
-
-            // As for the whole program: only Error and IllegalEntryPoint become exceptions, and
-            // only when mapError is set.
-            if (mapError &&
-                (result == StartResult.Error || result == StartResult.IllegalEntryPoint)) {
-                throw ExceptionManager.Create(res);
-            }
-            return result;
         }
 
         public void Stop(StopMode mode) {
