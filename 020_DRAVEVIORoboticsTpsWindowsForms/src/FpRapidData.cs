@@ -25,8 +25,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		private DRAVEVIO.Robotics.Tps.Controls.TpsCtrlRapidDataEditValue _internalUI;
 		private WrapperHelper _wrapHelper;
 		/// <summary>
-		/// Kept here because the getter returns this cached title, not the title of either inner
-		/// dialog.
+		/// Kept here because the getter returns this cached title once one is set; until then it
+		/// returns the title of the inner dialog.
 		/// </summary>
 		private string _internalUIText;
 
@@ -116,7 +116,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		{
   			get
   			{
-  				return _internalUIText;
+  				return _internalUIText ?? ((IWrapperHelper)this).Dialog.Text;
   			}
   
   			set

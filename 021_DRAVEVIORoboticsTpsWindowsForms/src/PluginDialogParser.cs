@@ -387,9 +387,6 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
         /// </summary>
         internal static ITafSite _tafSite = null;
         private static TacContainerContext _msgboxContext = new TacContainerContext();
-        static GTPUMessageBox(){
-            _chBoxMsg = string.Empty;
-        }
         internal static void Init(ITafSite tafSite, TacContainerContext msgboxContext){
             _tafSite = tafSite;
             _msgboxContext = msgboxContext;
@@ -740,7 +737,6 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
                 ExceptionHandler.GenerateException("GTPUMessageBox.cs", "CloseMessageBox", ex);
             }
         }
-        private static string _chBoxMsg;
         public static void Show(Control owner, 
             MessageBoxEventHandler callback, 
             string text, 
@@ -751,11 +747,10 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
             string checkBoxMessage,
             params object[] state){
             try { 
-                // This is a static field, so the message applies to whichever box is shown next
-                // and persists until it is set again.
-                _chBoxMsg = checkBoxMessage;
+                Control ctrl;
                 Show(owner, callback, text, caption, GetIconImage(icon), 
-                    GetButtonsTexts(buttons), showDoNotShowCheckMark, state);
+                    GetButtonsTexts(buttons), out ctrl, showDoNotShowCheckMark, state);
+                ((TpsCtrlMessageBox)ctrl).CheckBoxMsg = checkBoxMessage;
             }
             catch(Exception ex){
                 ExceptionHandler.GenerateException("GTPUMessageBox.cs", "Show 5", ex);

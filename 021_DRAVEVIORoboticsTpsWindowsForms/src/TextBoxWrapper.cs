@@ -297,6 +297,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 				// The caret is placed one past the start even when c is empty, which is why Delete
 				// resets it afterwards.
 				textBox.SelectionStart = iStartPos + 1;
+				textBox.SelectionLength = 0;
 			}
 			else if (_textBox is DRAVEVIO.Robotics.Tps.Windows.Forms.TextBox)
 			{
@@ -346,6 +347,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 					// SendChar moved the caret one past the start, so it is put back where the
 					// deletion began.
 					textBox.SelectionStart = iCurSel;
+					textBox.SelectionLength = 0;
 				}
 				else
 				{

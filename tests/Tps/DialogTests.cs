@@ -81,6 +81,19 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		[Fact]
+		public void MessageBoxShowsTheCallersCheckBoxText()
+		{
+			using (Form form = new Form())
+			{
+				Panel owner = new Panel();
+				owner.Parent = form;
+				GTPUMessageBox.Show(owner, null, "Delete?", "Files", MessageBoxIcon.Question, MessageBoxButtons.YesNo, true, "Never ask again");
+				Control box = owner.Controls[0];
+				Assert.Equal("Never ask again", ((DRAVEVIO.Robotics.Tps.Windows.Forms.ListView)Taps.Field(box, "listView1")).Items[0].Text);
+			}
+		}
+
+		[Fact]
 		public void StringSelectionViewPicksAStringForTheAlphaPad()
 		{
 			using (AlphaPad pad = new AlphaPad())

@@ -42,6 +42,20 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		[Fact]
+		public void FpRapidDataOpensWithoutATitleOnAShownForm()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (Form form = new Form())
+			using (FpRapidData fp = new FpRapidData(c.Rapid.GetTask("T_ROB1").GetRapidData("MainModule", "reg1")))
+			{
+				form.Show();
+				fp.ShowMe(form);
+				Assert.Equal("reg1", fp.Text);
+				Assert.Same(form, fp.Parent);
+			}
+		}
+
+		[Fact]
 		public void CalibrationOpensForItsOwnDataTypeOnly()
 		{
 			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))

@@ -22,6 +22,20 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		[Fact]
+		public void AlphaPadTypesOverTheSelectedText()
+		{
+			using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+			using (AlphaPad pad = new AlphaPad())
+			{
+				pad.SelectedText = "MOVE \"xy\" 10";
+				pad.ShowMe(form);
+				Taps.Key(pad, "a");
+				Taps.Key(pad, "b");
+				Assert.Equal("MOVE \"ab\" 10", pad.SelectedText);
+			}
+		}
+
+		[Fact]
 		public void NumPadTypesSignedNumberAndSwitchesToExponent()
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
