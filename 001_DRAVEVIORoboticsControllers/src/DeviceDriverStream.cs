@@ -215,11 +215,9 @@ namespace DRAVEVIO.Robotics.Controllers
             {
                 using (ControllerContext ctx = CurrentContext)
                 {
-                    // Read returns this value, 0, whatever the device call does.
-                    ret = 0;
                     if ((_access & DeviceAccess.Read) == DeviceAccess.Read)
                     {
-                        _stream.Read(buffer, offset, count);
+                        ret = _stream.Read(buffer, offset, count);
                     }
                     else
                     {

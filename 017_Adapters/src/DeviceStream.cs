@@ -47,18 +47,22 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         }
 
         /// <summary>
-        /// Fills buffer from offset with what the device gives, up to count bytes.
+        /// Fills buffer from offset with what the device gives, up to count bytes; returns the
+        /// number of bytes copied.
         /// </summary>
-        public void Read(byte[] buffer, int offset, int count)
+        public int Read(byte[] buffer, int offset, int count)
         {
             RobInParams rip = new RobInParams();
             InitSlowRip(ref rip);
             byte[] data;
             _stream.Read(ref rip, _fd, count, out data);
+            int copied = 0;
             if (data != null)
             {
-                System.Array.Copy(data, 0, buffer, offset, System.Math.Min(data.Length, count));
+                copied = System.Math.Min(data.Length, count);
+                System.Array.Copy(data, 0, buffer, offset, copied);
             }
+            return copied;
         }
 
         public void Write(byte[] buffer, int offset, int count)

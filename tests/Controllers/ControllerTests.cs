@@ -194,6 +194,16 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			}
 		}
 
+		[Fact]
+		public void TryFindWaitsTheWholeSpanBetweenScans()
+		{
+			StandIn.Connect().Dispose();
+			ControllerInfo found;
+			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+			Assert.False(new NetworkScanner().TryFind(Guid.NewGuid(), TimeSpan.FromSeconds(1), 1, out found));
+			Assert.True(watch.ElapsedMilliseconds >= 1000);
+		}
+
 		/// <summary>
 		/// A real controller takes a logon only with the PC interface option.
 		/// </summary>

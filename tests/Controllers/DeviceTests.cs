@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DRAVEVIO.Robotics.Controllers;
 using Xunit;
@@ -30,6 +31,18 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal("41.5", properties[1].Value);
 				Assert.Empty(properties[1].GetChildren());
 				Assert.Equal("Robot 1", units[1].GetChildren().Single().ToString());
+			}
+		}
+
+		[Fact]
+		public void AStreamReaderReadsWhatWasWrittenToADevice()
+		{
+			using (Controller c = StandIn.Connect())
+			using (DeviceDriverStream stream = new DeviceDriverStream(c, "serial1", DeviceAccess.ReadWrite))
+			{
+				byte[] ping = System.Text.Encoding.ASCII.GetBytes("PING 42");
+				stream.Write(ping, 0, ping.Length);
+				Assert.Equal("PING 42", new StreamReader(stream).ReadToEnd());
 			}
 		}
 	}

@@ -119,5 +119,19 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Throws<FileNotFoundException>(() => fs.GetFile("none.txt", "n.txt"));
 			}
 		}
+
+		[Fact]
+		public void AFileFetchedWithoutALocalNameKeepsItsOwnNameAndADirectoryHasNoExtension()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				FileSystem fs = c.FileSystem;
+				fs.LocalDirectory = _local;
+				fs.PutDirectory("tree", "tree");
+				fs.GetFile("tree/sub/b.txt");
+				Assert.Equal("beta", File.ReadAllText(Path.Combine(_local, "b.txt")));
+				Assert.Equal("", fs.GetFilesAndDirectories("*").Single(f => f.Name == "tree").Extension);
+			}
+		}
 	}
 }

@@ -91,5 +91,17 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal(42, c.MotionSystem.SpeedRatio);
 			}
 		}
+
+		[Fact]
+		public void AnAxisBelowOneIsRefused()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				MechanicalUnit robot = c.MotionSystem.MechanicalUnits[0];
+				Assert.Equal("axis", Assert.Throws<ArgumentOutOfRangeException>(() => robot.SetRevolutionCounter(0)).ParamName);
+				Assert.Throws<ArgumentOutOfRangeException>(() => robot.FineCalibrate(0));
+				Assert.Throws<ArgumentOutOfRangeException>(() => robot.GetSingleAxisStatus(0));
+			}
+		}
 	}
 }

@@ -99,9 +99,7 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
         /// <exception cref="T:DRAVEVIO.Robotics.Controllers.Discovery.ControllerNotFoundException">Thrown if no controller was found.</exception>
         public ControllerInfo Find(Guid systemId, TimeSpan waitTime, int retries)
         {
-            // TimeSpan.Milliseconds is only the milliseconds part, 0 to 999, not the total, so a
-            // wait of 2 seconds becomes 0.
-            return Find(systemId, waitTime.Milliseconds, retries);
+            return Find(systemId, (int)waitTime.TotalMilliseconds, retries);
         }
 
         /// <summary>
@@ -230,8 +228,7 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
         /// <exception cref="T:System.ArgumentOutOfRangeException">Thrown if a negative value is supplied for either waitTime or retries.</exception>
         public bool TryFind(Guid systemId, TimeSpan waitTime, int retries, out ControllerInfo info)
         {
-            // Same milliseconds-part conversion as Find, so whole seconds in the wait are dropped.
-            return TryFind(systemId, waitTime.Milliseconds, retries, out info);
+            return TryFind(systemId, (int)waitTime.TotalMilliseconds, retries, out info);
         }
 
         /// <summary>

@@ -131,9 +131,7 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
                 rv |= ChangeReasons.Lost;
             }
 
-            // Compares the whole value after the Lost bit has been added, so it matches only if
-            // IPAddress or SystemId already includes that bit.
-            if (rv == ChangeReasons.IPAddress || rv == ChangeReasons.SystemId)
+            if (reason == (int)ChangeReasons.IPAddress || reason == (int)ChangeReasons.SystemId)
             {
                 // an address or identity change is reported as a collision too
                 rv |= ChangeReasons.Collision;

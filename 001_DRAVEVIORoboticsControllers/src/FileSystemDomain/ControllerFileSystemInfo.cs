@@ -50,8 +50,7 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
             {
                 if (_extension == null)
                 {
-                    // Cached after the first read. A name with no '.' returns the whole name
-                    // rather than an empty string.
+                    // Cached after the first read.
                     _extension = FileSystemPath.GetExtensionFromPath(_entry.Name);
                 }
                 return _extension;

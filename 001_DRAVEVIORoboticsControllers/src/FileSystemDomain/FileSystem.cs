@@ -623,8 +623,8 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
 
         public void GetDirectory(string remoteDirectory, bool overwrite)
         {
-            // The local name is the part after the last '/', and that part keeps the leading
-            // separator. For example, "ctrl:/a/b" gives "/b". A path with no '/' is used whole.
+            // The local name is the part after the last '/'. For example, "ctrl:/a/b" gives "b".
+            // A path with no '/' is used whole.
             string localDirectory = FileSystemPath.GetNameFromPath(remoteDirectory);
             GetDirectory(remoteDirectory, localDirectory, overwrite);
         }

@@ -94,7 +94,7 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
             {
                 throw new ArgumentNullException("path");
             }
-            return SubstringFromLast(path, Separator);
+            return path.Substring(path.LastIndexOf(Separator) + 1);
         }
 
         private static string SubstringToLast(string path, char c)
@@ -113,10 +113,9 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
             int i = path.LastIndexOf(c);
             if (i < 0)
             {
-                return path;
+                return String.Empty;
             }
-            // Keeps the character at the start. For example, "b.txt" gives the extension ".txt",
-            // and "ctrl:/a/b" gives the name "/b". With no match, the whole path is returned.
+            // Keeps the character at the start. For example, "b.txt" gives the extension ".txt".
             return path.Substring(i);
         }
     }

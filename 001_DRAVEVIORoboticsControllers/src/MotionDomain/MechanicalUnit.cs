@@ -270,11 +270,9 @@ namespace DRAVEVIO.Robotics.Controllers.MotionDomain
         /// <param name="axis">Index of mechanical unit axis.</param>
         public void FineCalibrate(int axis)
         {
-            // The exception object is created but never thrown, so axis values below 1 still reach
-            // the controller call.
             if (axis < 1)
             {
-                new ArgumentOutOfRangeException();
+                throw new ArgumentOutOfRangeException("axis");
             }
             using (CurrentContext)
             {
@@ -294,10 +292,9 @@ namespace DRAVEVIO.Robotics.Controllers.MotionDomain
         /// </remarks>
         public void SetRevolutionCounter(int axis)
         {
-            // Axis values below 1 are not rejected here, because the exception is never thrown.
             if (axis < 1)
             {
-                new ArgumentOutOfRangeException();
+                throw new ArgumentOutOfRangeException("axis");
             }
             using (CurrentContext)
             {
@@ -326,10 +323,9 @@ namespace DRAVEVIO.Robotics.Controllers.MotionDomain
         /// human readable string.</returns>
         public MechanicalUnitStatus GetSingleAxisStatus(int axis)
         {
-            // Axis values below 1 are not rejected here, because the exception is never thrown.
             if (axis < 1)
             {
-                new ArgumentOutOfRangeException();
+                throw new ArgumentOutOfRangeException("axis");
             }
             MechanicalUnitStatus status;
             using (CurrentContext)
