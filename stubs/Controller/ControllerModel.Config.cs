@@ -299,6 +299,14 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		}
 
 		/// <summary>
+		/// The value of an attribute that an instance has no value for: empty text, or 0 (false).
+		/// </summary>
+		public static object InitialCfgValue(Type kind)
+		{
+			return kind == typeof(string) ? "" : System.Convert.ChangeType(0, kind);
+		}
+
+		/// <summary>
 		/// Sets a value of an instance of a type, checked against the attribute's kind.
 		/// </summary>
 		public static void SetCfgValue(ConfigType type, ConfigInstance instance, string attribute, object value)

@@ -27,7 +27,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public string SystemName = "StandInSystem";
 		public string ControllerName = "StandIn";
 		public Guid SystemId = Guid.NewGuid();
-		public string Version = "1.0.0";
+		public string Version = "6.10.0";
 		public RobControllerState State = RobControllerState.MotorsOff;
 		public RobOperationMode OperatingMode = RobOperationMode.Auto;
 

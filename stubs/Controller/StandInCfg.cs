@@ -1,8 +1,11 @@
 // Stand-in for the robot controller, which cannot be had here: its configuration database
 // (RobCfgLib) - the database (/CONFIG), a domain (/CONFIG/<domain>) and a type
-// (/CONFIG/<domain>/<type>), working on the model's configuration (ControllerModel.Config).
+// (/CONFIG/<domain>/<type>), working on the model's configuration (ControllerModel.Config) - and
+// its part of the object tree, whose /CONFIG/<domain>/<type>/<instance>/<attribute> data objects
+// (StandInData) are attribute values.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib;
 
 namespace DRAVEVIO.Robotics.ControllerStandIn
@@ -70,7 +73,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		{
 			Type kind = Kind(attribute);
 			info = new RobCfgAttributeInfo();
-			info.initial = kind == typeof(string) ? "" : Convert.ChangeType(0, kind);
+			info.initial = ControllerModel.InitialCfgValue(kind);
 			info.mandatory = attribute == "Name" ? 1 : 0;
 			info.size = 1;
 			if (kind != typeof(string))
@@ -206,14 +209,47 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 
 	/// <summary>
 	/// The configuration's part of the object tree: CONFIG lists the domains, CONFIG/domain the
-	/// types.
+	/// types, CONFIG/domain/type the instances; CONFIG/domain/type/instance/attribute is a value.
 	/// </summary>
 	[Nodes("CONFIG")]
 	public class ConfigNodes : StandInNodes
 	{
 		public override List<string> GetChildren(ControllerModel model, string[] path)
 		{
-			return path.Length <= 2 ? model.GetConfigChildren(path.Length == 2 ? path[1] : null) : null;
+			if (path.Length <= 2)
+			{
+				return model.GetConfigChildren(path.Length == 2 ? path[1] : null);
+			}
+			lock (model.Config)
+			{
+				ConfigType type = path.Length == 3 ? Find(model, path) : null;
+				return type != null ? type.Instances.ConvertAll(i => i.Name) : null;
+			}
+		}
+
+		/// <summary>
+		/// An attribute the instance has no value for has its initial value (see StandInCfgType).
+		/// </summary>
+		public override string GetValue(ControllerModel model, string[] path)
+		{
+			lock (model.Config)
+			{
+				ConfigType type = path.Length == 5 ? Find(model, path) : null;
+				ConfigInstance instance = type != null ? type.Find(path[3]) : null;
+				Type kind;
+				if (instance == null || !type.Kinds.TryGetValue(path[4], out kind))
+				{
+					return null;
+				}
+				object value;
+				return Convert.ToString(instance.Values.TryGetValue(path[4], out value) ? value : ControllerModel.InitialCfgValue(kind), CultureInfo.InvariantCulture);
+			}
+		}
+
+		static ConfigType Find(ControllerModel model, string[] path)
+		{
+			ConfigDomain domain = model.Config.Find(d => d.Name == path[1]);
+			return domain != null ? domain.Find(path[2]) : null;
 		}
 	}
 }

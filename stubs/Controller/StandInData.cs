@@ -1,6 +1,7 @@
 // Stand-in for the robot controller, which cannot be had here: its data objects (RobDataLib), Init
-// with a node url (<ctrl>/RAPID/T_ROB1/MainModule/reg1, <ctrl>/CONFIG/SYS/TASK/T_ROB1/Type); values
-// are read and written through the node classes of the url's domain (see StandInObjectBrowser).
+// with a node url (<ctrl>/RAPID/T_ROB1/MainModule/reg1, <ctrl>/CONFIG/SYS/TASK/T_ROB1/Type,
+// <ctrl>/CONFIG/EIO/EIO_SIGNAL/ao1/MinLog); values are read and written through the node classes of
+// the url's domain (see StandInObjectBrowser, StandInCfg's ConfigNodes).
 // RAPID data tell their subscribers of each write (RobDataSubscriptions.ValueChange, 0).
 using System;
 using System.Collections.Generic;

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using System.Xml.Linq;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib;
 
 namespace DRAVEVIO.Robotics.ControllerStandIn
@@ -25,6 +26,20 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public void IsOptionPresent(ref RobInParams rip, string option, out int present)
 		{
 			present = Model.Options.Contains(option) ? 1 : 0;
+		}
+
+		/// <summary>
+		/// The release info of the controller's system: its options, &lt;Options&gt;&lt;Option name=""/&gt;...
+		/// </summary>
+		public void GetVersionInfoFromSystem(ref RobInParams rip, string systemName, RobControllerInfo infoType, out string info)
+		{
+			if (infoType != RobControllerInfo.ReleaseInfo)
+			{
+				throw Fail(ControllerModel.Failed, "No " + infoType + " of system " + systemName);
+			}
+			XElement options = new XElement("Options");
+			Model.Options.ForEach(o => options.Add(new XElement("Option", new XAttribute("name", o))));
+			info = options.ToString();
 		}
 
 		/// <summary>
@@ -80,6 +95,19 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				throw Fail(ControllerModel.ModeReject, "Motors on from a client needs automatic mode");
 			}
 			Model.ChangeState(state);
+		}
+
+		/// <summary>
+		/// No operator is here: a change to automatic or manual full speed mode is taken at once, and
+		/// a client's acknowledgement of the mode the controller is in is accepted.
+		/// </summary>
+		public void Acknowledge(ref RobInParams rip, RobAcknowledge ack)
+		{
+			RobOperationMode mode = Model.OperatingMode;
+			if (!(ack == RobAcknowledge.AutoAck && mode == RobOperationMode.Auto || ack == RobAcknowledge.ManfAck && mode == RobOperationMode.Manf))
+			{
+				throw Fail(ControllerModel.ModeReject, "Nothing to acknowledge: " + ack + " in " + mode);
+			}
 		}
 
 		public void GetSpeedRatio(ref RobInParams rip, out short ratio)

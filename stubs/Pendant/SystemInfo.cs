@@ -1,7 +1,10 @@
 // Plain stand-in for the teach-pendant runtime, which cannot be had here: its system info service,
-// what the pendant reads from its controller's system that 001 does not give (the robot's key
-// string and serial number, the system options of SYS.CFG and the additional options of
-// RELINF.TXT). The values come from Data/systeminfo.xml beside this assembly.
+// what the pendant reads from its controller's system. The system options are those of its
+// controller (001's default controller, Controller.RobotWare.Options); what 001 does not give (the
+// robot's key string and serial number, the additional options of RELINF.TXT) comes from
+// Data/systeminfo.xml beside this assembly.
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -14,7 +17,8 @@ namespace DRAVEVIO.Robotics.Dcl.SystemInfo
 	}
 
 	/// <summary>
-	/// An installed option; Key, VersionInfo and Path are set for additional options only.
+	/// An installed option; SubOptions is set for system options only, Key, VersionInfo and Path
+	/// for additional options only.
 	/// </summary>
 	public class Option
 	{
@@ -44,17 +48,43 @@ namespace DRAVEVIO.Robotics.Dcl.SystemInfo
 		public static int GetInstalledOptions(OptionType type, out Option[] options)
 		{
 			List<Option> found = new List<Option>();
-			foreach (XmlElement e in Load().DocumentElement.GetElementsByTagName(type.ToString()))
+			if (type == OptionType.SystemOption)
 			{
-				List<string> subOptions = new List<string>();
-				foreach (XmlElement sub in e.GetElementsByTagName("subOption"))
+				found = SystemOptions();
+			}
+			else
+			{
+				foreach (XmlElement e in Load().DocumentElement.GetElementsByTagName("AdditionalOption"))
 				{
-					subOptions.Add(sub.GetAttribute("name"));
+					found.Add(new Option { Name = e.GetAttribute("name"), Type = type, Key = e.GetAttribute("key"), VersionInfo = e.GetAttribute("version"), Path = e.GetAttribute("path") });
 				}
-				found.Add(new Option { Name = e.GetAttribute("name"), Type = type, SubOptions = subOptions.ToArray(), Key = e.GetAttribute("key"), VersionInfo = e.GetAttribute("version"), Path = e.GetAttribute("path") });
 			}
 			options = found.ToArray();
 			return options.Length;
+		}
+
+		/// <summary>
+		/// The options of 001's default controller. 001 is built on this stand-in, which therefore
+		/// reaches its Controller by name, as the runtime that loads 001 would.
+		/// </summary>
+		static List<Option> SystemOptions()
+		{
+			List<Option> found = new List<Option>();
+			Type type = Type.GetType("DRAVEVIO.Robotics.Controllers.Controller, DRAVEVIO.Robotics.Controllers", true);
+			using (IDisposable controller = (IDisposable)Activator.CreateInstance(type))
+			{
+				object robotWare = type.GetProperty("RobotWare").GetValue(controller, null);
+				foreach (object option in (IEnumerable)robotWare.GetType().GetProperty("Options").GetValue(robotWare, null))
+				{
+					List<string> subOptions = new List<string>();
+					foreach (object sub in (IEnumerable)option.GetType().GetProperty("SubOptions").GetValue(option, null))
+					{
+						subOptions.Add(sub.ToString());
+					}
+					found.Add(new Option { Name = option.ToString(), Type = OptionType.SystemOption, SubOptions = subOptions.ToArray() });
+				}
+			}
+			return found;
 		}
 
 		static XmlDocument Load()

@@ -25,7 +25,7 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				cfg.Write("19200", "SIO", "COM_PHY_CHANNEL", "COM1", "Baudrate");
 				Assert.Equal("19200", cfg.Read("SIO", "COM_PHY_CHANNEL", "COM1", "Baudrate"));
 
-				Assert.Equal(new[] { "EIO", "MOC", "SIO", "SYS" }, cfg.Domains.Cast<Domain>().Select(d => d.Name).ToArray());
+				Assert.Equal(new[] { "EIO", "MMC", "MOC", "SIO", "SYS" }, cfg.Domains.Cast<Domain>().Select(d => d.Name).ToArray());
 				Instance com1 = cfg.SerialIO["COM_PHY_CHANNEL"].GetInstance("COM1");
 				Assert.Equal(19200, com1["Baudrate"]);
 				com1["Baudrate"] = 38400;

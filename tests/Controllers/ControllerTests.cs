@@ -53,12 +53,22 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			{
 				Assert.Equal("StandIn", c.Name);
 				Assert.Equal("StandInSystem", c.SystemName);
-				Assert.Equal(new Version(1, 0, 0), c.RobotWare.Version);
+				Assert.Equal(new Version(6, 10, 0), c.RobotWare.Version);
 				Assert.Equal(ControllerState.MotorsOff, c.State);
 				Assert.Equal(ControllerOperatingMode.Auto, c.OperatingMode);
 				DateTime time = new DateTime(2030, 1, 2, 3, 4, 5);
 				c.DateTime = time;
 				Assert.InRange(c.DateTime, time, time.AddSeconds(5));
+			}
+		}
+
+		[Fact]
+		public void RobotWareHasTheControllersOptions()
+		{
+			using (Controller c = StandIn.Connect(m => m.Options.Add("StandInVision")))
+			{
+				Assert.Equal(2, c.RobotWare.Options.Count);
+				Assert.Equal("StandInVision", c.RobotWare.Options[1].Description);
 			}
 		}
 
@@ -79,6 +89,19 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
 				Assert.True(manual.WaitOne(Wait));
 				Assert.Equal(ControllerOperatingMode.Manual, c.OperatingMode);
+			}
+		}
+
+		[Fact]
+		public void VirtualPanelAcknowledgesAModeChange()
+		{
+			using (Controller c = StandIn.Connect())
+			using (VirtualPanel panel = VirtualPanel.Attach(c))
+			{
+				panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				panel.AcknowledgeModeChanges = true;
+				panel.ChangeMode(ControllerOperatingMode.Auto, Wait);
+				Assert.Equal(ControllerOperatingMode.Auto, c.OperatingMode);
 			}
 		}
 

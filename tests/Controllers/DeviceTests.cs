@@ -8,7 +8,7 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 {
 	/// <summary>
 	/// The controller's device tree, browsed with the names and units of the system's device files
-	/// (those of a system of version 5.10 or later), by a program run in English.
+	/// (those of a system of version 5.10 or later, as the stand-in's), by a program run in English.
 	/// </summary>
 	[Collection("Controller")]
 	public class DeviceTests : RunInEnglish
@@ -16,7 +16,7 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		[Fact]
 		public void DevicesAreBrowsedWithTheirNamesUnitsAndValues()
 		{
-			using (Controller c = StandIn.Connect(m => m.Version = "6.10.0"))
+			using (Controller c = StandIn.Connect())
 			using (DeviceManager devices = new DeviceManager(c))
 			{
 				IDeviceNode hardware = devices.GetChildren().Single();

@@ -77,6 +77,18 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		}
 
 		[Fact]
+		public void SignalLimitsAndUnitTypesComeFromTheConfiguration()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Signal ai1 = c.IOSystem.GetSignal("ai1");
+				Assert.Equal(-10f, ai1.MinValue);
+				Assert.Equal(10f, ai1.MaxValue);
+				Assert.Equal("Board", c.IOSystem.GetUnit("Board1").Type);
+			}
+		}
+
+		[Fact]
 		public void InvertsAndPulsesADigitalSignal()
 		{
 			using (Controller c = StandIn.Connect())
