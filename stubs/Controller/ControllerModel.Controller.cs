@@ -78,6 +78,13 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// The client holding the manual mode privileges (0: none).
 		/// </summary>
 		public uint RmmpHolder;
+		/// <summary>
+		/// The poll of a manual mode privileges request at which the operator grants it (0: at the
+		/// request); RmmpAsker is the client whose request waits, RmmpPolls its polls so far.
+		/// </summary>
+		public int RmmpGrantPoll;
+		public uint RmmpAsker;
+		public int RmmpPolls;
 		public readonly List<StandInQueue> Queues = new List<StandInQueue>();
 		public bool BackupInProgress;
 		Timer _restart;

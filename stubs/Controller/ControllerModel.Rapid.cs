@@ -1,8 +1,9 @@
 // Stand-in for the robot controller, which cannot be had here: its RAPID tasks (T_ROB1 with BASE.sys
 // and MainModule.mod of Data/ loaded at the start), their modules, data, program pointers and
 // execution. A started task runs its routines on a thread of its own, a statement at a time, and
-// knows only a few statements: name:=value, Incr, Decr, TPWrite, TPReadNum, TPErase, WaitTime,
-// RETURN and calls of procedures without arguments; any other statement stops it with an error.
+// knows only a few statements: name:=value, name:=UIListView(list), Incr, Decr, TPWrite, TPReadNum,
+// TPErase, WaitTime, RETURN and calls of procedures without arguments; any other statement stops it
+// with an error.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -662,7 +663,16 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		bool? Execute(StandInTask task, RapidModule module, string statement)
 		{
 			Match m;
-			if ((m = Regex.Match(statement, @"^(\w+)\s*:=\s*(.+)$", RegexOptions.Singleline)).Success)
+			if ((m = Regex.Match(statement, @"^(\w+)\s*:=\s*UIListView\s*\(\s*(\w+)\s*\)$", RegexOptions.IgnoreCase)).Success)
+			{
+				string answer = ShowUI(task, "IListView", RobUIEvent.RobUIEvent_Send, Evaluate(task, module, m.Groups[2].Value), "ListItems");
+				if (answer == null)
+				{
+					return false;
+				}
+				Assign(task, module, m.Groups[1].Value, answer);
+			}
+			else if ((m = Regex.Match(statement, @"^(\w+)\s*:=\s*(.+)$", RegexOptions.Singleline)).Success)
 			{
 				Assign(task, module, m.Groups[1].Value, Evaluate(task, module, m.Groups[2].Value));
 			}
@@ -744,7 +754,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// Shows a UI instruction (event on the RAPID objects); a Send waits for its answer and
 		/// returns it, or null when the task is stopped first (the instruction is aborted).
 		/// </summary>
-		string ShowUI(StandInTask task, string instruction, RobUIEvent kind, string text)
+		string ShowUI(StandInTask task, string instruction, RobUIEvent kind, string text, string parameter = "TPText")
 		{
 			UIInstructionData ui = new UIInstructionData { Task = task.Name, Instruction = instruction, Event = kind };
 			lock (RapidSync)
@@ -752,7 +762,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				ui.StackUrl = "RAPID/" + task.Name + "/%$" + (++_stackCount);
 				if (text != null)
 				{
-					ui.Parameters.Add(new KeyValuePair<string, string>("TPText", text));
+					ui.Parameters.Add(new KeyValuePair<string, string>(parameter, text));
 				}
 				task.Pending = ui;
 			}
@@ -790,7 +800,8 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		}
 
 		/// <summary>
-		/// Answers the UI instruction that waits (TPReadNum takes a number as TPAnswer).
+		/// Answers the UI instruction that waits (TPReadNum takes a number as TPAnswer, UIListView
+		/// the chosen item's index as ResultIndex).
 		/// </summary>
 		public void AnswerUIInstruction(string taskName, string stackUrl, string name, string value)
 		{
@@ -798,7 +809,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			lock (RapidSync)
 			{
 				UIInstructionData ui = FindUIInstruction(taskName, stackUrl);
-				if (ui.Event != RobUIEvent.RobUIEvent_Send || name != "TPAnswer" || !double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+				if (ui.Event != RobUIEvent.RobUIEvent_Send || name != (ui.Instruction == "IListView" ? "ResultIndex" : "TPAnswer") || !double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
 				{
 					throw StandInObject.Fail(RapidBadValue, "Not an answer to " + ui.Instruction + ": " + name + "=" + value);
 				}

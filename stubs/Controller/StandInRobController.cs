@@ -180,8 +180,8 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		}
 
 		/// <summary>
-		/// No operator is at a pendant here: a request in a manual mode is granted at once unless
-		/// another client holds the privileges.
+		/// No operator is at a pendant here: a request in a manual mode is granted at once (or at the
+		/// model's RmmpGrantPoll-th poll) unless another client holds the privileges.
 		/// </summary>
 		public void RequestManualModePrivileges(ref RobInParams rip, RobManualModePrivileges privileges)
 		{
@@ -193,11 +193,21 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				throw Fail(ControllerModel.MasterReject, "Another client holds the manual mode privileges");
 			}
+			if (Model.RmmpGrantPoll > 0)
+			{
+				Model.RmmpAsker = rip.cid;
+				Model.RmmpPolls = 0;
+				return;
+			}
 			Model.RmmpHolder = rip.cid;
 		}
 
 		public void PollActiveRequest(ref RobInParams rip)
 		{
+			if (Model.RmmpAsker == rip.cid && ++Model.RmmpPolls == Model.RmmpGrantPoll)
+			{
+				Model.RmmpHolder = rip.cid;
+			}
 		}
 
 		public void CancelManualModePrivileges(ref RobInParams rip)

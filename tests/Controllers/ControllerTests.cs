@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -6,6 +7,7 @@ using System.Threading.Tasks;
 using DRAVEVIO.Robotics.ControllerStandIn;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.Discovery;
+using DRAVEVIO.Robotics.Controllers.Hosting;
 using DRAVEVIO.Robotics.Controllers.Messaging;
 using Xunit;
 
@@ -255,6 +257,64 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.True(down.WaitOne(Wait));
 				Assert.True(up.WaitOne(Wait));
 				Assert.True(c.Connected);
+			}
+		}
+
+		/// <summary>
+		/// App.config allows 40 polls of a handover request; the operator grants at the last.
+		/// </summary>
+		[Fact]
+		public void MastershipGrantedAtTheLastPollIsHeld()
+		{
+			using (Controller c = StandIn.Connect(m => m.RmmpGrantPoll = 40))
+			{
+				using (VirtualPanel panel = VirtualPanel.Attach(c))
+				{
+					panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				}
+				using (Mastership m = Mastership.Request(c.Rapid))
+				{
+					Assert.True(c.Rapid.IsMaster);
+				}
+			}
+		}
+
+		/// <summary>
+		/// A host is registered once per process: this one allows every operation and keeps what it saw.
+		/// </summary>
+		[Fact]
+		public void TheHostSeesTheUserAndResourcesOfAnOperation()
+		{
+			Host host = new Host();
+			HostingServices.RegisterHost(host);
+			using (Controller c = StandIn.Connect())
+			{
+				using (VirtualPanel panel = VirtualPanel.Attach(c))
+				{
+					panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				}
+				Mastership.Request(c.Rapid).Dispose();
+			}
+			Assert.Contains(UserInfo.DefaultUser, host.Seen);
+			Assert.Contains(MastershipResources.Rapid, host.Seen);
+		}
+
+		class Host : IHost
+		{
+			public readonly ConcurrentQueue<object> Seen = new ConcurrentQueue<object>();
+			public string Name { get { return "TestHost"; } }
+			public Version Version { get { return new Version(1, 0); } }
+
+			public bool OperationStarted(NotifyOperation operation)
+			{
+				UasOperation uas = operation as UasOperation;
+				MastershipRequestOperation request = operation as MastershipRequestOperation;
+				Seen.Enqueue(uas != null ? uas.User : request != null ? (object)request.Resources : null);
+				return true;
+			}
+
+			public void OperationCompleted(NotifyOperation operation, bool success)
+			{
 			}
 		}
 	}

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
@@ -237,6 +238,57 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 
 				task.DeleteProgram();
 				Assert.Equal(StartResult.IllegalEntryPoint, task.Start());
+			}
+		}
+
+		[Fact]
+		public void A6xControllerTakesIdentifiersOf32Characters()
+		{
+			using (Controller c = StandIn.Connect(m => m.Version = "6.5.0"))
+			{
+				Assert.True(c.Rapid.IsValidIdentifier("partCounterStation12"));
+				Assert.False(c.Rapid.IsValidIdentifier(new string('a', 33)));
+			}
+		}
+
+		[Fact]
+		public void ADynamicArrayEnumeratesEachElementAndCountsAllDimensions()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				ArrayData values = (ArrayData)c.Rapid.GetRapidData("T_ROB1", "MainModule", "values").Value;
+				values.Mode = ArrayModes.Dynamic;
+				Assert.Equal(new[] { 1.0, 2.0, 3.0 }, values.Cast<Num>().Select(n => (double)n));
+				Assert.Equal(4, ((ArrayData)c.Rapid.GetRapidData("T_ROB1", "MainModule", "grid").Value).Length);
+			}
+		}
+
+		[Fact]
+		public void AUIListViewKeepsTheSpacesOfItsItems()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.LoadModuleFromFile(Put(c, "Menu.mod", "MODULE Menu\n    VAR listitem moves{1}:=[[\"\",\"Move home\"]];\n    PROC choose()\n        reg1:=UIListView(moves);\n    ENDPROC\nENDMODULE\n"), RapidLoadMode.Add);
+				string text = null;
+				ManualResetEvent stopped = new ManualResetEvent(false);
+				c.Rapid.UIInstruction.UIInstructionEvent += (s, e) => { UIListViewEventArgs list = e as UIListViewEventArgs; if (list != null) { text = list.ListItems[0].Text; list.SendAnswer(1, UIButtonResult.OK); } };
+				c.Rapid.ExecutionStatusChanged += (s, e) => { if (e.Status == ExecutionStatus.Stopped) stopped.Set(); };
+				task.SetProgramPointer("Menu", "choose");
+				Assert.Equal(StartResult.Ok, task.Start());
+				Assert.True(stopped.WaitOne(Wait));
+				Assert.Equal("Move home", text);
+			}
+		}
+
+		[Fact]
+		public void GetsTaskDataByItsExactName()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.LoadModuleFromFile(Put(c, "Speeds.mod", "MODULE Speeds\n    VAR num speed:=100;\n    VAR num speedMax:=250;\nENDMODULE\n"), RapidLoadMode.Add);
+				Assert.Equal(100.0, (double)(Num)task.GetRapidData("speed").Value);
 			}
 		}
 

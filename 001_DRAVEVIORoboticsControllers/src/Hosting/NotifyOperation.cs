@@ -9,8 +9,9 @@ namespace DRAVEVIO.Robotics.Controllers.Hosting
    public abstract class NotifyOperation : IDisposable
    {
       /// <summary>
-      /// Base for host-notified operations. Construction itself is the "started" notification, and
-      /// Dispose is the "completed" one, so wrap the work in a using block.
+      /// Base for host-notified operations. Construction itself is the "started" notification
+      /// (each kind's constructor calls NotifyStarted once its data is set), and Dispose is the
+      /// "completed" one, so wrap the work in a using block.
       /// </summary>
       protected NotifyOperation(Guid id, INotify notify)
       {
@@ -19,7 +20,10 @@ namespace DRAVEVIO.Robotics.Controllers.Hosting
 
          _systemId = id;
          _notify = notify;
+      }
 
+      protected void NotifyStarted()
+      {
          if (_notify != null)
          {
             bool allowed = false;
@@ -123,6 +127,7 @@ namespace DRAVEVIO.Robotics.Controllers.Hosting
          : base(id, destination)
       {
          _user = user;
+         NotifyStarted();
       }
 
       public UserInfo User
@@ -188,6 +193,7 @@ namespace DRAVEVIO.Robotics.Controllers.Hosting
          : base(id, destination)
       {
          _resources = resources;
+         NotifyStarted();
       }
 
       public MastershipResources Resources
@@ -211,6 +217,7 @@ namespace DRAVEVIO.Robotics.Controllers.Hosting
          : base(id, destination)
       {
          _resources = resources;
+         NotifyStarted();
       }
 
       public MastershipResources Resources

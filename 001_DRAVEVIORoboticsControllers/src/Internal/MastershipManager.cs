@@ -331,14 +331,15 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
                 controller.InitRMMPRequest();
 
 			    // Polling...
-			    while ( !controller.PollRMMPRequest() && remainingRetries++ < retries )
+			    bool granted;
+			    while ( !( granted = controller.PollRMMPRequest() ) && remainingRetries++ < retries )
 			    {
 				    Thread.Sleep( _rmmpPollCycle );
 			    }
 
-			    // Checked after the loop to tell a timeout apart from success. The request is
-			    // cancelled so it is not left pending on the controller.
-			    if ( remainingRetries >= retries )
+			    // The last poll tells a timeout apart from success. The request is cancelled so it
+			    // is not left pending on the controller.
+			    if ( !granted )
 			    {
 				    controller.CancelRMMPRequest();
                     throw new DRAVEVIO.Robotics.TimeoutException( Resources.RMMPRequestTimedOut );

@@ -92,9 +92,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             get
             {
                 System.Version ver = InternalController.Info.Version;
-                // Only the minor version is checked: minor below 8 gives 16, otherwise 32,
-                // whatever the major version.
-                if (ver.Minor < 8)
+                // 5.0 to 5.7 give 16, later versions 32.
+                if (ver.Major == 5 && ver.Minor < 8)
                     return 16;
                 else
                     return 32;

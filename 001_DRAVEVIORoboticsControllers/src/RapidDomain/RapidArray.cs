@@ -143,9 +143,13 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         /// </exception>
         public virtual int Length
         {
-            // Returns only the first dimension's size, not the product of all dimensions; for a
-            // 2x3 array this is 2.
-            get { return _symbol.GetArrayDimensions()[0]; }
+            get
+            {
+                int length = 1;
+                foreach (int dimension in _symbol.GetArrayDimensions())
+                    length *= dimension;
+                return length;
+            }
         }
 
         /// <summary>
@@ -380,7 +384,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             #region IEnumerator Members
 
             /// <summary>
-            /// Indices not used by the rank are set to -1, which ReadItem receives as is; x starts
+            /// Indices not used by the rank are set to -1, which Current reads as 0; x starts
             /// at -1 so the first MoveNext lands on 0.
             /// </summary>
             public void Reset()
@@ -403,14 +407,15 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             }
 
             /// <summary>
-            /// Reads the controller on each access rather than caching the element.
+            /// Reads the controller on each access, through the indexer, rather than caching the
+            /// element.
             /// </summary>
             public object Current
             {
                 get
                 {
                     CheckArrayState();
-                    return _array.Data.ReadItem(_z, _y, _x);
+                    return _array[Math.Max(_z, 0), Math.Max(_y, 0), _x];
                 }
             }
 

@@ -309,7 +309,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 					properties.SearchMethod = SymbolSearchMethod.Block;
 					properties.Types = SymbolTypes.Constant | SymbolTypes.Persistent | SymbolTypes.Variable;
 
-					RapidSymbol[] symbols = this.SearchRapidSymbol(properties, string.Empty, rapidData[0]);
+					RapidSymbol[] symbols = this.SearchRapidSymbol(properties, string.Empty, (string)RegularExpression.MatchExact(rapidData[0]));
 
 					// Takes the first match; an empty search result makes this index throw.
 					data = new RapidData(Controller, symbols[0]);

@@ -254,17 +254,20 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             int sub_state = 0;
             StringBuilder bmp = new StringBuilder();
             StringBuilder txt = new StringBuilder();
-            // Example: [["a","x y"];["b","z"]] yields the items (a, xy) and (b, z). Spaces and
-            // quotes are dropped everywhere, even inside the text.
+            bool quot = false;
+            // Example: [["a","x y"];["b","z"]] yields the items (a, x y) and (b, z). Quotes, and
+            // spaces outside them, are dropped.
             for (int i = 0; i < value.Length; i++)
             {
                 switch(value[i])
                 {                                
                     case ' ':
-                        // skip
+                        // skip, unless quoted
+                        if (quot)
+                            goto default;
                         break;
                     case '"':
-                        // skip
+                        quot = !quot;
                         break;
                     // Any comma switches to the text part. A second comma inside an item keeps
                     // adding to the same text.
