@@ -939,7 +939,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
     protected internal string GetFileName(string fileName) {
       //Always get the name from the controller except for cProject
-      if (System.Environment.OSVersion.Platform == PlatformID.WinCE || DclBase.ControllerType == ControllerType.Controller) {
+      if (System.Environment.OSVersion.Platform == PlatformID.WinCE || DclBase.ControllerType != ControllerType.PCSDK) {
         if (!fileName.StartsWith("/USB")) {
           if (!fileName.StartsWith("ctrl:")) {
             fileName = string.Format("ctrl:{0}", fileName);

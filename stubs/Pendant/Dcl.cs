@@ -85,11 +85,25 @@ namespace DRAVEVIO.Robotics.Dcl
 	public static class DclBase
 	{
 		/// <summary>
-		/// The pendant runs on its controller: the default controller of 001.
+		/// The pendant of the default controller of 001; beside a virtual controller it is a
+		/// simulated pendant on this computer.
 		/// </summary>
 		public static ControllerType ControllerType
 		{
-			get { return ControllerType.Controller; }
+			get { return (bool)DefaultControllerProperty("IsVirtual") ? ControllerType.Simulation : ControllerType.Controller; }
+		}
+
+		/// <summary>
+		/// A property of 001's default controller. 001 builds on this stand-in, which therefore
+		/// reaches its Controller by name, as the runtime that loads 001 would.
+		/// </summary>
+		internal static object DefaultControllerProperty(string name)
+		{
+			Type type = Type.GetType("DRAVEVIO.Robotics.Controllers.Controller, DRAVEVIO.Robotics.Controllers", true);
+			using (IDisposable controller = (IDisposable)Activator.CreateInstance(type))
+			{
+				return type.GetProperty(name).GetValue(controller, null);
+			}
 		}
 	}
 

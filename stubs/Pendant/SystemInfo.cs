@@ -64,25 +64,20 @@ namespace DRAVEVIO.Robotics.Dcl.SystemInfo
 		}
 
 		/// <summary>
-		/// The options of 001's default controller. 001 is built on this stand-in, which therefore
-		/// reaches its Controller by name, as the runtime that loads 001 would.
+		/// The options of 001's default controller.
 		/// </summary>
 		static List<Option> SystemOptions()
 		{
 			List<Option> found = new List<Option>();
-			Type type = Type.GetType("DRAVEVIO.Robotics.Controllers.Controller, DRAVEVIO.Robotics.Controllers", true);
-			using (IDisposable controller = (IDisposable)Activator.CreateInstance(type))
+			object robotWare = DclBase.DefaultControllerProperty("RobotWare");
+			foreach (object option in (IEnumerable)robotWare.GetType().GetProperty("Options").GetValue(robotWare, null))
 			{
-				object robotWare = type.GetProperty("RobotWare").GetValue(controller, null);
-				foreach (object option in (IEnumerable)robotWare.GetType().GetProperty("Options").GetValue(robotWare, null))
+				List<string> subOptions = new List<string>();
+				foreach (object sub in (IEnumerable)option.GetType().GetProperty("SubOptions").GetValue(option, null))
 				{
-					List<string> subOptions = new List<string>();
-					foreach (object sub in (IEnumerable)option.GetType().GetProperty("SubOptions").GetValue(option, null))
-					{
-						subOptions.Add(sub.ToString());
-					}
-					found.Add(new Option { Name = option.ToString(), Type = OptionType.SystemOption, SubOptions = subOptions.ToArray() });
+					subOptions.Add(sub.ToString());
 				}
+				found.Add(new Option { Name = option.ToString(), Type = OptionType.SystemOption, SubOptions = subOptions.ToArray() });
 			}
 			return found;
 		}

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
+using System.Reflection.Emit;
 using DRAVEVIO.Robotics.ControllerStandIn;
 using DRAVEVIO.Robotics.Tps.Globalization;
 using DRAVEVIO.Robotics.Tps.Resources;
@@ -51,6 +53,26 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 			finally
 			{
 				TpsCultureInfo.Changed -= handler;
+			}
+		}
+
+		[Fact]
+		public void LanguageChangeLoadsThePackOnTheController()
+		{
+			// A pack with one German text on the stand-in controller, at $RELEASE/language/de/tps/.
+			string tps = Directory.CreateDirectory(ControllerModel.Current.LocalPath("$RELEASE/language/de/tps")).FullName;
+			AssemblyBuilder pack = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("TpsTexts.resources"), AssemblyBuilderAccess.Save, tps);
+			pack.DefineDynamicModule("TpsTexts.resources.dll", "TpsTexts.resources.dll").DefineResource("DRAVEVIO.Robotics.Tps.Resources.strings.de.resources", "").AddResource("COMMON_TXT_CANCEL", "Abbrechen");
+			pack.Save("TpsTexts.resources.dll");
+			try
+			{
+				TpsCultureInfo.SetLanguage("de");
+				Assert.Equal("Abbrechen", new TpsResourceManager().GetString("COMMON_TXT_CANCEL"));
+			}
+			finally
+			{
+				TpsCultureInfo.SetLanguage("en");
+				File.Delete(Path.Combine(Path.GetDirectoryName(new Uri(typeof(TpsResourceManager).Assembly.CodeBase).LocalPath), "de", "TpsTexts.resources.dll"));
 			}
 		}
 	}

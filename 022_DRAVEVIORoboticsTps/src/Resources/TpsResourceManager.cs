@@ -717,7 +717,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 							if (_devicePlatform || DclBase.ControllerType == ControllerType.Simulation) 
 							{
                                 
-								sb = new StringBuilder(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase));
+								sb = new StringBuilder(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath));
 								sb.Append(@"/");
 								sb.Append(lang);
 
