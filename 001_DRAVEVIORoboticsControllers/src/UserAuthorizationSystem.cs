@@ -59,11 +59,14 @@ namespace DRAVEVIO.Robotics.Controllers
 			// Tells the out overload not to fetch the grant value, which the caller here discards.
 			_skipValue = true;
 			string value;
-			bool demandGrant = CheckDemandGrant(grant, out value);
-			// Cleared only on a normal return; an exception from the check leaves it set for later
-			// calls.
-			_skipValue = false;
-			return demandGrant; 
+			try
+			{
+				return CheckDemandGrant(grant, out value);
+			}
+			finally
+			{
+				_skipValue = false;
+			}
 
 		}
 
@@ -121,12 +124,18 @@ namespace DRAVEVIO.Robotics.Controllers
 		/// <param name="grant">The grant to check.</param>
 		public void DemandGrant(string grant)
 		{
-			// The flag is cleared again by the rejection path before it throws, so a refusal does
-			// not leave it set.
+			// The flag is cleared again however the demand ends, so a refusal or a failed check
+			// does not leave it set.
 			_skipValue = true;
 			string value;
-			DemandGrant(grant, out value);
-			_skipValue = false;
+			try
+			{
+				DemandGrant(grant, out value);
+			}
+			finally
+			{
+				_skipValue = false;
+			}
 		}
 
 		/// <summary>

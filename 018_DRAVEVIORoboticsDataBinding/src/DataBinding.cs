@@ -282,10 +282,10 @@ namespace DRAVEVIO.Robotics.DataBinding
             {
                 if (!WINAPIProcess.DesignMode)
                 {
-                    // Every item added here is mirrored into the owning BindingSource's list, so
-                    // both lists hold the same entries in the same insertion order; at design time
-                    // neither the mirror nor the change subscription is set up.
-                    _owner.List.Add(value);
+                    // Every item added here is mirrored into the owning BindingSource's list at the
+                    // same index, so both lists hold the same entries in the same order; at design
+                    // time neither the mirror nor the change subscription is set up.
+                    _owner.List.Insert(index, value);
                     ((SignalObject)value).SignalObjectChanged += new DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler(SignalObjectCollection_SignalObjectChanged);
                 }
                 base.OnInsertComplete(index, value);

@@ -330,9 +330,9 @@ namespace DRAVEVIO.Robotics.DataBinding
 			{
 				if (!WINAPIProcess.DesignMode)
 				{
-					// Each inserted item is mirrored into the owner and subscribed to, so
-					// controller changes refresh its row.
-					_owner.List.Add(value);
+					// Each inserted item is mirrored into the owner at the same index and
+					// subscribed to, so controller changes refresh its row.
+					_owner.List.Insert(index, value);
 					((RapidDataObject) value).RapidDataObjectChanged += new DataValueChangedEventHandler(RapidDataObjectCollection_RapidDataObjectChanged);
 				}
 				OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, index));

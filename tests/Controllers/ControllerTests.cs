@@ -299,6 +299,17 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			Assert.Contains(MastershipResources.Rapid, host.Seen);
 		}
 
+		[Fact]
+		public void AModeChangeThatDoesNotComeTimesOut()
+		{
+			using (Controller c = StandIn.Connect())
+			using (VirtualPanel panel = VirtualPanel.Attach(c))
+			{
+				Assert.Throws<DRAVEVIO.Robotics.TimeoutException>(() => panel.ChangeMode(ControllerOperatingMode.Auto, 200));
+				Assert.Equal(ControllerOperatingMode.Auto, c.OperatingMode);
+			}
+		}
+
 		class Host : IHost
 		{
 			public readonly ConcurrentQueue<object> Seen = new ConcurrentQueue<object>();

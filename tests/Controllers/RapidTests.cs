@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -289,6 +290,50 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Task task = c.Rapid.GetTask("T_ROB1");
 				task.LoadModuleFromFile(Put(c, "Speeds.mod", "MODULE Speeds\n    VAR num speed:=100;\n    VAR num speedMax:=250;\nENDMODULE\n"), RapidLoadMode.Add);
 				Assert.Equal(100.0, (double)(Num)task.GetRapidData("speed").Value);
+			}
+		}
+
+		[Fact]
+		public void WritesAWorkObjectIntoADynamicArray()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.LoadModuleFromFile(Put(c, "Wobjs.mod", "MODULE Wobjs\n    VAR wobjdata wobjs{1}:=[[FALSE,TRUE,\"\",[[0,0,0],[1,0,0,0]],[[0,0,0],[1,0,0,0]]]];\nENDMODULE\n"), RapidLoadMode.Add);
+				ArrayData wobjs = (ArrayData)task.GetModule("Wobjs").GetRapidData("wobjs").Value;
+				wobjs.Mode = ArrayModes.Dynamic;
+				wobjs[0] = WobjData.Parse("[FALSE,TRUE,\"\",[[0,0,0],[1,0,0,0]],[[10,0,0],[1,0,0,0]]]");
+				Assert.Equal(10f, ((WobjData)wobjs[0]).Oframe.Trans.X);
+			}
+		}
+
+		[Fact]
+		public void ReadsAByte()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.LoadModuleFromFile(Put(c, "Bytes.mod", "MODULE Bytes\n    VAR byte code:=200;\nENDMODULE\n"), RapidLoadMode.Add);
+				Assert.Equal(200, ((DRAVEVIO.Robotics.Controllers.RapidDomain.Byte)task.GetRapidData("code").Value).Value);
+			}
+		}
+
+		[Fact]
+		public void AnswersATPReadNumWhateverTheCulture()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				UITPReadNumEventArgs asked = null;
+				ManualResetEvent shown = new ManualResetEvent(false);
+				c.Rapid.UIInstruction.UIInstructionEvent += (s, e) => { if (e is UITPReadNumEventArgs) { asked = (UITPReadNumEventArgs)e; shown.Set(); } };
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.SetProgramPointer("MainModule", "askCount");
+				task.Start();
+				Assert.True(shown.WaitOne(Wait));
+				CultureInfo culture = CultureInfo.CurrentCulture;
+				CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+				try { asked.SendAnswer(2.5); } finally { CultureInfo.CurrentCulture = culture; }
+				Assert.True(SpinWait.SpinUntil(() => (double)(Num)c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1").Value == 2.5, Wait));
 			}
 		}
 

@@ -47,5 +47,19 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.DoesNotContain(uas.GetCurrentGrants(), g => g.Name == "UAS_IO_WRITE");
 			}
 		}
+
+		[Fact]
+		public void AFailedCheckLeavesTheNextGrantValueIntact()
+		{
+			using (Controller c = StandIn.Connect(m => m.Users[0].Grants["UAS_IO_WRITE"] = "42", false))
+			{
+				UserAuthorizationSystem uas = c.AuthenticationSystem;
+				Assert.Throws<AuthenticationException>(() => uas.CheckDemandGrant("UAS_IO_WRITE"));
+				c.Logon(UserInfo.DefaultUser);
+				string value;
+				Assert.True(uas.CheckDemandGrant("UAS_IO_WRITE", out value));
+				Assert.Equal("42", value);
+			}
+		}
 	}
 }

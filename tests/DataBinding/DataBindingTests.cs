@@ -82,5 +82,19 @@ namespace DRAVEVIO.Robotics.Tests.DataBinding
 				Assert.Equal("4", c.Rapid.GetRapidData("T_ROB1", "MainModule", "reg1").StringValue);
 			}
 		}
+
+		[Fact]
+		public void InsertPutsAnItemAtItsIndexInTheBoundList()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (RapidDataBindingSource rapid = new RapidDataBindingSource())
+			using (SignalBindingSource signals = new SignalBindingSource())
+			{
+				rapid.Add(new RapidDataObject("T_ROB1", "MainModule", "reg1"));
+				Assert.Same(rapid.RapidDataList.Insert(0, new RapidDataObject("T_ROB1", "MainModule", "greeting")), rapid[0]);
+				signals.Add(new SignalObject("ao1"));
+				Assert.Same(signals.Signals.Insert(0, new SignalObject("di1")), signals[0]);
+			}
+		}
 	}
 }

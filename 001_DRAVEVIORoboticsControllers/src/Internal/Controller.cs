@@ -312,6 +312,8 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
                     case ControllerOperatingMode.ManualFullSpeed:
                         buttonPushMask = 1280;
                         break;
+                    case ControllerOperatingMode.Init:
+                        break;
                     default:
                         throw new ArgumentException("Unknown operating mode", "newMode");
                 }

@@ -65,6 +65,9 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain {
             case "/dnum":
                 return CreateData<Dnum>(value);
 
+            case "/byte":
+                return CreateData<Byte>(value);
+
             default:
                 return null;
             }

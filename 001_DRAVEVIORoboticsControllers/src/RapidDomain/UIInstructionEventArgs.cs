@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using DRAVEVIO.Robotics.Controllers.Internal;
 
 namespace DRAVEVIO.Robotics.Controllers.RapidDomain
@@ -469,9 +470,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         public void SendAnswer(double value)
         {
             List<UIInstructionParameters> param = new List<UIInstructionParameters>();
-            // ToString uses the current culture, so the decimal separator of the sent value
-            // follows the calling thread's culture settings.
-            param.Add(new UIInstructionParameters("Result", value.ToString()));
+            param.Add(new UIInstructionParameters("Result", value.ToString(CultureInfo.InvariantCulture)));
             base.SendResponse(param);
         }
 
@@ -626,9 +625,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         public void SendAnswer(double value)
         {
             List<UIInstructionParameters> param = new List<UIInstructionParameters>();
-            // Culture-dependent formatting as in UINumEntry; the increment and limits are not
-            // enforced here, so the value is sent as given.
-            param.Add(new UIInstructionParameters("Result", value.ToString()));
+            // The increment and limits are not enforced here, so the value is sent as given.
+            param.Add(new UIInstructionParameters("Result", value.ToString(CultureInfo.InvariantCulture)));
             base.SendResponse(param);
         }
 
@@ -821,9 +819,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         public void SendAnswer(double value)
         {
             List<UIInstructionParameters> param = new List<UIInstructionParameters>();
-            // Convert.ToString(double) also formats with the current culture, matching the
-            // UINumEntry answer path.
-            param.Add(new UIInstructionParameters("TPAnswer", Convert.ToString(value)));
+            param.Add(new UIInstructionParameters("TPAnswer", value.ToString(CultureInfo.InvariantCulture)));
             base.SendResponse(param);
         }
 

@@ -267,10 +267,10 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         {
             IFormatProvider formatProvider = CultureInfo.InvariantCulture;
             // Booleans are written in .NET form ("True"/"False"), unlike the upper-case form
-            // ToString produces.
+            // ToString produces; the unit name is quoted as in ToString.
             string sRobhold = _robhold.ToString(formatProvider);
             string sUfprog = _ufprog.ToString(formatProvider);
-            string sUfmec = _ufmec.ToString(formatProvider);
+            string sUfmec = string.Format(formatProvider, "\"{0}\"", _ufmec);
 
             // Capacity 5 matches the five fields; the children are added in the order Fill2 reads
             // them.
