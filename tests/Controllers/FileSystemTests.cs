@@ -133,5 +133,31 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal("", fs.GetFilesAndDirectories("*").Single(f => f.Name == "tree").Extension);
 			}
 		}
+
+		[Fact]
+		public void AListedEntryReadsItsTimesFromTheController()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				FileSystem fs = c.FileSystem;
+				fs.LocalDirectory = _local;
+				fs.PutFile("a.txt");
+				ControllerFileSystemInfo a = fs.GetFilesAndDirectories("*").Single(f => f.Name == "a.txt");
+				Assert.Equal(fs.GetFileWriteTime("a.txt"), a.LastWriteTime);
+			}
+		}
+
+		[Fact]
+		public void ADirectoryOfOneEntryListsItInsideItself()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				FileSystem fs = c.FileSystem;
+				fs.LocalDirectory = _local;
+				fs.PutDirectory("tree", "tree");
+				Assert.True(fs.GetFilesAndDirectories("tree/sub").Single().Exists);
+				Assert.True(fs.GetFilesAndDirectories("tree/sub/b.txt").Single().Exists);
+			}
+		}
 	}
 }

@@ -889,7 +889,10 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
         internal ControllerFileEntry GetEntry(string path, bool directory)
         {
             Argument.CheckString(path, "path");
-            path = GetRemotePath(path);
+            if (!path.StartsWith(Prefix))
+            {
+                path = GetRemotePath(path);
+            }
 
             IAsyncResult ar;
             ControllerFileEntry entry;

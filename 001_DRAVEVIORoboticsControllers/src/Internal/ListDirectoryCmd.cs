@@ -36,12 +36,12 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
       {
         currentPath = FileSystemPath.GetDirectoryPath(_filter);
       }
-      else if (_found.Count == 1)
+      else if (_found.Count == 1 && FileSystemPath.GetExtensionFromPath(FileSystemPath.GetNameFromPath(_filter)).Length > 0)
       {
         // If only one file is found in the directory listing then
         // we don't have a real know the type of the returned file entry. 
-        // However, we know the filter. If the filter does not 
-        // include an file extension, then the entry must be a directory.
+        // However, we know the filter. If the filter includes a file
+        // extension, the entry is that file; without one it names a directory.
         currentPath = FileSystemPath.GetDirectoryPath(_filter);
       }
       else
