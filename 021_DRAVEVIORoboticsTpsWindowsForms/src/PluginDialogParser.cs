@@ -173,13 +173,11 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
         protected internal override string GetFileName(){
             string path = _tbSelected.Text.ToUpper();
             StringBuilder sb = new StringBuilder(_tbSelected.Text);
-            // Filters are checked in order. If the upper-cased name already ends with one, nothing
-            // is appended. Otherwise the first filter with a dot before its last character adds
-            // its tail from that dot, so "X.MOD" adds ".MOD". A filter written in lower case never
-            // counts as matched, because the name it is compared with is upper-cased.
-            if (AddExtension){
+            // If the upper-cased name already ends with any of the filters (kept upper-cased),
+            // nothing is appended. Otherwise the first filter with a dot before its last character
+            // adds its tail from that dot, so "X.MOD" adds ".MOD".
+            if (AddExtension && !Array.Exists(_curFilter, f => path.EndsWith(f))){
                 foreach (string filter in _curFilter){
-                    if (path.EndsWith(filter) ) break;
                     int i = filter.LastIndexOf('.');
                     if (i != -1 && i < filter.Length - 1){
                         sb.Append(filter.Substring(i));

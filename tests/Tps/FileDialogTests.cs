@@ -132,5 +132,22 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 				Assert.Equal(ControllerModel.Current.SystemPath + "/HOME/new", dialog.SelectedPath);
 			}
 		}
+
+		[Fact]
+		public void SaveFileDialogAddsAnExtensionOnlyWhenNoneOfTheFiltersEndsTheName()
+		{
+			string home;
+			using (Connect(out home))
+			using (Form form = new Form())
+			using (GTPUSaveFileDialog dialog = new GTPUSaveFileDialog())
+			{
+				dialog.Filter = "Programs|*.mod;*.sys";
+				dialog.ShowMe(form);
+				dialog.FileName = "b.sys";
+				Assert.Equal("ctrl:" + ControllerModel.Current.SystemPath + "/HOME/b.sys", dialog.FileName);
+				dialog.FileName = "c";
+				Assert.Equal("ctrl:" + ControllerModel.Current.SystemPath + "/HOME/c.MOD", dialog.FileName);
+			}
+		}
 	}
 }
