@@ -457,9 +457,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
                 lvi.SubItems.Add(textWithoutExtension);
               }
 
-              // fileType is empty for names without an extension, so GetImageIndex returns the
-              // generic document image, index 2.
-              lvi.ImageIndex = GetImageIndex(fileType);
+              // A name without an extension gets the generic document image, index 2.
+              lvi.ImageIndex = GetImageIndex(index != -1 ? fi.Name.Substring(index) : string.Empty);
               lvi.Tag = fi;
               _lvFiles.Items.Add(lvi);
             }

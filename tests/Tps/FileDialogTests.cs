@@ -76,6 +76,7 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 				dialog.Filter = "Modules|*.mod";
 				dialog.ShowMe(form);
 				Assert.Equal(new[] { "sub", "a.mod" }, Rows(dialog));
+				Assert.Equal(4, ((ListView)Taps.Field(dialog, "_lvFiles")).Items[1].ImageIndex);
 				TapRow(dialog, "a.mod");
 				Taps.Menu(dialog, "OK");
 				Assert.Equal(DialogResult.OK, dialog.DialogResult);
