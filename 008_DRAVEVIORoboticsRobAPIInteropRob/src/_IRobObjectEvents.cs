@@ -16,10 +16,4 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCtrlInfoLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnChange([In] ref RobEventData Data);
     }
-
-    /// <summary>
-    /// Not visible to COM; the delegate has the same shape as OnChange for managed event wiring.
-    /// </summary>
-    [ComVisibleAttribute(false)]
-    public delegate void _IRobObjectEvents_OnChangeEventHandler([In] ref RobEventData Data);
 }

@@ -3,7 +3,6 @@
 // controller (001's default controller, Controller.RobotWare.Options); what 001 does not give (the
 // robot's key string and serial number, the additional options of RELINF.TXT) comes from
 // Data/systeminfo.xml beside this assembly.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
