@@ -147,19 +147,24 @@ namespace DRAVEVIO.Robotics.Controllers
         }
 
         /// <summary>
-        /// Sets the flag to false when the id is found only as a property; the older format always
-        /// reports a device, matched by number instead of name.
+        /// Sets the flag to false when the id is found only as a property; the older format matches
+        /// by number instead of name.
         /// </summary>
         private XPathNavigator GetDeviceNav(string id, ref bool device)
         {
             device = true;
             if (_controller.RobotWareVersion.Major == 5 && _controller.RobotWareVersion.Minor < 10) {
-                return SelectNode("/dev:DeviceResources/dev:Devices/dev:Device[@number={0}]", id);
+                XPathNavigator oldNode = SelectNode("/dev:DeviceResources/dev:Devices/dev:Device[@number={0}]", id);
+                if (oldNode == null) {
+                    oldNode = SelectNode("/dev:DeviceResources/dev:Properties/dev:Property[@number={0}]", id);
+                    device = (oldNode == null);
+                }
+                return oldNode;
             } else {
                 XPathNavigator node = SelectNode("/dev:DevicesStructure/dev:Devices/dev:Device[@name=\"{0}\"]", id);
                 if (node == null) {
                     node = SelectNode("/dev:DevicesStructure/dev:Properties/dev:Property[@name=\"{0}\"]", id);
-                    device = false;
+                    device = (node == null);
                 }
                 return node;
             }
@@ -303,7 +308,7 @@ namespace DRAVEVIO.Robotics.Controllers
                 if (nav != null) {
                     result = nav.Value;
                 }
-            } else {
+            } else if (deviceNav != null) {
                 result = GetResource(deviceNav, "/txt:Resources/txt:Text[@resourceID=\"{0}\"]");
             }
 
