@@ -159,6 +159,14 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
                 EnableRaisingEvents = true;
             }
 
+            if (controllers != null)
+            {
+                foreach (ControllerInfo ci in controllers)
+                {
+                    _scanner.AddCachedController(ci);
+                }
+            }
+
             _netScanner.Scan();
             foreach (ControllerInfo ci in _netScanner.Controllers)
             {
