@@ -13,10 +13,9 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
         {
             ControllerFileSystemInfo info;
             // Each info object gets its own clone, so later changes to the caller's directories do
-            // not affect it. An empty LocalDirectory makes local names resolve against the process
-            // working directory.
+            // not affect it. The clone keeps the caller's LocalDirectory for resolving local names.
             FileSystem clone = fileSystem.Clone();
-            clone.LocalDirectory = String.Empty;
+            clone.LocalDirectory = fileSystem.LocalDirectory;
 
             if ((entry.Attributes & FileAttributes.Directory)
                 == FileAttributes.Directory)
