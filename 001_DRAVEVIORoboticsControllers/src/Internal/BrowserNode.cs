@@ -99,7 +99,15 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 		public virtual void ClearCache()
 		{
 			// Only caching nodes recurse, and only into children still alive in the weak cache.
-			// This clears no state on this node itself.
+			// The URL of this node is reset first, so children rebuild theirs from it.
+			if ( _cache )
+			{
+				this.LoadUrl();
+			}
+			else
+			{
+				_url = null;
+			}
 			if ( _cache)
 			{
 				if ( _childrens != null )
