@@ -58,6 +58,10 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.IO
                 string tmp = map.Substring(0, pos);
                 lower = int.Parse(tmp);
             }
+            else if (pos < 0)
+            {
+                lower = int.Parse(map);
+            }
 
             // The upper bound counts every listed bit: "7,8,12-15" gives lower 7, six bits, upper
             // 12.
