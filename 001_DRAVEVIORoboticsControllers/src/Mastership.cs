@@ -92,8 +92,8 @@ namespace DRAVEVIO.Robotics.Controllers
             }
             else
             {
-                // A second Dispose call throws instead of doing nothing.
-                throw new ObjectDisposedException(Resources.ObjectDisposed);
+                // A second Dispose call does nothing.
+                return;
             }
         }
 
