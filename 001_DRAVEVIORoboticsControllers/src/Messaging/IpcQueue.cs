@@ -118,9 +118,8 @@ namespace DRAVEVIO.Robotics.Controllers.Messaging
 		/// <exception cref="IpcSystemRapidException"/>
 		public void Send(IpcMessage Message)
 		{
-			// Passes the whole buffer, not just Size bytes, so trailing unused bytes are sent as
-			// well.
-			Send(Message.Sender, Message.Cmd, Message.UserDef, Message.UserData, Message.Data);
+			// Passes only the first Size bytes of the buffer.
+			Send(Message.Sender, Message.Cmd, Message.UserDef, Message.UserData, Message.Data, Message.Size);
 		}
 
         /// <summary>
