@@ -11,7 +11,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 {
     /// <summary>
     /// Writes a DataNode tree back into bracketed text, for example [1,[2,3]]. Each call to
-    /// ToString visits the node again and appends to the same builder.
+    /// ToString clears the builder and visits the node again.
     /// </summary>
     public class DataFormatter : IDataNodeVisitor
     {
@@ -25,6 +25,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 
         public override string ToString()
         {
+            _sb.Length = 0;
             _node.Accept(this);
             return _sb.ToString();
         }
@@ -44,8 +45,9 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                     _sb.Append(',');
                 }
                 // The last child is written outside the loop so that no trailing comma appears.
-                // This assumes at least one child: an empty Children list fails here.
-                node.Children[i].Accept(this);
+                // An empty Children list writes no child, only the brackets.
+                if (i < node.Children.Count)
+                    node.Children[i].Accept(this);
                 _sb.Append(']');
             }
             else
@@ -200,6 +202,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             while (k == ' ' ||
                    k == '\t')
                 k = GetChar();
+            if (k == (char)TokenType.EndOfString)
+                return new Token(TokenType.EndOfString);
 
             // GetChar has already moved past k, so the token text starts one position back. For
             // "[12,3]", after reading '1' the index is 2 and start is 1.
