@@ -58,7 +58,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         /// </summary>
         public static string Trim(string value)
         {
-            if (value.Length > 0 && value[0] == '"' && value[value.Length - 1] == '"')
+            if (value.Length > 1 && value[0] == '"' && value[value.Length - 1] == '"')
             {
                 return value.Substring(1, value.Length - 2);
             }
