@@ -125,12 +125,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                         continue;
                     default:
                         {
-                            // Other types are looked up and their components wrapped in brackets;
-                            // this branch adds no trailing comma, unlike the known types.
+                            // Other types are looked up and their components wrapped in brackets,
+                            // followed by a comma like the known types.
                             var childRapidDataType = symbol.Rapid.GetDataType(symbol.TypeBlockUrl);
                             fillData += "[";
                             GetComponentsAndAppendDefaultValue(childRapidDataType, ref fillData);
-                            fillData += "]";
+                            fillData += "],";
                             break;
                         }
                 }
@@ -145,15 +145,18 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         {
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append('[');
+            IRapidData[] components = this.Components;
             // Writes a comma between components and none after the last.
-            for (int i = 0; i < this._components.Length - 1; i++)
+            for (int i = 0; i < components.Length - 1; i++)
             {
-                stringBuilder.Append(this._components[i].ToString());
+                stringBuilder.Append(components[i].ToString());
                 stringBuilder.Append(',');
             }
-            // Requires at least one component; with none the index is -1, and a null array throws
-            // before this.
-            stringBuilder.Append(this._components[this._components.Length - 1].ToString());
+            // With no components nothing is written between the brackets.
+            if (components.Length > 0)
+            {
+                stringBuilder.Append(components[components.Length - 1].ToString());
+            }
             stringBuilder.Append(']');
             return stringBuilder.ToString();
         }
