@@ -68,7 +68,7 @@ namespace DRAVEVIO.Robotics.Controllers
         }
         else
         {
-          if (ch == '[')
+          if (ch == '[' && specChar == ']')
           {
             recLev++;
           }
