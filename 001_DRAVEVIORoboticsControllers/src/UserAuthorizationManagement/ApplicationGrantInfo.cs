@@ -55,8 +55,7 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 			_valueType = valueType;
 			_startVersion = startVersion;
 			_endVersion = endVersion;
-			// The four-argument constructor passes null here, and Lock then throws
-			// NullReferenceException on _listValue.
+			// The four-argument constructor passes a new empty list here.
 			_listValue = listValue;
 		}
 
@@ -67,7 +66,7 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 		/// <param name="valuetype">The valuetype.</param>
 		/// <param name="startVersion">The start version.</param>
 		/// <param name="endVersion">The end version.</param>
-		public ApplicationGrantInfo(string key, string valuetype, UasVersion startVersion, UasVersion endVersion) : this(key, valuetype, startVersion, endVersion, null) { }
+		public ApplicationGrantInfo(string key, string valuetype, UasVersion startVersion, UasVersion endVersion) : this(key, valuetype, startVersion, endVersion, new ListValue()) { }
 
 		#endregion
 
@@ -135,7 +134,7 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 		public UasVersion StartVersion
 		{
 			get { return _startVersion; }
-			// Null is accepted and stored, and Lock will then fail on it.
+			// Null is accepted and stored; Lock then skips it.
 			set { DemandWriteAccess(); _startVersion = value; }
 		}
 
@@ -201,9 +200,9 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 		internal void Lock()
 		{
 			SetReadOnly();
-			_startVersion.SetReadOnly();
-			_endVersion.SetReadOnly();
-			_listValue.SetReadOnly();
+			if (_startVersion != null) _startVersion.SetReadOnly();
+			if (_endVersion != null) _endVersion.SetReadOnly();
+			if (_listValue != null) _listValue.SetReadOnly();
 		}
 		#endregion
 
