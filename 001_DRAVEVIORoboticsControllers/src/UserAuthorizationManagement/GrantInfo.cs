@@ -97,13 +97,13 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 		#endregion 
 
 		/// <summary>
-		/// Makes the grant and both versions read-only; a null end version throws here.
+		/// Makes the grant and both versions read-only; a null version is skipped.
 		/// </summary>
 		internal void Lock()
 		{
 			SetReadOnly();
-			_startversion.SetReadOnly();
-			_endversion.SetReadOnly();
+			if (_startversion != null) _startversion.SetReadOnly();
+			if (_endversion != null) _endversion.SetReadOnly();
 		}
 	}
 }
