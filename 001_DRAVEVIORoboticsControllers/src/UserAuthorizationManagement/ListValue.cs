@@ -198,15 +198,14 @@ namespace DRAVEVIO.Robotics.Controllers.UserAuthorizationManagement
 		private void RemoveElement(string element)
 		{
 			Argument.CheckString(element, "element");
-			// The new array is one shorter, so a value present twice overruns it with
-			// IndexOutOfRangeException; an empty array throws OverflowException on the new
-			// String[-1] call.
+			// The new array is one shorter and only the first match is skipped; an empty
+			// array throws OverflowException on the new String[-1] call.
 			string[] temp = new String[_value.Length - 1];
 			int i = 0;
 			bool exists = false;
 			foreach (string r in _value)
 			{
-				if (r != element)
+				if (exists || r != element)
 				{
 					temp[i++] = r;
 				}
