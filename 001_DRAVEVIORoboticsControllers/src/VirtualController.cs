@@ -161,9 +161,9 @@ namespace DRAVEVIO.Robotics.Controllers
         {
             if (this._factory != null)
             {
-                // Detach throws from the Starting state, so disposing during a pending start
-                // raises InvalidOperationException here.
-                if ((this._state == VirtualControllerState.Started) || (this._state == VirtualControllerState.Starting))
+                // Detach throws from the Starting state, so only a started controller is
+                // detached here.
+                if (this._state == VirtualControllerState.Started)
                 {
                     this.Detach();
                 }
