@@ -94,8 +94,8 @@ namespace DRAVEVIO.Robotics.Controllers
         public IAsyncResult BeginChangeState(ControllerState newState, AsyncCallback callback)
         {
             ControllerState state = this._controller.State;
-            // Completes only when the wait starts from EmergencyStopReset, the target is MotorOn
-            // and MotorOff is reported; for any other change the handle is never signalled.
+            // Completes when the new state is reported, or MotorOff after a MotorOn request from
+            // EmergencyStopReset.
             VirtualPanelAsyncResult result = new VirtualPanelAsyncResult(this._controller, callback, newState);
             this._controller.BeginChangeState(newState);
             return result;

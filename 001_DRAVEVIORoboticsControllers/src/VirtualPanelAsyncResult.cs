@@ -68,7 +68,7 @@ namespace DRAVEVIO.Robotics.Controllers
         {
             lock (this._event)
             {
-                if (((!this._completed && (this._oldState == ControllerState.EmergencyStopReset)) && (this._newState == ControllerState.MotorOn)) && (args.NewState == ControllerState.MotorOff))
+                if (!this._completed && ((args.NewState == this._newState) || (((this._oldState == ControllerState.EmergencyStopReset) && (this._newState == ControllerState.MotorOn)) && (args.NewState == ControllerState.MotorOff))))
                 {
                     this._completed = true;
                     this._event.Set();
