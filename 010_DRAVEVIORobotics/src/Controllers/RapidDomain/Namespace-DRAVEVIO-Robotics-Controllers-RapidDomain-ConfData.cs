@@ -50,10 +50,10 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 			{
 				string[] data;
 				TextHelper.GetSubValues(newValue, out data);
-				cf1 = int.Parse(data[0]);
-				cf4 = int.Parse(data[1]);
-				cf6 = int.Parse(data[2]);
-				cfx = int.Parse(data[3]);
+				cf1 = int.Parse(data[0], NumberFormat.US);
+				cf4 = int.Parse(data[1], NumberFormat.US);
+				cf6 = int.Parse(data[2], NumberFormat.US);
+				cfx = int.Parse(data[3], NumberFormat.US);
 			}
 			catch (Exception ex)
 			{
