@@ -142,7 +142,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                 }
                 else
                 {
-                    if (ch == '[')
+                    if (ch == '[' && comma == ']')
                     {
                         //There is an additional [ ] or " " char
                         count++;
