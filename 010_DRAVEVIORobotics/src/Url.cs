@@ -197,7 +197,7 @@ namespace DRAVEVIO.Robotics
 		/// <param name="part1">Part to append</param>
 		/// <returns>The url</returns>
 		/// <remarks>
-		/// <para>Part is prefixed with a slash. Do not prefix the part yourself</para>
+		/// <para>Part is stored as given, so prefix it with a slash yourself</para>
 		/// </remarks>
 		public static Url Append(Url root, string part1)
 		{
@@ -285,7 +285,7 @@ namespace DRAVEVIO.Robotics
 			if(url!=null && url.Length>0)
 			{
 				// Null and empty are rejected above, so every Url made here has at least one part.
-				return new Url(url,DefaultPadding);
+				return new Url(url,DefaultPadding,true);
 			}
 			string msg=Robotics.Properties.Resources.MalformedUrl;
 			throw new ArgumentException(msg,"url");
