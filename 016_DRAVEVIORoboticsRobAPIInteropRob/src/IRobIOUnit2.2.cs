@@ -7,7 +7,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
     /// members add a RobIOConfigurationType selector.
     /// </summary>
     [ComImport]
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1911A262-C598-4B78-85F0-34063CA392D2")]
     [ComConversionLoss]

@@ -7,7 +7,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
     /// inserting or reordering members would shift every later slot.
     /// </summary>
     [ComImport]
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComConversionLoss]
     [Guid("52C453D3-AC80-4F5E-8AC4-3EAB8CB04754")]

@@ -6,7 +6,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
     /// A vtable-bound superset of IRobIOUnit2; the member order must match the type library.
     /// </summary>
     [ComImport]
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("1F1B6967-433B-476C-8503-10ACEBD485F0")]
     [ComConversionLoss]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
