@@ -108,6 +108,7 @@ namespace DRAVEVIO.Robotics.DataBinding
                     this.List.RemoveAt(index);
                     if (value != null)
                     {
+                        value.Controller = ((SignalBindingSource)_owner).Controller;
                         this.List.Insert(index, value);
                     }
                 }
@@ -314,6 +315,25 @@ namespace DRAVEVIO.Robotics.DataBinding
                 ExceptionHandler.GenerateException(this, "OnRemoveComplete", exception);
             }
         }
+        protected override void OnClear()
+        {
+            try
+            {
+                if (!WINAPIProcess.DesignMode)
+                {
+                    foreach (object value in InnerList)
+                    {
+                        _owner.List.Remove(value);
+                        ((SignalObject)value).SignalObjectChanged -= new DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler(SignalObjectCollection_SignalObjectChanged);
+                    }
+                }
+                base.OnClear();
+            }
+            catch (Exception exception)
+            {
+                ExceptionHandler.GenerateException(this, "OnClear", exception);
+            }
+        }
         #endregion
 
         #region eventListeners
@@ -347,7 +367,7 @@ namespace DRAVEVIO.Robotics.DataBinding
                         // IndexOf returns -1 if the object was removed between the event and this
                         // queued call; ResetItem then receives -1 and the resulting exception is
                         // only traced here.
-                        int index = this.List.IndexOf(signalObject);
+                        int index = _owner.List.IndexOf(signalObject);
                         _owner.ResetItem(index);                        
                     }
                 }
