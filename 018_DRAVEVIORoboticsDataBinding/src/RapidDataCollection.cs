@@ -165,6 +165,7 @@ namespace DRAVEVIO.Robotics.DataBinding
 						List.RemoveAt(index);
 						if (value != null)
 						{
+							value.Controller = ((RapidDataBindingSource)_owner).Controller;
 							List.Insert(index, value);
 						}
 					}
@@ -254,6 +255,29 @@ namespace DRAVEVIO.Robotics.DataBinding
 			catch(Exception ex)
 			{
 				ExceptionHandler.GenerateException(this,"OnListChanged",ex);	
+			}
+		}
+
+		/// <summary>
+		/// Detaches every item from the owner and its change event before the collection is cleared.
+		/// </summary>
+		protected override void OnClear()
+		{
+			try
+			{
+				if (!WINAPIProcess.DesignMode)
+				{
+					foreach (object value in InnerList.ToArray())
+					{
+						_owner.List.Remove(value);
+						((RapidDataObject) value).RapidDataObjectChanged -= new DataValueChangedEventHandler(RapidDataObjectCollection_RapidDataObjectChanged);
+					}
+				}
+				base.OnClear();
+			}
+			catch(Exception ex)
+			{
+				ExceptionHandler.GenerateException(this,"OnClear",ex);	
 			}
 		}
 
@@ -370,7 +394,7 @@ namespace DRAVEVIO.Robotics.DataBinding
 					if (List.Count > 0) 
 					{
 						// If the item was removed before this posted call ran, IndexOf returns -1.
-						int index = List.IndexOf(rapidData);
+						int index = _owner.List.IndexOf(rapidData);
 						_owner.ResetItem(index);
 					}
 				}
