@@ -452,15 +452,20 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 					if (!_closing)
 					{
 						_closing = true;
-						CancelEventArgs cea = new CancelEventArgs(false);
-						OnClosing(cea);
-						if (!cea.Cancel)
+						try
 						{
-							closeControl = true;
+							CancelEventArgs cea = new CancelEventArgs(false);
+							OnClosing(cea);
+							if (!cea.Cancel)
+							{
+								closeControl = true;
+							}
 						}
-						// Reset only on the normal path. If a Closing handler throws, the flag is
-						// left set.
-						_closing = false; 
+						finally
+						{
+							// Reset on every path, including when a Closing handler throws.
+							_closing = false; 
+						}
 					}
 				}
 			}
