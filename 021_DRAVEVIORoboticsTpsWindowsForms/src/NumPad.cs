@@ -326,11 +326,11 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
                             if (EnablePoint)
                             {
                                 // Outside Windows CE the dot is swapped for a comma before
-                                // parsing; this suits only a culture that uses a comma as decimal
-                                // separator.
+                                // parsing when the culture uses a comma as decimal separator.
                                 if (System.Environment.OSVersion.Platform != PlatformID.WinCE)
                                 {
-                                    if (sTmp.IndexOf('.') != -1)
+                                    if (sTmp.IndexOf('.') != -1 &&
+                                        System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == ",")
                                     {
                                         sTmp = sTmp.Replace('.', ',');
                                     }
