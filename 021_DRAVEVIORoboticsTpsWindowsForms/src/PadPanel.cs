@@ -273,6 +273,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         protected override void OnMouseDown(MouseEventArgs e)
         {
             PadButton Button = GetButton(e, false);
+            this._btSel = Button;
 
             if (Button != null)
             {
