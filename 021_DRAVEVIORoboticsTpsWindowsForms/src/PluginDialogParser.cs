@@ -208,7 +208,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
                 if (path2 == ""){
                     using (FileSystem fs = new Controller().FileSystem){
                         path2 = fs.RemoteDirectory;
-                        if (sb[0] != '/'){
+                        if (sb.Length == 0 || sb[0] != '/'){
                             sb.Insert(0, "/");
                         }
                     }
@@ -216,7 +216,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms {
                 }
                 // A leading '/' means the name is relative to the root of the current location,
                 // not to the location itself.
-                if (sb[0] == '/'){ 
+                if (sb.Length > 0 && sb[0] == '/'){ 
                     sb.Remove(0, 1);
                     string deviceInitDir = string.Empty;
                     if (Environment.OSVersion.Platform == PlatformID.WinCE || Dcl.DclBase.ControllerType == Dcl.ControllerType.PCSDK) {
