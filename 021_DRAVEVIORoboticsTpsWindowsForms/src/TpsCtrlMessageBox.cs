@@ -35,6 +35,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
         internal ListView listView1;
         private ListViewItem listViewItem1;
         private List<bool> _enableStates;
+        private List<Control> _enableControls;
         private ImageAttributes _imageAttributes;
         private SolidBrush _brushBlack;
         private ITafTPDialogSite _iTafDialogSite;
@@ -244,13 +245,31 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
                 if ( Parent != null )
                     Parent = null;
 
-                // _enableStates was filled in ShowMe in the order of newParent.Controls, before
-                // this box was added. Removing this box from Parent first makes the indexes line
-                // up again. If the parent's children change while the box is open, the states go
-                // to the wrong controls, or the index runs past the end.
-                for (int i = 0; i < parent.Controls.Count; i++)
+                // _enableStates and _enableControls were filled together in ShowMe, before this
+                // box was added, so each saved state goes back to the control it was read from.
+                // A box shown later on the same parent read these controls as this box had
+                // disabled them; while it stays open, it takes over the saved states instead.
+                bool handedOver = false;
+                if ( parent != null )
                 {
-                    parent.Controls[i].Enabled = _enableStates[i];
+                    foreach (Control c in parent.Controls)
+                    {
+                        TpsCtrlMessageBox later = c as TpsCtrlMessageBox;
+                        if (later != null && later._enableControls != null && later._enableControls.Contains(this))
+                        {
+                            handedOver = true;
+                            for (int i = 0; i < _enableControls.Count; i++)
+                            {
+                                int j = later._enableControls.IndexOf(_enableControls[i]);
+                                if (j != -1)
+                                    later._enableStates[j] = _enableStates[i];
+                            }
+                        }
+                    }
+                }
+                for (int i = 0; !handedOver && i < _enableControls.Count; i++)
+                {
+                    _enableControls[i].Enabled = _enableStates[i];
                 }
                 DisconnectCloseButton (_parentView);
                 _parentView = null;
@@ -723,9 +742,11 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
                             return;
                         }
                         _enableStates = new List<bool>();
+                        _enableControls = new List<Control>();
                         // Disable all controls on parent
                         foreach (Control c in newParent.Controls)
                         {
+                            _enableControls.Add(c);
                             _enableStates.Add(c.Enabled);
                             c.Enabled = false;
                         }
