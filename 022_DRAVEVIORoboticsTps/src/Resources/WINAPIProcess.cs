@@ -21,7 +21,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 			public uint th32ParentProcessID;
 			public int pcPriClassBase;
 			public uint dwFlags;
-			[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+			[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
 			public string szExeFile;
 		}
 
