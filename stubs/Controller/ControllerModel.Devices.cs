@@ -15,6 +15,11 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		XmlDocument _devices;
 
 		/// <summary>
+		/// The device tree: Data/devices.xml, or another file set before the tree is first read.
+		/// </summary>
+		public string DevicesFile = Path.Combine(DataFolder, "devices.xml");
+
+		/// <summary>
 		/// The open streams by handle, and the bytes waiting on each device by name.
 		/// </summary>
 		public readonly Dictionary<int, string> OpenStreams = new Dictionary<int, string>();
@@ -55,7 +60,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				if (_devices == null)
 				{
 					_devices = new XmlDocument();
-					_devices.Load(Path.Combine(DataFolder, "devices.xml"));
+					_devices.Load(DevicesFile);
 				}
 			}
 			XmlElement node = _devices.DocumentElement;

@@ -95,6 +95,18 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		}
 
 		[Fact]
+		public void AStateChangeCompletesItsResult()
+		{
+			using (Controller c = StandIn.Connect())
+			using (VirtualPanel panel = VirtualPanel.Attach(c))
+			{
+				IAsyncResult result = panel.BeginChangeState(ControllerState.MotorsOn, null);
+				Assert.True(result.AsyncWaitHandle.WaitOne(Wait));
+				Assert.True(result.IsCompleted);
+			}
+		}
+
+		[Fact]
 		public void VirtualPanelAcknowledgesAModeChange()
 		{
 			using (Controller c = StandIn.Connect())
@@ -131,6 +143,25 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				}
 				Assert.True(released.WaitOne(Wait));
 				Assert.False(c.Rapid.IsMaster);
+			}
+		}
+
+		/// <summary>
+		/// A mastership disposed inside its using block is disposed again at the block's end.
+		/// </summary>
+		[Fact]
+		public void AMastershipMayBeDisposedTwice()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				using (VirtualPanel panel = VirtualPanel.Attach(c))
+				{
+					panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				}
+				using (Mastership m = Mastership.Request(c.Rapid))
+				{
+					m.Dispose();
+				}
 			}
 		}
 
@@ -199,6 +230,26 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			}
 		}
 
+		/// <summary>
+		/// A message sends only the data last set: set empty after one byte, it arrives empty.
+		/// </summary>
+		[Fact]
+		public void AMessageSendsOnlyTheDataLastSet()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				IpcQueue queue = c.Ipc.CreateQueue("StandInQueue", 2, 1);
+				IpcMessage sent = new IpcMessage(1);
+				sent.SetData(new byte[] { 42 });
+				sent.SetData(new byte[0]);
+				queue.Send(sent);
+
+				IpcMessage received = new IpcMessage(1);
+				Assert.Equal(IpcReturnType.OK, queue.Receive(1000, received));
+				Assert.Empty(received.GetData());
+			}
+		}
+
 		[Fact]
 		public void StartsAndStopsAVirtualController()
 		{
@@ -217,6 +268,20 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal(VirtualControllerState.Stopped, vc.State);
 				Assert.False(new NetworkScanner().TryFind(systemId, out found));
 			}
+		}
+
+		[Fact]
+		public void AVirtualControllerIsDisposedWhileItStarts()
+		{
+			StandIn.Connect().Dispose();
+			DirectoryInfo folder = Directory.CreateDirectory(Path.Combine(ControllerModel.Current.FileSystemRoot, "VC1"));
+			Directory.CreateDirectory(Path.Combine(folder.FullName, "Internal"));
+			File.WriteAllText(Path.Combine(folder.FullName, "Internal", "system.guid"), Guid.NewGuid().ToString("B"));
+			IAsyncResult result = VirtualController.BeginStart(folder, ControllerStartMode.Warm, null);
+			VirtualController vc = (VirtualController)result.AsyncState;
+			Assert.Equal(VirtualControllerState.Starting, vc.State);
+			vc.Dispose();
+			result.AsyncWaitHandle.WaitOne(Wait);
 		}
 
 		[Fact]

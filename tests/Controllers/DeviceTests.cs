@@ -34,6 +34,53 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			}
 		}
 
+		/// <summary>
+		/// A device the system's structure file does not describe is listed by its own name.
+		/// </summary>
+		[Fact]
+		public void ADeviceTheStructureFileDoesNotDescribeKeepsItsName()
+		{
+			using (Controller c = StandIn.Connect(m =>
+			{
+				string structure = m.LocalPath("$RELEASE/rules/devices/SYS_devices_struct.xml");
+				File.WriteAllText(structure, File.ReadAllText(structure).Replace("<Device name=\"ROB_1\" resourceID=\"dev_rob1\" />", ""));
+			}))
+			using (DeviceManager devices = new DeviceManager(c))
+			{
+				IDeviceNode mechanicalUnits = devices.GetChildren().Single().GetChildren().Last();
+				Assert.Equal("ROB_1", mechanicalUnits.GetChildren().Single().ToString());
+			}
+		}
+
+		/// <summary>
+		/// A system before 5.10 numbers its devices and properties, and names them in its
+		/// language's devices.xml.
+		/// </summary>
+		[Fact]
+		public void AnOlderSystemsPropertiesHaveTheirNamesAndUnits()
+		{
+			using (Controller c = StandIn.Connect(m =>
+			{
+				m.Version = "5.9.0";
+				m.DevicesFile = Path.Combine(m.FileSystemRoot, "devices.xml");
+				File.WriteAllText(m.DevicesFile, "<devices><device name=\"1\"><property name=\"2\" value=\"41.5\" /></device></devices>");
+				File.WriteAllText(m.LocalPath("$RELEASE/language/en/Controller/devices/devices.xml"),
+					"<DeviceResources xmlns=\"urn:dravevio-robotics-devices\">" +
+					"<Devices><Device number=\"1\"><DeviceName>Main computer</DeviceName></Device></Devices>" +
+					"<Properties><Property number=\"2\"><PropertyName>Temperature</PropertyName>" +
+					"<QuantityData><Temperature unit=\"C\" /></QuantityData></Property></Properties></DeviceResources>");
+			}))
+			using (DeviceManager devices = new DeviceManager(c))
+			{
+				IDeviceNode computer = devices.GetChildren().Single();
+				Assert.Equal("Main computer", computer.ToString());
+				IPropertyNode temperature = Assert.IsAssignableFrom<IPropertyNode>(computer.GetChildren().Single());
+				Assert.Equal("Temperature", temperature.ToString());
+				Assert.Equal("C", temperature.Unit);
+				Assert.Equal("41.5", temperature.Value);
+			}
+		}
+
 		[Fact]
 		public void AStreamReaderReadsWhatWasWrittenToADevice()
 		{
