@@ -319,6 +319,18 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		}
 
 		[Fact]
+		public void ANewRecordValueWritesItsDefaultComponents()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.LoadModuleFromFile(Put(c, "Parts.mod", "MODULE Parts\n    RECORD part\n        num id;\n        string name;\n    ENDRECORD\n    VAR part p1;\nENDMODULE\n"), RapidLoadMode.Add);
+				RapidDataType type = c.Rapid.GetRapidDataType("T_ROB1", "Parts", "p1");
+				Assert.Equal("[0,\"\"]", new UserDefined(type).ToString());
+			}
+		}
+
+		[Fact]
 		public void AnswersATPReadNumWhateverTheCulture()
 		{
 			using (Controller c = StandIn.Connect())

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;
 using Xunit;
 using RapidString = DRAVEVIO.Robotics.Controllers.RapidDomain.String;
@@ -118,6 +119,25 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			Assert.Equal("[1000,500,5000,1000]", speed.ToString());
 			SpeedData bad;
 			Assert.False(SpeedData.TryParse("[1000,500]", out bad));
+		}
+
+		[Fact]
+		public void AFormatterWritesEmptyListsAndTheSameTextEachTime()
+		{
+			DataFormatter formatter = new DataFormatter(new DataParser("[[],1]").Parse());
+			Assert.Equal("[[],1]", formatter.ToString());
+			Assert.Equal("[[],1]", formatter.ToString());
+		}
+
+		[Fact]
+		public void AnUnclosedListIsAFormatError()
+		{
+			Exception error = null;
+			Thread parse = new Thread(() => { try { new DataParser("[[1,2]").Parse(); } catch (Exception e) { error = e; } });
+			parse.IsBackground = true;
+			parse.Start();
+			Assert.True(parse.Join(TimeSpan.FromSeconds(5)));
+			Assert.IsType<FormatException>(error);
 		}
 	}
 }

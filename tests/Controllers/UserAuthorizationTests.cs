@@ -61,5 +61,13 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 				Assert.Equal("42", value);
 			}
 		}
+
+		[Fact]
+		public void RemovingAListValueTakesOnlyItsFirstOccurrence()
+		{
+			ListValue list = new ListValue(new[] { "a", "b", "a" });
+			list.Remove("a");
+			Assert.Equal(new[] { "b", "a" }, list.Value);
+		}
 	}
 }

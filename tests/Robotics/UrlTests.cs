@@ -47,6 +47,14 @@ namespace DRAVEVIO.Robotics.Tests.Robotics
 		}
 
 		[Fact]
+		public void CreateKeepsAFirstPartWithoutSlash()
+		{
+			Url url = Url.Create("RAPID/T_ROB1");
+			Assert.Equal(2, url.Length);
+			Assert.Equal("RAPID/T_ROB1/user", (url + "user").ToString());
+		}
+
+		[Fact]
 		public void ExceptionManagerMapsHresults()
 		{
 			Exception e = ExceptionManager.Create(unchecked((int)0xC004841D));
