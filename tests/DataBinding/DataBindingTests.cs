@@ -96,5 +96,62 @@ namespace DRAVEVIO.Robotics.Tests.DataBinding
 				Assert.Same(signals.Signals.Insert(0, new SignalObject("di1")), signals[0]);
 			}
 		}
+
+		[Fact]
+		public void ClearEmptiesTheBoundList()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (RapidDataBindingSource rapid = new RapidDataBindingSource())
+			using (SignalBindingSource signals = new SignalBindingSource())
+			{
+				rapid.Add(new RapidDataObject("T_ROB1", "MainModule", "reg1"));
+				rapid.RapidDataList.Clear();
+				Assert.Empty(rapid);
+				signals.Add(new SignalObject("ao1"));
+				signals.Signals.Clear();
+				Assert.Empty(signals);
+			}
+		}
+
+		[Fact]
+		public void AnItemSetAtAnIndexReadsFromTheController()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (RapidDataBindingSource rapid = new RapidDataBindingSource())
+			using (SignalBindingSource signals = new SignalBindingSource())
+			{
+				rapid.Add(new RapidDataObject("T_ROB1", "MainModule", "reg1"));
+				rapid.RapidDataList[0] = new RapidDataObject("T_ROB1", "MainModule", "greeting");
+				Assert.Equal("Hello", rapid.RapidDataList[0].Value);
+				signals.Add(new SignalObject("di1"));
+				signals.Signals[0] = new SignalObject("ao1");
+				Assert.Equal(2.5, signals.Signals[0].SignalValue, 3);
+			}
+		}
+
+		[Fact]
+		public void AChangeAfterSortingRefreshesTheChangedItemsRow()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (SignalBindingSource source = new SignalBindingSource())
+			{
+				source.Add(new SignalObject("di1"));
+				source.Add(new SignalObject("ao1"));
+				Assert.Equal(2.5, source.Signals[1].SignalValue, 3);
+				IBindingList list = source.Signals;
+				list.ListChanged += (s, e) => { };
+				// Only the collection is sorted: ao1 comes first there, the bound list keeps it second.
+				list.ApplySort(TypeDescriptor.GetProperties(typeof(SignalObject))["Name"], ListSortDirection.Ascending);
+				int row = -1;
+				source.ListChanged += (s, e) => row = e.ListChangedType == ListChangedType.ItemChanged ? e.NewIndex : row;
+				c.IOSystem.GetSignal("ao1").SignalValue = 5;
+				for (int i = 0; i < 100 && row == -1; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(50);
+				}
+				Assert.Equal(1, row);
+			}
+		}
 	}
 }

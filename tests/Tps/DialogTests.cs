@@ -48,6 +48,28 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		[Fact]
+		public void MasterDialogClosesAfterAClosingHandlerFailedOnce()
+		{
+			using (Form form = new Form())
+			using (Dialog dialog = new Dialog())
+			{
+				int closings = 0;
+				dialog.Closing += (s, e) =>
+				{
+					if (++closings == 1)
+					{
+						throw new System.InvalidOperationException();
+					}
+				};
+				dialog.ShowMe(form);
+				Assert.ThrowsAny<System.Exception>(() => dialog.CloseMe());
+				Assert.Same(form, dialog.Parent);
+				dialog.CloseMe();
+				Assert.Null(dialog.Parent);
+			}
+		}
+
+		[Fact]
 		public void InputDialogKeepsItsHeaderAboveAndAlongTheMainPanel()
 		{
 			using (Input dialog = new Input())
@@ -77,6 +99,28 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 				Assert.Equal("file.txt", answer.State);
 				Assert.True(other.Enabled);
 				Assert.True(box.IsDisposed);
+			}
+		}
+
+		[Fact]
+		public void TwoMessageBoxesOnOneOwnerUnlockItWhenBothAreAnsweredFirstToLast()
+		{
+			using (Form form = new Form())
+			{
+				Panel owner = new Panel();
+				owner.Parent = form;
+				System.Windows.Forms.Button other = new System.Windows.Forms.Button();
+				other.Parent = owner;
+				MessageBoxEventArgs first = null, second = null;
+				Control firstBox, secondBox;
+				GTPUMessageBox.Show(owner, (s, e) => first = e, "Replace the file?", "Save", MessageBoxIcon.Question, MessageBoxButtons.YesNo, out firstBox, null);
+				GTPUMessageBox.Show(owner, (s, e) => second = e, "Replace the other file?", "Save", MessageBoxIcon.Question, MessageBoxButtons.YesNo, out secondBox, null);
+				Assert.True(Taps.Button(firstBox, "No"));
+				Assert.Equal(DialogResult.No, first.DialogResult);
+				Assert.False(other.Enabled);
+				Assert.True(Taps.Button(secondBox, "Yes"));
+				Assert.Equal(DialogResult.Yes, second.DialogResult);
+				Assert.True(other.Enabled);
 			}
 		}
 

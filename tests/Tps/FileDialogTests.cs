@@ -150,5 +150,20 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 				Assert.Equal("ctrl:" + ControllerModel.Current.SystemPath + "/HOME/c.MOD", dialog.FileName);
 			}
 		}
+
+		[Fact]
+		public void SaveFileDialogWithAnEmptyNameAndNoExtensionGivesTheCurrentFolder()
+		{
+			string home;
+			using (Connect(out home))
+			using (Form form = new Form())
+			using (GTPUSaveFileDialog dialog = new GTPUSaveFileDialog())
+			{
+				dialog.AddExtension = false;
+				dialog.ShowMe(form);
+				dialog.FileName = string.Empty;
+				Assert.Equal("ctrl:" + ControllerModel.Current.SystemPath + "/HOME/", dialog.FileName);
+			}
+		}
 	}
 }

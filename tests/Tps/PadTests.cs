@@ -64,6 +64,46 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		[Fact]
+		public void NumPadKeepsTheValueWhereThePointIsTheDecimalSeparator()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			try
+			{
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+				using (System.Windows.Forms.TextBox box = new System.Windows.Forms.TextBox())
+				using (NumPad pad = new NumPad())
+				{
+					pad.Target = box;
+					pad.ExponentFormatButton = true;
+					foreach (string key in new[] { "1", ".", "5", "F-E" })
+					{
+						Taps.Key(pad, key);
+					}
+					Assert.Equal("1.500000E+000", box.Text);
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
+		public void NumPadTypesNothingWhenThePressWasNotOnTheReleasedKey()
+		{
+			using (System.Windows.Forms.TextBox box = new System.Windows.Forms.TextBox())
+			using (NumPad pad = new NumPad())
+			{
+				pad.Target = box;
+				Taps.Key(pad, "7");
+				// The F-E key is hidden, so its place is empty: the press there is on no key.
+				System.Windows.Forms.Control panel = (System.Windows.Forms.Control)Taps.Field(pad, "_padPanel");
+				Taps.Drag(panel, 160, 160, 23, 23);
+				Assert.Equal("7", box.Text);
+			}
+		}
+
+		[Fact]
 		public void CompactAlphaPadTypesFromBothPanels()
 		{
 			using (System.Windows.Forms.TextBox box = new System.Windows.Forms.TextBox())

@@ -39,6 +39,15 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 		}
 
 		/// <summary>
+		/// Presses at one point and releases at another.
+		/// </summary>
+		internal static void Drag(Control control, int x, int y, int toX, int toY)
+		{
+			Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+			Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, toX, toY, 0));
+		}
+
+		/// <summary>
 		/// Clicks the command bar item of the dialog with this text.
 		/// </summary>
 		internal static void Menu(Control dialog, string text)
