@@ -94,24 +94,24 @@ namespace DRAVEVIO.Robotics.Controllers
 
         private void ChangeState(VirtualControllerState target)
         {
-            bool flag = false;
+            bool allowed = false;
             switch (target)
             {
                 case VirtualControllerState.Starting:
-                    flag = true;
+                    allowed = true;
                     break;
 
                 case VirtualControllerState.Started:
                     // Started is accepted from Starting only once _start has been cleared. This is
                     // why EndStart nulls _start before it calls this method.
-                    flag = ((this._state == VirtualControllerState.Unknown) || (this._state == VirtualControllerState.Stopped)) || ((this._state == VirtualControllerState.Starting) && (this._start == null));
+                    allowed = ((this._state == VirtualControllerState.Unknown) || (this._state == VirtualControllerState.Stopped)) || ((this._state == VirtualControllerState.Starting) && (this._start == null));
                     break;
 
                 default:
-                    flag = true;
+                    allowed = true;
                     break;
             }
-            if (flag)
+            if (allowed)
             {
                 this._state = target;
             }
@@ -119,32 +119,32 @@ namespace DRAVEVIO.Robotics.Controllers
 
         private void CheckState(VirtualControllerState target)
         {
-            bool flag = false;
+            bool allowed = false;
             switch (target)
             {
                 case VirtualControllerState.Starting:
                     // Starting needs a folder path, so an instance built by Attach can never be
                     // started again.
-                    flag = ((_state == VirtualControllerState.Unknown) || (_state == VirtualControllerState.Stopped)) && (this._path != null);
+                    allowed = ((_state == VirtualControllerState.Unknown) || (_state == VirtualControllerState.Stopped)) && (this._path != null);
                     break;
 
                 case VirtualControllerState.Started:
                     // Started is allowed either for a direct synchronous start from Unknown or
                     // Stopped, or for finishing an async start still pending in _start.
-                    flag = (((this._state == VirtualControllerState.Stopped) || (_state == VirtualControllerState.Unknown)) && (this._path != null)) || ((this._state == VirtualControllerState.Starting) && (this._start != null));
+                    allowed = (((this._state == VirtualControllerState.Stopped) || (_state == VirtualControllerState.Unknown)) && (this._path != null)) || ((this._state == VirtualControllerState.Starting) && (this._start != null));
                     break;
 
                 case VirtualControllerState.Stopped:
-                    flag = this._state == VirtualControllerState.Started;
+                    allowed = this._state == VirtualControllerState.Started;
                     break;
 
                 case VirtualControllerState.Unknown:
                     // Unknown here is the detach target. It is allowed only while the controller
                     // is Started or Stopped.
-                    flag = (this._state == VirtualControllerState.Started) || (this._state == VirtualControllerState.Stopped);
+                    allowed = (this._state == VirtualControllerState.Started) || (this._state == VirtualControllerState.Stopped);
                     break;
             }
-            if (!flag)
+            if (!allowed)
             {
                 throw new InvalidOperationException();
             }

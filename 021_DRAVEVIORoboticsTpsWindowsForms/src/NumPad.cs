@@ -310,15 +310,15 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 					{
                         // The caret position is saved because replacing Text resets it; it is
                         // restored after conversion, even if the text length changed.
-                        int iT1 = _target.SelectionStart;
-                        string sTmp = _target.TextBox.Text;
+                        int caretPosition = _target.SelectionStart;
+                        string text = _target.TextBox.Text;
                         // Any 'e' or 'E' means the text is already exponential, so the press
                         // converts back to the default fixed form.
                         if (_target.TextBox.Text.IndexOf("e") != -1 ||
                             _target.TextBox.Text.IndexOf("E") != -1)
                         {
                             _target.TextBox.Text =
-                                Double.Parse(sTmp).ToString();
+                                Double.Parse(text).ToString();
                             _bExpFormat = false;
                         }
                         else
@@ -329,22 +329,22 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
                                 // parsing when the culture uses a comma as decimal separator.
                                 if (System.Environment.OSVersion.Platform != PlatformID.WinCE)
                                 {
-                                    if (sTmp.IndexOf('.') != -1 &&
+                                    if (text.IndexOf('.') != -1 &&
                                         System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == ",")
                                     {
-                                        sTmp = sTmp.Replace('.', ',');
+                                        text = text.Replace('.', ',');
                                     }
                                 }
                                 _target.TextBox.Text =
-                                    Double.Parse(sTmp).ToString("E");
+                                    Double.Parse(text).ToString("E");
                             }
                             else
                                 _target.TextBox.Text =
-                                    Double.Parse(sTmp).ToString("E0");
+                                    Double.Parse(text).ToString("E0");
                             _bExpFormat = true;
                         }
 
-                        _target.SelectionStart = iT1;
+                        _target.SelectionStart = caretPosition;
                         _target.SelectionLength = 0;
 					}
 					catch (FormatException)

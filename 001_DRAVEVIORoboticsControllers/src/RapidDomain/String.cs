@@ -94,10 +94,10 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                 this._value = newValue.Substring(1, length - 2);
                 return;
             }
-            int num = newValue.IndexOf('"');
+            int quoteIndex = newValue.IndexOf('"');
             // Input that has no quote, or whose first quote is not at the start, is stored
             // verbatim, quotes included.
-            if (num > 0 || num < 0)
+            if (quoteIndex > 0 || quoteIndex < 0)
             {
                 this._value = newValue;
                 return;
