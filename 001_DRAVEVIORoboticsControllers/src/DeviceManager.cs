@@ -231,8 +231,7 @@ namespace DRAVEVIO.Robotics.Controllers
             if (_controller.RobotWareVersion.Major == 5 && _controller.RobotWareVersion.Minor < 10) {
                 return SelectNode("/dev:DeviceResources/dev:Properties/dev:Property[@number={0}]", id);
             } else {
-                XPathNavigator node = SelectNode("/dev:DevicesStructure/dev:Properties/dev:Property[@name=\"{0}\"]", id);
-                return node;
+                return SelectNode("/dev:DevicesStructure/dev:Properties/dev:Property[@name=\"{0}\"]", id);
             }
         }
 

@@ -485,7 +485,7 @@ namespace DRAVEVIO.Robotics
 		{
             // Any argument that is not a Url, including a string, falls back to reference
             // equality, which differs from the == overloads that take a string.
-            if ((object)obj is Url)
+            if (obj is Url)
             {
                 return IsEqual(this, (Url)obj);
             }

@@ -55,7 +55,7 @@ namespace DRAVEVIO.Robotics.DataBinding
             {
                 try
                 {
-                    _listChanged = (ListChangedEventHandler)Delegate.Combine(_listChanged,(ListChangedEventHandler)value);
+                    _listChanged = (ListChangedEventHandler)Delegate.Combine(_listChanged,value);
                 }
                 catch (Exception exception)
                 {
@@ -67,7 +67,7 @@ namespace DRAVEVIO.Robotics.DataBinding
                 try
                 {
     
-                    _listChanged = (ListChangedEventHandler)Delegate.Remove(_listChanged,(ListChangedEventHandler)value);
+                    _listChanged = (ListChangedEventHandler)Delegate.Remove(_listChanged,value);
                 }
                 catch (Exception exception)
                 {
@@ -424,7 +424,7 @@ namespace DRAVEVIO.Robotics.DataBinding
                 {
                     ExceptionHandler.GenerateException(this, "get_Value", exception);
                 }
-                return (float)0;
+                return 0;
             }
             set
             {
@@ -477,7 +477,7 @@ namespace DRAVEVIO.Robotics.DataBinding
                 {
                     ExceptionHandler.GenerateException(this, "get_Value", exception);
                 }
-                return (double)0;
+                return 0;
             }
             set
             {
@@ -567,12 +567,12 @@ namespace DRAVEVIO.Robotics.DataBinding
             add
             {
                 _signalObjectChanged = (DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler)
-                    Delegate.Combine(_signalObjectChanged, (DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler)value);
+                    Delegate.Combine(_signalObjectChanged, value);
             }
             remove
             {
                 _signalObjectChanged = (DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler)
-                    Delegate.Remove(_signalObjectChanged, (DRAVEVIO.Robotics.Controllers.IOSystemDomain.SignalChangedEventHandler)value);
+                    Delegate.Remove(_signalObjectChanged, value);
             }
         }
         #endregion

@@ -48,7 +48,7 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 		/// </summary>
 		private static string FindProcessNameById(int id)
 		{
-			int hSnapshot = CreateToolhelp32Snapshot((uint)0x00000002, 0);    //TH32CS_SNAPPROCESS
+			int hSnapshot = CreateToolhelp32Snapshot(0x00000002, 0);    //TH32CS_SNAPPROCESS
 
 			ProcessEntry32 lppe = new ProcessEntry32();
 			// Process32Next only fills the entry when dwSize is already set, so it must be set
