@@ -118,12 +118,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             List<DataNode> children = root.Children;
             // Each axis is parsed into a local first; fields are only written after all three
             // parse, so a failure leaves the struct unchanged.
-            float num = float.Parse(children[0].Value, culture);
-            float num2 = float.Parse(children[1].Value, culture);
-            float num3 = float.Parse(children[2].Value, culture);
-            _x = num;
-            _y = num2;
-            _z = num3;
+            float x = float.Parse(children[0].Value, culture);
+            float y = float.Parse(children[1].Value, culture);
+            float z = float.Parse(children[2].Value, culture);
+            _x = x;
+            _y = y;
+            _z = z;
         }
 
         [Obsolete("Use Fill2(string) instead.")]
@@ -149,12 +149,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 
                 var culture = CultureInfo.InvariantCulture;
                 var children = root.Children;
-                var num2 = float.Parse(children[0].Value, culture);
-                var num3 = float.Parse(children[1].Value, culture);
-                var num4 = float.Parse(children[2].Value, culture);
-                this._x = num2;
-                this._y = num3;
-                this._z = num4;
+                var x = float.Parse(children[0].Value, culture);
+                var y = float.Parse(children[1].Value, culture);
+                var z = float.Parse(children[2].Value, culture);
+                this._x = x;
+                this._y = y;
+                this._z = z;
             }
             catch (FormatException ex)
             {

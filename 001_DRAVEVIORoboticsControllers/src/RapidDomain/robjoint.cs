@@ -172,25 +172,25 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         public void Fill(DataNode root)
         {
             CultureInfo culture = CultureInfo.InvariantCulture;
-            float num;
-            float num2;
-            float num3;
-            float num4;
-            float num5;
-            float num6;
+            float rax1;
+            float rax2;
+            float rax3;
+            float rax4;
+            float rax5;
+            float rax6;
             List<DataNode> children = root.Children;
-            num = float.Parse(children[0].Value, culture);
-            num2 = float.Parse(children[1].Value, culture);
-            num3 = float.Parse(children[2].Value, culture);
-            num4 = float.Parse(children[3].Value, culture);
-            num5 = float.Parse(children[4].Value, culture);
-            num6 = float.Parse(children[5].Value, culture);
-            _rax_1 = num;
-            _rax_2 = num2;
-            _rax_3 = num3;
-            _rax_4 = num4;
-            _rax_5 = num5;
-            _rax_6 = num6;
+            rax1 = float.Parse(children[0].Value, culture);
+            rax2 = float.Parse(children[1].Value, culture);
+            rax3 = float.Parse(children[2].Value, culture);
+            rax4 = float.Parse(children[3].Value, culture);
+            rax5 = float.Parse(children[4].Value, culture);
+            rax6 = float.Parse(children[5].Value, culture);
+            _rax_1 = rax1;
+            _rax_2 = rax2;
+            _rax_3 = rax3;
+            _rax_4 = rax4;
+            _rax_5 = rax5;
+            _rax_6 = rax6;
         }
 
         [Obsolete("Use Fill2(string) instead.")]

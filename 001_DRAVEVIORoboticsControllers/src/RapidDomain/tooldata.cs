@@ -82,12 +82,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         public void Fill(DataNode root)
         {
             // bool.Parse ignores case, so TRUE and FALSE from ToString read back.
-            bool num = bool.Parse(root.Children[0].Value);
+            bool robhold = bool.Parse(root.Children[0].Value);
             Pose tframe = new Pose();
             tframe.Fill(root.Children[1]);
             LoadData tload = new LoadData();
             tload.Fill(root.Children[2]);
-            this._robhold = num;
+            this._robhold = robhold;
             this.Tframe = tframe;
             this.Tload = tload;
         }
@@ -112,12 +112,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                 if (root.Children.Count > 3)
                     throw new RapidDataFormatException("String was not recognized as a valid ToolData");
 
-                var num2 = bool.Parse(root.Children[0].Value);
+                var robhold = bool.Parse(root.Children[0].Value);
                 var tframe = new Pose();
                 tframe.Fill2(root.Children[1]);
                 var tload = new LoadData();
                 tload.Fill2(root.Children[2]);
-                this._robhold = num2;
+                this._robhold = robhold;
                 this.Tframe = tframe;
                 this.Tload = tload;
             }
