@@ -56,8 +56,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 			// a rotation. dimMatrix must be at least 3, or the writes below throw
 			// IndexOutOfRangeException. Example: u0 = u3 = 0.7071 (90° about Z) gives rows [0, -1,
 			// 0], [1, 0, 0], [0, 0, 1].
-			double a, b, c, d, e, f, g, h, i, j, k;
-			double l = 0;
+			double a, b, c, d, e, f, g, h, i, j, k, l;
 			Orient.Rot_matrix m = new Orient.Rot_matrix(dimMatrix);
 
 
@@ -148,18 +147,18 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 				{
 					case 0:
 						q.u1 = a[0];
-						q.u2 = m.a[1, 0] / (2 * (double)a[0]);
-						q.u3 = m.a[2, 0] / (2 * (double)a[0]);
+						q.u2 = m.a[1, 0] / (2 * a[0]);
+						q.u3 = m.a[2, 0] / (2 * a[0]);
 						break;
 					case 1:
 						q.u2 = a[1];
-						q.u1 = m.a[0, 1] / (2 * (double)a[1]);
-						q.u3 = m.a[2, 1] / (2 * (double)a[1]);
+						q.u1 = m.a[0, 1] / (2 * a[1]);
+						q.u3 = m.a[2, 1] / (2 * a[1]);
 						break;
 					case 2:
 						q.u3 = a[2];
-						q.u1 = m.a[0, 2] / (2 * (double)a[2]);
-						q.u2 = m.a[1, 2] / (2 * (double)a[2]);
+						q.u1 = m.a[0, 2] / (2 * a[2]);
+						q.u2 = m.a[1, 2] / (2 * a[2]);
 						break;
 				}
 			}
