@@ -26,7 +26,7 @@ namespace DRAVEVIO.Robotics.Controllers.IOSystemDomain
             // The unit is built first and gets its internal unit second; until then its property
             // getters have no unit to read.
             unit = new Unit(_controller, name);
-            unit.InternalUnit = (IOUnit)internalUnit;
+            unit.InternalUnit = internalUnit;
             return unit;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Xml.Serialization;
 using DRAVEVIO.Robotics.Controllers;
@@ -129,7 +128,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             info.Id = userId;
             Adapters.Uas.ThreadId = userId;
             string[][] grants = Controller.AdapterCache.UasAdapter.GetGrants();
-            Array.Sort(grants, (IComparer)new GrantStringComparer());
+            Array.Sort(grants, new GrantStringComparer());
             info.Grants = grants;
             info.HidePassword();
             _currentUser = info;

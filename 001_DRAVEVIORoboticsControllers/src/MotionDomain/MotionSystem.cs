@@ -104,14 +104,14 @@ namespace DRAVEVIO.Robotics.Controllers.MotionDomain
                 {
                     // Subscribing goes through the shared event server and is bound to the motion
                     // object.
-                    EventServer.MechUnitModeChanged.Subscribe((IUrlBoundObject)InternalController.Motion, this, value, false);
+                    EventServer.MechUnitModeChanged.Subscribe(InternalController.Motion, this, value, false);
                 }
             }
             remove
             {
                 using (CurrentContext)
                 {
-                    EventServer.MechUnitModeChanged.Unsubscribe((IUrlBoundObject)InternalController.Motion, value, false);
+                    EventServer.MechUnitModeChanged.Unsubscribe(InternalController.Motion, value, false);
                 }
             }
         }

@@ -84,11 +84,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
 		  // must match the one in the constructor that sets _propPostFix.
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
          {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, CalenderServiceInterval[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, CalenderServiceInterval[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], CalenderServiceInterval[0]);
+			 return GetInt32Value(SisData[0], CalenderServiceInterval[0]);
 		  }
       }
 
@@ -96,11 +96,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, CalenderServiceWarningLevel[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, CalenderServiceWarningLevel[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], CalenderServiceWarningLevel[0]);
+			 return GetInt32Value(SisData[0], CalenderServiceWarningLevel[0]);
 		  }
       }
 
@@ -108,11 +108,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, GearboxServiceWarningLevel[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, GearboxServiceWarningLevel[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], GearboxServiceWarningLevel[0]);
+			 return GetInt32Value(SisData[0], GearboxServiceWarningLevel[0]);
 		  }
       }
 
@@ -120,11 +120,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedCalenderTimeSinceLastService[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedCalenderTimeSinceLastService[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], ElapsedCalenderTimeSinceLastService[0]);
+			 return GetInt32Value(SisData[0], ElapsedCalenderTimeSinceLastService[0]);
 		  }
       }
 
@@ -132,11 +132,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedProductionTime[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedProductionTime[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], ElapsedProductionTime[0]);
+			 return GetInt32Value(SisData[0], ElapsedProductionTime[0]);
 		  }
       }
 
@@ -144,11 +144,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedProductionTimeSinceLastService[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, ElapsedProductionTimeSinceLastService[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], ElapsedProductionTimeSinceLastService[0]);
+			 return GetInt32Value(SisData[0], ElapsedProductionTimeSinceLastService[0]);
 		  }
       }
 
@@ -156,11 +156,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, LastStart[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, LastStart[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], LastStart[0]);
+			 return GetInt32Value(SisData[0], LastStart[0]);
 		  }
       }
 
@@ -168,11 +168,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, ProductionServiceInterval[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, ProductionServiceInterval[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], ProductionServiceInterval[0]);
+			 return GetInt32Value(SisData[0], ProductionServiceInterval[0]);
 		  }
       }
 
@@ -180,11 +180,11 @@ namespace DRAVEVIO.Robotics.Controllers.Internal.DAL.Devices
       {
 		  if ((_controller.Info.Version.Major == 5) && (_controller.Info.Version.Minor > 9) || (_controller.Info.Version.Major > 5))
 		  {
-			 return (int)GetInt32Value(SisData[1] + _mechanicalUnit, ProductionWarningLevel[1] + _propPostFix);
+			 return GetInt32Value(SisData[1] + _mechanicalUnit, ProductionWarningLevel[1] + _propPostFix);
 		  }
 		  else
 		  {
-			 return (int)GetInt32Value(SisData[0], ProductionWarningLevel[0]);
+			 return GetInt32Value(SisData[0], ProductionWarningLevel[0]);
 		  }
       }
 
