@@ -97,7 +97,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             qp.u3 = q1.u0 * q2.u3 + q1.u3 * q2.u0 + q1.u1 * q2.u2 - q1.u2 * q2.u1;
             // q and -q describe the same rotation, so the sign is chosen to keep the scalar part
             // non-negative and results comparable.
-            if ((double)qp.u0 < 0)
+            if (qp.u0 < 0)
             {
                 qp.u0 = -qp.u0; qp.u1 = -qp.u1; qp.u2 = -qp.u2; qp.u3 = -qp.u3;
             }
