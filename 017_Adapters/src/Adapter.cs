@@ -45,7 +45,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         /// </summary>
         public static void InitSlowRip<TRip>(ref TRip rip) where TRip : struct
         {
-            double fTimeout = (double)_dwTimeout;
+            double fTimeout = _dwTimeout;
             // With the defaults 500 and 2 this gives 1000; after AdapterConfig.Init() it gives 700
             // * 2 = 1400.
             double fNewTimeout = (float)fTimeout * _fSlow;

@@ -46,7 +46,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
             }
 
             // Not reached if a getter throws, so the id then stays set.
-            _dwCurrent = (uint)0;
+            _dwCurrent = 0;
 
             return info;
         }

@@ -232,7 +232,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
                 {
                     do
                     {
-                        ControllerFileEntry file = (ControllerFileEntry)pFileList[i];
+                        ControllerFileEntry file = pFileList[i];
 
                         // The comparison is case-sensitive, and if several entries match, the last
                         // one is kept.

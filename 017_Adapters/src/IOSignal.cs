@@ -192,7 +192,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
         /// </summary>
         static IOSignalValue ToValue(RobIOSignalValue value)
         {
-            float v = value.bIsDigital != 0 ? (float)value.value.digital : value.value.analog;
+            float v = value.bIsDigital != 0 ? value.value.digital : value.value.analog;
             return new IOSignalValue(v, (int)value.quality);
         }
 

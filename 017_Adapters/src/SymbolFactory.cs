@@ -170,7 +170,7 @@ namespace DRAVEVIO.Robotics.Controllers.Adapters
                 else if (type == typeof(short))
                     value = Marshal.ReadInt16(at);
                 else
-                    value = type == typeof(uint) ? (object)(uint)Marshal.ReadInt32(at) : Marshal.ReadInt32(at);
+                    value = type == typeof(uint) ? (uint)Marshal.ReadInt32(at) : Marshal.ReadInt32(at);
                 field.SetValue(props, field.FieldType.IsEnum ? Enum.ToObject(field.FieldType, value) : value);
             }
             return (T)props;
