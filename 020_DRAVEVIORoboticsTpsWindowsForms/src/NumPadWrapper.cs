@@ -102,7 +102,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
             //
             // _numPad
             //
-            this._numPad.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
+            this._numPad.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             this._numPad.Location = new System.Drawing.Point(10, 10);
             this._numPad.Size = new System.Drawing.Size(191, 191);
             //

@@ -34,22 +34,22 @@ namespace DRAVEVIO.Robotics.Tps.Globalization {
 				_imageList.ImageSize = new Size(16, 16);
 				// Indices 0 and 1 are the closed and open folder images, and 2 to 7 are document
 				// types.
-				_imageList.Images.Add((Image)_tpsRM.GetImage("TpsOpenSaveClosedFolder.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("TpsOpenSaveOpenFolder.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-docother.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-doccfg.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-docmod.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-docpgf.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-docprg.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("tpu-docsys.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("TpsOpenSaveClosedFolder.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("TpsOpenSaveOpenFolder.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-docother.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-doccfg.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-docmod.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-docpgf.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-docprg.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("tpu-docsys.png"));
 				// Indices 8 to 10 are the enabled device images, and 11 to 13 are the disabled
 				// ones.
-				_imageList.Images.Add((Image)_tpsRM.GetImage("usb.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("local.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("mounted.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("cd1_disabled.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("local_disabled.png"));
-				_imageList.Images.Add((Image)_tpsRM.GetImage("mounted_disabled.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("usb.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("local.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("mounted.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("cd1_disabled.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("local_disabled.png"));
+				_imageList.Images.Add(_tpsRM.GetImage("mounted_disabled.png"));
 			}
 			catch (GeneralException e) { ExceptionHelp.ReThrowException(this, "TpsSmallImagesForExplorerViews", e); }
 			catch (Exception e) { ExceptionHelp.GenerateException(this, "TpsSmallImagesForExplorerViews", e); }
