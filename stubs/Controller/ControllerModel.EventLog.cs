@@ -128,7 +128,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				foreach (XmlElement argument in element.ChildNodes.OfType<XmlElement>())
 				{
 					arguments.Add(argument.Name == "int" ? int.Parse(argument.InnerText, CultureInfo.InvariantCulture)
-						: argument.Name == "float" ? (object)float.Parse(argument.InnerText, CultureInfo.InvariantCulture) : argument.InnerText);
+						: argument.Name == "float" ? float.Parse(argument.InnerText, CultureInfo.InvariantCulture) : argument.InnerText);
 				}
 				message.Arguments = arguments.ToArray();
 				Add(message);

@@ -385,7 +385,7 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			{
 				UasOperation uas = operation as UasOperation;
 				MastershipRequestOperation request = operation as MastershipRequestOperation;
-				Seen.Enqueue(uas != null ? uas.User : request != null ? (object)request.Resources : null);
+				Seen.Enqueue(uas != null ? uas.User : request != null ? request.Resources : null);
 				return true;
 			}
 
