@@ -718,8 +718,7 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
                 throw new InvalidOperationException();
             }
             // Path.Combine returns name alone when name is rooted, which ignores LocalDirectory.
-            string path = Path.Combine(_local, name);
-            return path;
+            return Path.Combine(_local, name);
         }
 
         public string GetRemotePath(string name)

@@ -19,8 +19,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
 		public DeviceStream CreateStream (string name, DeviceAccess access, int flags)
 		{
 			// Each call opens a new stream; the caller owns it and closes it.
-			DeviceStream stream = new DeviceStream (_url, name, access, flags);
-			return stream;
+			return new DeviceStream (_url, name, access, flags);
 		}
 	}
 }

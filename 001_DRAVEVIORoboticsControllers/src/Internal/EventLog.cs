@@ -345,17 +345,15 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
 
 
         private string GetElogDomainPath() {
-            string path = Controller.Environment.Release
-                          + "/language/"
-                          + Controller.CultureInfo.TwoLetterISOLanguageName
-                          + "/Controller/Elog/elog_domains.xml";
-            return path;
+            return Controller.Environment.Release
+                   + "/language/"
+                   + Controller.CultureInfo.TwoLetterISOLanguageName
+                   + "/Controller/Elog/elog_domains.xml";
         }
 
 
         private string GetElogRegistryPath() {
-            string path = Controller.Environment.Internal + "/elogtext_registry.xml";
-            return path;
+            return Controller.Environment.Internal + "/elogtext_registry.xml";
         }
 
 
@@ -439,8 +437,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
 
             try {
                 using (FileStream s = tmpFile.OpenRead()) {
-                    List<EventLogCategory> cats = ParseCategories(s);
-                    return cats;
+                    return ParseCategories(s);
                 }
             }
             finally {

@@ -58,8 +58,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         using (Adapters.IOBus adapter = GetAdapter())
         {
           Adapters.IOBusStateInfo state = adapter.GetState();
-          IOBusPhysicalState pstate = new IOBusPhysicalState(state.PhysicalValue);
-          return pstate;
+          return new IOBusPhysicalState(state.PhysicalValue);
         }
       }
     }
@@ -72,8 +71,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         using (Adapters.IOBus adapter = GetAdapter())
         {
           Adapters.IOBusStateInfo state = adapter.GetState();
-          IOBusLogicalState lstate = new IOBusLogicalState(state.LogicalValue);
-          return lstate;
+          return new IOBusLogicalState(state.LogicalValue);
         }
       }
     }

@@ -120,8 +120,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             {
                 var value = signal.GetState();
                 var v = value.LogicalValue;
-                var state = new SignalState( v.Value, value.Blocked, (SignalQuality)v.Quality );
-                return state;
+                return new SignalState( v.Value, value.Blocked, (SignalQuality)v.Quality );
             }
         }
 

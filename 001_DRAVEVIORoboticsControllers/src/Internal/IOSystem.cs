@@ -27,8 +27,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             {
                 // The common-signal names are read fresh on each access, but they are matched
                 // against the cached signal list.
-                var enumerator = new NameEnumerator(this.Signals, GetCommonFromCfg());
-                return enumerator;
+                return new NameEnumerator(this.Signals, GetCommonFromCfg());
             }
         }
 
@@ -83,14 +82,12 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             
             List<string> names = _ioSystemAdapter.SearchByCategory(category);
             
-            var enumerator = new NameEnumerator(this.Signals, names);
-            return enumerator;
+            return new NameEnumerator(this.Signals, names);
         }
 
         public IEnumerable CreateTypeEnum(Adapters.IOSignalTypes types, string unit)
         {
-            var enumerator = new TypeEnumerator(this.Signals, types, unit);
-            return enumerator;
+            return new TypeEnumerator(this.Signals, types, unit);
         }
 
         public override void HandleConnectionChanged(bool connected)

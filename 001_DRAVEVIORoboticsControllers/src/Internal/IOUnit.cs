@@ -80,8 +80,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
       using (Adapters.IOUnit adapter = GetAdapter())
       {
         Adapters.IOUnitStateInfo state = adapter.GetState();
-        IOUnitPhysicalState pstate = new IOUnitPhysicalState(state.PhysicalValue);
-        return pstate;
+        return new IOUnitPhysicalState(state.PhysicalValue);
       }
     }
 
@@ -91,8 +90,7 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
       using (Adapters.IOUnit adapter = GetAdapter())
       {
         Adapters.IOUnitStateInfo state = adapter.GetState();
-        IOUnitLogicalState lstate = new IOUnitLogicalState(state.LogicalValue);
-        return lstate;
+        return new IOUnitLogicalState(state.LogicalValue);
       }
     }
 

@@ -680,8 +680,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 
         private Url GetRapidUrl()
         {
-            Url url = InternalController.Rapid.Url;
-            return url;
+            return InternalController.Rapid.Url;
         }
 
         #endregion
