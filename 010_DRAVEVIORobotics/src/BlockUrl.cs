@@ -28,8 +28,7 @@ namespace DRAVEVIO.Robotics
 		{
 			// Parses in incomplete mode, so a url without a leading slash still keeps its first
 			// part.
-			BlockUrl burl = new BlockUrl(url);
-			return burl;
+			return new BlockUrl(url);
 		}
 
 		/// <summary>
