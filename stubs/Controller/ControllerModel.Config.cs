@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
+using DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib;
 
 namespace DRAVEVIO.Robotics.ControllerStandIn
 {
@@ -122,7 +123,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				foreach (ConfigDomain domain in file)
 				{
 					ConfigDomain target = Config.Find(d => d.Name == domain.Name);
-					if (mode == 2)
+					if (mode == (int)RobCfgLoadMode.ResetAndAdd)
 					{
 						target.Types.ForEach(t => t.Instances.Clear());
 					}
@@ -257,7 +258,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 							{
 								error.AppendLine(type.Name + ": an instance without -Name");
 							}
-							else if (mode == 0 && into.Find(instance.Name) != null)
+							else if (mode == (int)RobCfgLoadMode.Add && into.Find(instance.Name) != null)
 							{
 								error.AppendLine(type.Name + ": " + instance.Name + " exists");
 							}

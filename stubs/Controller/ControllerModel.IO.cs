@@ -136,9 +136,9 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		/// The events as (subscription, event id): a signal's state and value; a unit's states; a
 		/// unit's states and changed bits.
 		/// </summary>
-		const uint SignalSubscription = 0, SignalChanged = 12;
-		const uint UnitStateSubscription = 1, UnitStateChanged = 65554;
-		const uint UnitBitsSubscription = 2, UnitBitsChanged = 131089;
+		const uint SignalSubscription = (uint)RobIOSignalSubscriptions.IOSignal_StateAndValue, SignalChanged = 12;
+		const uint UnitStateSubscription = (uint)RobIOUnitSubscriptions.IOUnit_LogicalAndPhysicalState, UnitStateChanged = 65554;
+		const uint UnitBitsSubscription = (uint)RobIOUnitSubscriptions.IOUnit_StateAndBitValues, UnitBitsChanged = 131089;
 
 		public readonly List<IOBusData> Buses = new List<IOBusData>();
 		public readonly List<IOUnitData> Units = new List<IOUnitData>();

@@ -13,6 +13,7 @@ using System.Threading;
 using System.Xml;
 using DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib;
 using RobPCP = DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib.RobPCP;
+using RobDataSubscriptions = DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib.RobDataSubscriptions;
 
 namespace DRAVEVIO.Robotics.ControllerStandIn
 {
@@ -222,7 +223,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				data.Value = value;
 			}
 			string[] names = { "RAPID", task.Name, module.Name, data.Name };
-			StandInObject.RaiseAll<StandInData>(d => d.Names(names), 0, 1, null);
+			StandInObject.RaiseAll<StandInData>(d => d.Names(names), (uint)RobDataSubscriptions.ValueChange, 1, null);
 		}
 
 		static bool SameShape(string old, string value)
@@ -535,7 +536,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			}
 			if (!wasRunning && tasks.Count > 0)
 			{
-				RaiseAllRapid(3, RobCtrlExecState.CtrlExecState_Running);
+				RaiseAllRapid((uint)RobRapidSubscriptions.CtrlExecStateEvents, RobCtrlExecState.CtrlExecState_Running);
 			}
 			foreach (StandInTask task in tasks)
 			{
@@ -568,7 +569,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				RapidCycle = cycle;
 			}
-			RaiseAllRapid(8, cycle);
+			RaiseAllRapid((uint)RobRapidSubscriptions.ExecutionCycle, cycle);
 		}
 
 		void Run(StandInTask task, int cycles)
@@ -619,7 +620,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				RaisePP(task);
 				if (!running)
 				{
-					RaiseAllRapid(3, RobCtrlExecState.CtrlExecState_Stopped);
+					RaiseAllRapid((uint)RobRapidSubscriptions.CtrlExecStateEvents, RobCtrlExecState.CtrlExecState_Stopped);
 				}
 			}
 		}
@@ -766,7 +767,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 				}
 				task.Pending = ui;
 			}
-			RaiseAllRapid(9, ui);
+			RaiseAllRapid((uint)RobRapidSubscriptions.UIInstruction, ui);
 			if (kind != RobUIEvent.RobUIEvent_Send)
 			{
 				return null;
@@ -781,7 +782,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			}
 			if (ui.Answer == null)
 			{
-				RaiseAllRapid(9, new UIInstructionData { Task = task.Name, Instruction = instruction, StackUrl = ui.StackUrl, Event = RobUIEvent.RobUIEvent_Abort });
+				RaiseAllRapid((uint)RobRapidSubscriptions.UIInstruction, new UIInstructionData { Task = task.Name, Instruction = instruction, StackUrl = ui.StackUrl, Event = RobUIEvent.RobUIEvent_Abort });
 			}
 			return ui.Answer;
 		}
@@ -820,7 +821,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 
 		void RaiseExecution(StandInTask task, RobExecutionEvent kind, RobExecutionEventInfo info)
 		{
-			RaiseAllRapid(0, new ExecutionEventData { Task = task.Name, Event = kind, Info = info });
+			RaiseAllRapid((uint)RobRapidSubscriptions.ExecutionEvents, new ExecutionEventData { Task = task.Name, Event = kind, Info = info });
 		}
 
 		public static void RaiseAllRapid(uint subscription, object payload)

@@ -53,7 +53,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				Model.FindTask(taskName).Selected = state == RobTaskSelectionState.TaskSelectionState_On;
 			}
-			ControllerModel.RaiseAllRapid(2, taskName);
+			ControllerModel.RaiseAllRapid((uint)RobRapidSubscriptions.TaskPanelEvents, taskName);
 		}
 
 		public void GetCycle(ref RobInParams rip, out uint cycle)
