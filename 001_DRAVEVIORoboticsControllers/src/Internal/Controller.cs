@@ -327,8 +327,8 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
         }
 
         /// <summary>
-        /// Only bit 4096 is touched: set for MotorsOn, cleared for MotorsOff. Any other state
-        /// writes an empty mask and changes nothing.
+        /// Only the MonPb bit (4096) is touched: set for MotorsOn, cleared for MotorsOff. Any other
+        /// state writes an empty mask and changes nothing.
         /// </summary>
         public void BeginChangeState(ControllerState newState)
         {
@@ -339,13 +339,13 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
             uint buttonsToWriteMask = 0;
             if (newState == ControllerState.MotorsOn)
             {
-                buttonPushMask = 4096;
-                buttonsToWriteMask = 4096;
+                buttonPushMask = (uint)IOPanelInputMask.MonPb;
+                buttonsToWriteMask = (uint)IOPanelInputMask.MonPb;
             }
             else if (newState == ControllerState.MotorsOff)
             {
                 buttonPushMask = 0;
-                buttonsToWriteMask = 4096;
+                buttonsToWriteMask = (uint)IOPanelInputMask.MonPb;
             }
             Url url = Url.Append(Url, "/IOSYSTEM/IOBUSES/Local/Panel");
             using (Adapters.IOUnit ioUnit = new Adapters.IOUnit(url))
