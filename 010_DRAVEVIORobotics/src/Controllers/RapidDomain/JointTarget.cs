@@ -149,7 +149,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             return !(a == b);
         }
 
-        #region 001 RAPID DATA INTERFACE
+        #region RAPID DATA INTERFACE
         public static RapidDataType GetDataType(Controller controller)
         {
             return controller.Rapid.GetRapidDataType(BlockUrl.Create("RAPID/jointtarget"));

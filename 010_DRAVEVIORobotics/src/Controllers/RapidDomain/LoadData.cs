@@ -84,7 +84,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             _iz = iz;
         }
 
-        #region 001 RAPID DATA INTERFACE
+        #region RAPID DATA INTERFACE
         /// <summary>
         /// The value with every field zero.
         /// </summary>

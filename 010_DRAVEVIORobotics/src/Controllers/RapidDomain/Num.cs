@@ -60,7 +60,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 			}
 		}
 
-		#region 001 RAPID DATA INTERFACE
+		#region RAPID DATA INTERFACE
 		/// <summary>
 		/// The value with every field zero.
 		/// </summary>

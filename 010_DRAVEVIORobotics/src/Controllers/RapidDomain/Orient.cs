@@ -353,7 +353,7 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 		}
 		#endregion
 
-		#region 001 RAPID DATA INTERFACE
+		#region RAPID DATA INTERFACE
 		/// <summary>
 		/// The value with every field zero.
 		/// </summary>
