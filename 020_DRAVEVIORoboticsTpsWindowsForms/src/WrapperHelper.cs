@@ -130,8 +130,9 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
             try
             {
-                // The pendant's data browser is 001's symbol search: the block the data is
-                // declared in (its task, module or routine) is searched for data of that name.
+                // The pendant's data browser is the Controllers API's symbol search: the block the
+                // data is declared in (its task, module or routine) is searched for data of that
+                // name.
                 {
                     string[] scope = data.Symbol.Scope;
                     Task task = data.Controller.Rapid.GetTask(scope[0]);

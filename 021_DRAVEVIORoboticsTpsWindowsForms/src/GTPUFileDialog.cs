@@ -10,7 +10,7 @@ using DRAVEVIO.Robotics.Dcl;
 using DRAVEVIO.Robotics.Controllers;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
-// The controller's device kinds as 001 gives them (Local: its RAM disk).
+// The controller's device kinds as the Controllers API gives them (Local: its RAM disk).
 using StorageDeviceType = System.IO.DriveType;
 using System.Collections.Generic;
 
@@ -793,7 +793,8 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
           }
 
           // The path is joined without a separator. This relies on CurrentDirectory ending with
-          // '/', as set in TraverseDirectory. (001's FileSystem joins a name to RemoteDirectory.)
+          // '/', as set in TraverseDirectory. (The Controllers API's FileSystem joins a name to
+          // RemoteDirectory.)
           if (_dclFileSystem.DirectoryExists(
                              ap.SelectedText)) {
             e.Cancel = true;
@@ -906,7 +907,7 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 
     /// <summary>
     /// Moves the current directory one folder up and returns it; returns '' in a device's root
-    /// folder (001's FileSystem has no MoveUp).
+    /// folder (the Controllers API's FileSystem has no MoveUp).
     /// </summary>
     string MoveUp() {
       string path = _dclFileSystem.RemoteDirectory.TrimEnd('/');

@@ -105,7 +105,7 @@ namespace DRAVEVIO.Robotics.Controllers.SystemInfoDomain
         try
         {
           string specialBuild = string.Empty;
-          // 001's controller gives the version; parts it leaves undefined (-1) count as 0.
+          // The Controller gives the version; parts it leaves undefined (-1) count as 0.
           using(Controller ctrl = new Controller())
           {
             Version rw = ctrl.RobotWareVersion;

@@ -5,7 +5,8 @@ using System.Drawing;
 using DRAVEVIO.Robotics.Dcl;
 using DRAVEVIO.Robotics.Controllers.FileSystemDomain;
 using DRAVEVIO.Robotics.Tps.Resources;
-// The controller's device kinds as 001 gives them (ReliableMassStorage: its removable drives).
+// The controller's device kinds as the Controllers API gives them (ReliableMassStorage: its
+// removable drives).
 using Devices = System.IO.DriveType;
 
 namespace DRAVEVIO.Robotics.Tps.Globalization {

@@ -709,7 +709,8 @@ namespace DRAVEVIO.Robotics.Tps.Resources
                             
 							ControllerFileSystemInfo[] files;
 							
-							// 001's listing knows only a trailing wildcard: the extension is matched here.
+							// The Controllers API's listing knows only a trailing wildcard: the
+							// extension is matched here.
 							try { files = Array.FindAll(fileSystem.GetFilesAndDirectories("*"), f => f.Name.EndsWith(".resources.dll")); }
 							catch (GeneralException ge) { ExceptionHandler.TraceHandledSystemExceptions(_THIS, "LoadGlobalResourcesFiles", ge); return false; }
 

@@ -51,8 +51,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
         }
 
         /// <summary>
-        /// Construct an instance of the RapidDataFormatException class, as 001's RAPID value types
-        /// throw it
+        /// Construct an instance of the RapidDataFormatException class, as the Controllers
+        /// project's RAPID value types throw it
         /// </summary>
         /// <param name="message">Message describing the error</param>
         public RapidDataFormatException(string message)

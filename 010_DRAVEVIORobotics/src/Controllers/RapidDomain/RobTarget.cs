@@ -4,7 +4,8 @@ using System.Globalization;
 namespace DRAVEVIO.Robotics.Controllers.RapidDomain
 {
 	/// <summary>
-	/// The mirroring and the comparison of a RobTarget, which 001's RobTarget does not hold.
+	/// The mirroring and the comparison of a RobTarget, which the Controllers project's RobTarget
+	/// does not hold.
 	/// </summary>
 	public partial struct RobTarget
 	{
