@@ -27,7 +27,7 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 	public partial class ControllerModel
 	{
 		/// <summary>
-		/// RobEventLogLib's message-written subscription, and the event id 017's EventLog hears.
+		/// RobEventLogLib's message-written subscription, and the event id Adapters.EventLog hears.
 		/// </summary>
 		public const uint MessageWrittenSubscription = 0;
 		public const uint MessageWrittenEventId = 5;

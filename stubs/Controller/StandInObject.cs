@@ -99,7 +99,8 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 
 		/// <summary>
 		/// Events are delivered synchronously on the raising thread: the adapter only hands them to
-		/// 001's EventServer queue, which runs the user's handlers on its own workers.
+		/// the Controllers assembly's EventServer queue, which runs the user's handlers on its own
+		/// workers.
 		/// </summary>
 		static void RaiseWhere(Predicate<Subscription> match, uint subscriptionType, uint eventId, object payload, int status)
 		{

@@ -85,8 +85,8 @@ namespace DRAVEVIO.Robotics.Dcl
 	public static class DclBase
 	{
 		/// <summary>
-		/// The pendant of the default controller of 001; beside a virtual controller it is a
-		/// simulated pendant on this computer.
+		/// The pendant of the Controllers API's default controller; beside a virtual controller it
+		/// is a simulated pendant on this computer.
 		/// </summary>
 		public static ControllerType ControllerType
 		{
@@ -94,8 +94,9 @@ namespace DRAVEVIO.Robotics.Dcl
 		}
 
 		/// <summary>
-		/// A property of 001's default controller. 001 builds on this stand-in, which therefore
-		/// reaches its Controller by name, as the runtime that loads 001 would.
+		/// A property of the Controllers API's default controller. The Controllers assembly builds
+		/// on this stand-in, which therefore reaches its Controller by name, as the runtime that
+		/// loads the Controllers assembly would.
 		/// </summary>
 		internal static object DefaultControllerProperty(string name)
 		{

@@ -1,8 +1,8 @@
 // Plain stand-in for the teach-pendant runtime, which cannot be had here: its system info service,
 // what the pendant reads from its controller's system. The system options are those of its
-// controller (001's default controller, Controller.RobotWare.Options); what 001 does not give (the
-// robot's key string and serial number, the additional options of RELINF.TXT) comes from
-// Data/systeminfo.xml beside this assembly.
+// controller (the Controllers API's default controller, Controller.RobotWare.Options); what the
+// Controllers API does not give (the robot's key string and serial number, the additional options
+// of RELINF.TXT) comes from Data/systeminfo.xml beside this assembly.
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
@@ -63,7 +63,7 @@ namespace DRAVEVIO.Robotics.Dcl.SystemInfo
 		}
 
 		/// <summary>
-		/// The options of 001's default controller.
+		/// The options of the Controllers API's default controller.
 		/// </summary>
 		static List<Option> SystemOptions()
 		{

@@ -1,6 +1,6 @@
 // Plain stand-in for the teach-pendant runtime, which cannot be had here: its editor of a RAPID
 // value. It shows the value, or one element of an array, as RAPID text and on OK writes the edited
-// text back through 001's RapidData.
+// text back through the Controllers API's RapidData.
 using System;
 using System.Drawing;
 using DRAVEVIO.Robotics.Controllers.RapidDomain;

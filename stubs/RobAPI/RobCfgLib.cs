@@ -1,5 +1,5 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI configuration library, declared
-// here with only the members the adapters (017's Configuration, ConfigDomain, ConfigType) call.
+// here with only the members the adapters (Adapters.Configuration, ConfigDomain, ConfigType) call.
 // The library itself is part of the controller software; the Guids and the ETCTypeCode numbers are
 // placeholders, as the tree holds none of them.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib
@@ -28,7 +28,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCfgLib
     }
 
     /// <summary>
-    /// In the order of 001's ConfigurationDomain.LoadMode.
+    /// In the order of DRAVEVIO.Robotics.Controllers.ConfigurationDomain.LoadMode.
     /// </summary>
     public enum RobCfgLoadMode
     {

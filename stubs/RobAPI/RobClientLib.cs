@@ -1,5 +1,5 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI client library (user logon and
-// the user authorization system), declared here with only the members the adapters (017's Uas)
+// the user authorization system), declared here with only the members the adapters (Adapters.Uas)
 // call. The library itself is part of the controller software; the Guids are placeholders, as the
 // tree holds none of its IIDs or CLSIDs.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobClientLib

@@ -1,5 +1,5 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI event log library, declared here
-// with only the members the adapters (017's EventLog) call. The library itself is part of the
+// with only the members the adapters (Adapters.EventLog) call. The library itself is part of the
 // controller software; the Guids are placeholders, as the tree holds none of its IIDs or CLSIDs.
 // The event log object also answers IRobSubscribe (the IID all RobAPI libraries share, whose
 // members the adapters call through RobControllerLib's declaration); its message-written

@@ -1,6 +1,6 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI file browser library, declared
-// here with only the members the adapters (017's FileBrowser) call. The library itself is part of
-// the controller software; the Guids are placeholders, as the tree holds none of its IIDs or
+// here with only the members the adapters (Adapters.FileBrowser) call. The library itself is part
+// of the controller software; the Guids are placeholders, as the tree holds none of its IIDs or
 // CLSIDs.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobFileBrowserLib
 {

@@ -1,7 +1,7 @@
 // Outside code, absent from the tree: the interfaces of the RobAPI stream library (device driver
-// streams of the controller), declared here with only the members the adapters (017's
-// DeviceStream) call. The library itself is part of the controller software; the Guids are
-// placeholders, as the tree holds none of its IIDs or CLSIDs.
+// streams of the controller), declared here with only the members the adapters
+// (Adapters.DeviceStream) call. The library itself is part of the controller software; the Guids
+// are placeholders, as the tree holds none of its IIDs or CLSIDs.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobStreamLib
 {
     using System;

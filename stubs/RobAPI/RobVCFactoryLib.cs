@@ -1,6 +1,6 @@
 // Outside code, absent from the tree: the interface of the RobAPI virtual controller factory, which
 // starts and stops virtual controllers on this computer, declared here with only the members the
-// adapters (017's VCFactory) call. The library itself is part of the controller software; the
+// adapters (Adapters.VCFactory) call. The library itself is part of the controller software; the
 // Guids are placeholders, as the tree holds none of its IIDs or CLSIDs.
 namespace DRAVEVIO.Robotics.RobAPI.Interop.RobVCFactoryLib
 {

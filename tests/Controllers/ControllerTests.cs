@@ -120,8 +120,8 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		}
 
 		/// <summary>
-		/// Mastership is for the manual modes only (001's MastershipManager), where the manual mode
-		/// privileges come first.
+		/// Mastership is for the manual modes only (the Controllers assembly's MastershipManager),
+		/// where the manual mode privileges come first.
 		/// </summary>
 		[Fact]
 		public void RequestsAndReleasesMastership()
