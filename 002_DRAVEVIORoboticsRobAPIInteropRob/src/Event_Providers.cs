@@ -238,11 +238,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
 
         #region Public Constructor
 
-        public _IRobCallback_EventProvider(Object A_1)
+        public _IRobCallback_EventProvider(Object connectionPointContainer)
         {
             // Held weakly, so this provider does not keep the COM object alive. An argument that
             // is not an IConnectionPointContainer throws InvalidCastException here.
-            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)A_1);
+            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)connectionPointContainer);
         }
         #endregion
 
@@ -371,10 +371,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
 
         #region Public Constructor
 
-        public _IRobCComMonitor_EventProvider(Object A_1)
+        public _IRobCComMonitor_EventProvider(Object connectionPointContainer)
         {
             // Weak reference, so the provider does not extend the COM object's lifetime.
-            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)A_1);
+            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)connectionPointContainer);
         }
         #endregion
 
@@ -502,10 +502,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
 
         #region Public Constructor
 
-        public _IRobUnsolicited_EventProvider(Object A_1)
+        public _IRobUnsolicited_EventProvider(Object connectionPointContainer)
         {
             // Weak reference, so the provider does not extend the COM object's lifetime.
-            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)A_1);
+            this.m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)connectionPointContainer);
         }
         #endregion
 

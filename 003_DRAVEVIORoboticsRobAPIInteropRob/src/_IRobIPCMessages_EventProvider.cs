@@ -49,7 +49,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         /// Serialised with remove_OnMessage on this instance. Each call advises a new sink whose
         /// cookie is kept for the matching Unadvise.
         /// </summary>
-        public void add_OnMessage(_IRobIPCMessages_OnMessageEventHandler A_1)
+        public void add_OnMessage(_IRobIPCMessages_OnMessageEventHandler handler)
         {
             _IRobIPCMessages_SinkHelper sinkHelper;
             int cookieInt;
@@ -65,7 +65,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
                 cookieInt = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookieInt);
                 sinkHelper.m_dwCookie = cookieInt;
-                sinkHelper.m_OnMessageDelegate = A_1;
+                sinkHelper.m_OnMessageDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -78,10 +78,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         }
         
         /// <summary>
-        /// Removes one sink per call, the first whose delegate equals A_1. A null or unknown
+        /// Removes one sink per call, the first whose delegate equals handler. A null or unknown
         /// delegate, or a list already nulled, leaves everything unchanged.
         /// </summary>
-        public void remove_OnMessage(_IRobIPCMessages_OnMessageEventHandler A_1)
+        public void remove_OnMessage(_IRobIPCMessages_OnMessageEventHandler handler)
         {
             int helperIndex;
             int numEventSinkHelpers;
@@ -97,7 +97,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
                     {
                         sinkHelper = ((_IRobIPCMessages_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_OnMessageDelegate != null) 
-                                    && sinkHelper.m_OnMessageDelegate.Equals(A_1)))
+                                    && sinkHelper.m_OnMessageDelegate.Equals(handler)))
                         {
                             // The sink leaves the list before Unadvise, so if Unadvise throws,
                             // that sink is no longer tracked here.
@@ -125,11 +125,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
             }
         }
 
-        public _IRobIPCMessages_EventProvider(object A_1)
+        public _IRobIPCMessages_EventProvider(object connectionPointContainer)
         {
             // The cast runs here, so an object that is not a connection point container fails at
             // construction rather than at first subscription.
-            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
+            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
         }
         
         public void Dispose()

@@ -15,14 +15,14 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         public int m_dwCookie;
 
         /// <summary>
-        /// A_2 is a reference to the first payload byte, so the buffer is reached through it rather
-        /// than passed as an array.
+        /// data is a reference to the first payload byte, so the buffer is reached through it
+        /// rather than passed as an array.
         /// </summary>
-        public void OnMessage(ref RobIPCHeaderInternal A_1, ref byte A_2, int A_3)
+        public void OnMessage(ref RobIPCHeaderInternal header, ref byte data, int length)
         {
             if (m_OnMessageDelegate != null)
             {
-                m_OnMessageDelegate(ref A_1, ref A_2, A_3);
+                m_OnMessageDelegate(ref header, ref data, length);
                 return;
             }
         }

@@ -51,7 +51,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             _IRobObjectEvents_SinkHelper sinkHelper;
             int cookieInt;
@@ -71,7 +71,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
                 // yields two sinks. If Advise throws, nothing is added to the list.
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookieInt);
                 sinkHelper.m_dwCookie = cookieInt;
-                sinkHelper.m_OnChangeDelegate = A_1;
+                sinkHelper.m_OnChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -83,7 +83,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
             }
         }
         
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             int helperIndex;
             int numEventSinkHelpers;
@@ -101,7 +101,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
                     {
                         sinkHelper = ((_IRobObjectEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                         if (((sinkHelper.m_OnChangeDelegate != null) 
-                                    && sinkHelper.m_OnChangeDelegate.Equals(A_1)))
+                                    && sinkHelper.m_OnChangeDelegate.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -128,9 +128,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
             }
         }
 
-        public _IRobObjectEvents_EventProvider(object A_1)
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
+            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
         }
         
         /// <summary>

@@ -17,11 +17,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
         /// </summary>
         public int m_dwCookie;
 
-        public void OnChange(ref RobEventData A_1)
+        public void OnChange(ref RobEventData data)
         {
             if (m_OnChangeDelegate != null)
             {
-                m_OnChangeDelegate(ref A_1);
+                m_OnChangeDelegate(ref data);
                 return;
             }
         }

@@ -93,8 +93,8 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMotionSystemLib {
         /// The argument must implement IConnectionPointContainer. Otherwise the cast throws here,
         /// not at the first subscription.
         /// </summary>
-        public _IRobObjectEvents_EventProvider(object A_1) {
-            m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)A_1, false);
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer) {
+            m_wkConnectionPointContainer = new System.WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose() {

@@ -13,9 +13,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMotionSystemLib {
         /// Runs on the connection point's calling thread. If no handler is attached, the event is
         /// dropped silently.
         /// </summary>
-        public void OnChange(ref RobEventData A_1) {
+        public void OnChange(ref RobEventData data) {
             if (m_OnChangeDelegate != null) {
-                m_OnChangeDelegate(ref A_1);
+                m_OnChangeDelegate(ref data);
             }
         }
 

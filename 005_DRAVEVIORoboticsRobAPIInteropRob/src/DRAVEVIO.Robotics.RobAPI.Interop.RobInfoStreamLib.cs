@@ -29,15 +29,15 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
         }
 
         /// <summary>
-        /// A_1 is passed by ref, so a handler can change the event data the caller sees.
+        /// data is passed by ref, so a handler can change the event data the caller sees.
         /// </summary>
-        public void OnChange(ref RobEventData A_1)
+        public void OnChange(ref RobEventData data)
         {
             // The delegate can still be null here because add_OnChange advises the sink before
             // assigning it.
             if (this.m_OnChangeDelegate != null)
             {
-                this.m_OnChangeDelegate(ref A_1);
+                this.m_OnChangeDelegate(ref data);
             }
         }
     }
@@ -57,7 +57,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
         /// </summary>
         private IConnectionPoint m_ConnectionPoint;
 
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -81,7 +81,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
                 item.m_dwCookie = pdwCookie;
                 // The delegate is assigned only after Advise returns. An event that arrives in
                 // that gap reaches a sink with a null delegate, which OnChange ignores.
-                item.m_OnChangeDelegate = A_1;
+                item.m_OnChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(item);
             }
             finally
@@ -93,11 +93,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
             }
         }
 
-        public _IRobObjectEvents_EventProvider(object A_1)
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer)
         {
             // A weak reference is held so this provider does not keep the event source alive. Init
             // reads Target, which becomes null once that source has been collected.
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) connectionPointContainer, false);
         }
 
         public void Dispose()
@@ -118,7 +118,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -135,9 +135,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
                         do
                         {
                             _IRobObjectEvents_SinkHelper helper = (_IRobObjectEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            // Only the first sink whose delegate equals A_1 is removed. A handler
-                            // added twice needs two removals.
-                            if ((helper.m_OnChangeDelegate != null) && helper.m_OnChangeDelegate.Equals(A_1))
+                            // Only the first sink whose delegate equals handler is removed. A
+                            // handler added twice needs two removals.
+                            if ((helper.m_OnChangeDelegate != null) && helper.m_OnChangeDelegate.Equals(handler))
                             {
                                 // The sink leaves the list before Unadvise. If Unadvise throws,
                                 // the sink is no longer tracked.

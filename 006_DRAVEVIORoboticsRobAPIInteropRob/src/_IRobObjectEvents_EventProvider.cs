@@ -31,7 +31,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -52,7 +52,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
                 this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(ObjectWithSink), out pdwCookie);
                 // The cookie is kept on the sink because Unadvise in remove_OnChange needs it.
                 ObjectWithSink.m_dwCookie = pdwCookie;
-                ObjectWithSink.m_OnChangeDelegate = (_IRobObjectEvents_OnChangeEventHandler) Delegate.Combine(ObjectWithSink.m_OnChangeDelegate, A_1);
+                ObjectWithSink.m_OnChangeDelegate = (_IRobObjectEvents_OnChangeEventHandler) Delegate.Combine(ObjectWithSink.m_OnChangeDelegate, handler);
                 this.m_aEventSinkHelpers.Add(ObjectWithSink);
             }
             finally
@@ -73,12 +73,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
         /// The argument must implement IConnectionPointContainer, or the cast throws here rather
         /// than at the first subscription.
         /// </summary>
-        public _IRobObjectEvents_EventProvider(object A_1)
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) connectionPointContainer, false);
         }
 
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -95,7 +95,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
                         _IRobObjectEvents_SinkHelper helper = (_IRobObjectEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         // Only the first sink whose delegate equals the handler is removed. A
                         // handler added twice needs two removals.
-                        if ((helper.m_OnChangeDelegate != null) && helper.m_OnChangeDelegate.Equals(A_1))
+                        if ((helper.m_OnChangeDelegate != null) && helper.m_OnChangeDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -23,11 +23,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib
         /// Does nothing when no delegate is attached, so a sink that is still advised can fire
         /// without a subscriber.
         /// </summary>
-        public void OnChange(ref DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib.RobEventData A_1)
+        public void OnChange(ref DRAVEVIO.Robotics.RobAPI.Interop.RobIOSignalLib.RobEventData data)
         {
             if (this.m_OnChangeDelegate != null)
             {
-                this.m_OnChangeDelegate(ref A_1);
+                this.m_OnChangeDelegate(ref data);
             }
         }
     }

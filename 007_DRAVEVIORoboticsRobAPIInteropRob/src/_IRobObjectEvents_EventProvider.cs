@@ -35,7 +35,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
         /// Each handler gets its own sink and its own Advise cookie, so adding the same delegate
         /// twice advises twice.
         /// </summary>
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try {
@@ -52,7 +52,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
                 // list.
                 m_ConnectionPoint.Advise(((object)(_IRobObjectEvents_SinkHelper)(tmp_SinkHelper)), out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
-                tmp_SinkHelper.m_OnChangeDelegate = A_1;
+                tmp_SinkHelper.m_OnChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tmp_SinkHelper);
             }
             finally {
@@ -64,7 +64,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
         /// Removes only the first sink whose delegate equals the argument; an unknown handler is
         /// ignored.
         /// </summary>
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try {
@@ -75,7 +75,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
                     for (int i = 0; (i < tmp_Count); i = (i + 1)) {
                         _IRobObjectEvents_SinkHelper tmp_SinkHelper = ((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tmp_SinkHelper.m_OnChangeDelegate != null) 
-                                    && tmp_SinkHelper.m_OnChangeDelegate.Equals(A_1))) {
+                                    && tmp_SinkHelper.m_OnChangeDelegate.Equals(handler))) {
                             // Taken out of the list before Unadvise, so the entry is gone even if
                             // Unadvise throws.
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -99,10 +99,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
             }
         }
         
-        public _IRobObjectEvents_EventProvider(object A_1)
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer)
         {
             // Held weakly so the provider does not keep the COM source alive.
-            m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(A_1)), false);
+            m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(connectionPointContainer)), false);
         }
         
         public void Dispose()

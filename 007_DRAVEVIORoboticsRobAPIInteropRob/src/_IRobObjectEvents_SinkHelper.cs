@@ -8,9 +8,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib {
         /// Forwards the connection point's callback to the one handler stored by the provider;
         /// before a handler is attached the call is ignored.
         /// </summary>
-        public void OnChange(ref RobEventData A_1) {
+        public void OnChange(ref RobEventData data) {
             if (m_OnChangeDelegate != null) {
-                m_OnChangeDelegate(ref A_1);
+                m_OnChangeDelegate(ref data);
             }
         }
         /// <summary>

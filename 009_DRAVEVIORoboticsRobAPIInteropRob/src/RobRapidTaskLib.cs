@@ -15,11 +15,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 		public int										m_dwCookie;
 
 		///// <summary>IRobObject.OnChange Method</summary>
-		public	void OnChange(ref RobEventData A_1)
+		public	void OnChange(ref RobEventData data)
 		{
 			if (m_OnChangeDelegate != null)
 			{
-				m_OnChangeDelegate(ref A_1);
+				m_OnChangeDelegate(ref data);
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 		}
 
 		///// <summary>IRobObjectEvents EventProvider Methods</summary>
-		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
 			lock(this)
 			{
@@ -63,12 +63,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 
 				m_ConnectionPoint.Advise(helper, out intCookie);
 				helper.m_dwCookie = intCookie;
-				helper.m_OnChangeDelegate = A_1;
+				helper.m_OnChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
 			lock (this)
 			{
@@ -79,7 +79,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 					{
 						_IRobObjectEvents_SinkHelper	helper	= (_IRobObjectEvents_SinkHelper)m_aEventSinkHelpers[i];
 						if ( (helper.m_OnChangeDelegate != null) &&
-							 (helper.m_OnChangeDelegate.Equals(A_1)) )
+							 (helper.m_OnChangeDelegate.Equals(handler)) )
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -28,9 +28,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         /// This is called from native code for each change event. With no delegate set, the event
         /// is dropped without an error.
         /// </summary>
-        public void OnChange(ref RobEventData A_1) {
+        public void OnChange(ref RobEventData data) {
             if ((m_OnChangeDelegate != null)) {
-                m_OnChangeDelegate(ref A_1);
+                m_OnChangeDelegate(ref data);
             }
         }
         
@@ -86,7 +86,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         /// Each call advises a new sink, even for a delegate already added. Adding the same handler
         /// twice delivers each event twice.
         /// </summary>
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1) {
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler) {
             _IRobObjectEvents_SinkHelper eventSinkHelper;
             int cookie;
             System.Threading.Monitor.Enter(this);
@@ -102,7 +102,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
                 // throws, nothing has been recorded.
                 m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 eventSinkHelper.m_dwCookie = cookie;
-                eventSinkHelper.m_OnChangeDelegate = A_1;
+                eventSinkHelper.m_OnChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -114,7 +114,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         /// Removes only the first sink whose delegate equals the argument. A null or unknown
         /// handler leaves everything unchanged.
         /// </summary>
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1) {
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler) {
             int num;
             int num2;
             _IRobObjectEvents_SinkHelper eventSinkHelper;
@@ -126,7 +126,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
                     // An empty list skips the search, so removal does nothing.
                     if ((num2 < num)) {
                         while (((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2])).m_OnChangeDelegate == null
-                            || !((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2])).m_OnChangeDelegate.Equals(A_1)) {
+                            || !((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2])).m_OnChangeDelegate.Equals(handler)) {
                             num2 = (num2 + 1);
                             if ((num2 >= num)) {
                                 return;
@@ -159,8 +159,8 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         /// The argument must implement IConnectionPointContainer. Otherwise the cast throws here
         /// rather than later.
         /// </summary>
-        public _IRobObjectEvents_EventProvider(object A_1) {
-            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer) {
+            m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
         }
 
         public void Dispose() {

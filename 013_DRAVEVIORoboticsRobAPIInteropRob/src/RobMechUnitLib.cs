@@ -28,14 +28,14 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
         }
 
         /// <summary>
-        /// Forwards a controller change notification to the subscribed delegate. A_1 is passed by
+        /// Forwards a controller change notification to the subscribed delegate. data is passed by
         /// ref, so any change the handler makes reaches the caller through the same reference.
         /// </summary>
-        public void OnChange(ref RobEventData A_1)
+        public void OnChange(ref RobEventData data)
         {
             if (this.m_OnChangeDelegate != null)
             {
-                this.m_OnChangeDelegate(ref A_1);
+                this.m_OnChangeDelegate(ref data);
             }
         }
     }
@@ -50,7 +50,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
         /// Each subscription registers a separate sink with the controller. Holding the lock on
         /// this keeps Init, Advise and the list update from interleaving with remove_OnChange.
         /// </summary>
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -72,7 +72,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
                 obj1.m_dwCookie = num1;
                 // The delegate is attached only after Advise returns. Any OnChange callback that
                 // arrives in between finds a null delegate and is dropped.
-                obj1.m_OnChangeDelegate = A_1;
+                obj1.m_OnChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(obj1);
             }
             finally
@@ -110,7 +110,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
         /// Unadvise is called while the lock is held, so a concurrent add cannot see a connection
         /// point that is about to be released.
         /// </summary>
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             bool lockTaken = false;
             try
@@ -127,7 +127,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
                         // Delegate equality compares target and method, so a handler can be
                         // removed with a new delegate instance that wraps the same method on the
                         // same object.
-                        if ((obj1.m_OnChangeDelegate != null) && obj1.m_OnChangeDelegate.Equals(A_1))
+                        if ((obj1.m_OnChangeDelegate != null) && obj1.m_OnChangeDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num1);
                             this.m_ConnectionPoint.Unadvise(obj1.m_dwCookie);
@@ -156,12 +156,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
             }
         }
 
-        public _IRobObjectEvents_EventProvider(object A_1)
+        public _IRobObjectEvents_EventProvider(object connectionPointContainer)
         {
             // The container is held weakly so that this provider does not keep the COM object
             // alive. Its Target can be null once the object has been collected, and Init casts it
             // without a check.
-            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) connectionPointContainer, false);
         }
     }
 

@@ -22,10 +22,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		}
 		
 		/// <summary>
-		/// A_1 is passed by ref, so the handler sees the event data in place; with no delegate set
+		/// data is passed by ref, so the handler sees the event data in place; with no delegate set
 		/// the call is a no-op.
 		/// </summary>
-		public void OnChange(ref RobEventData A_1) => m_OnChangeDelegate?.Invoke(ref A_1);
+		public void OnChange(ref RobEventData data) => m_OnChangeDelegate?.Invoke(ref data);
 		
 	}
 	
@@ -46,7 +46,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		/// </summary>
 		private void Init() {
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint cpTemp = null;
-			Guid A_1 = new Guid(new byte[] {
+			Guid iid = new Guid(new byte[] {
 				71,
 				231,
 				231,
@@ -63,7 +63,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 				142,
 				197,
 				149});
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref A_1, out cpTemp);
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out cpTemp);
 			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cpTemp));
 			m_aEventSinkHelpers = new ArrayList();
 		}
@@ -72,7 +72,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		/// Each handler gets its own sink and its own Advise cookie, so adding the same delegate
 		/// twice yields two callbacks per event.
 		/// </summary>
-		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1) {
+		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler) {
 			// Locks on this so that lazy Init, Advise and the list update happen as one step
 			// against concurrent add and remove calls.
 			lock (this) {
@@ -87,23 +87,23 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 				// finds a null delegate and is ignored by OnChange.
 				m_ConnectionPoint.Advise(newSink, out CurrentCookieValue);
 				newSink.m_dwCookie = CurrentCookieValue;
-				newSink.m_OnChangeDelegate = A_1;
+				newSink.m_OnChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(newSink);
 			}
 		}
 		
 		/// <summary>
-		/// Removes only the first sink whose delegate equals A_1; a handler added twice needs two
+		/// Removes only the first sink whose delegate equals handler; a handler added twice needs two
 		/// removals. Does nothing if no handler was ever added.
 		/// </summary>
-		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1) {
+		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler) {
 			lock (this) {
 				if ((m_aEventSinkHelpers != null)) {
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; (i < count); i = (i + 1)) {
 						_IRobObjectEvents_SinkHelper aEventSink = ((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[i]));
 						if (((aEventSink.m_OnChangeDelegate != null) 
-									&& aEventSink.m_OnChangeDelegate.Equals(A_1))) {
+									&& aEventSink.m_OnChangeDelegate.Equals(handler))) {
 							// The sink is dropped from the list before Unadvise, so a failing
 							// Unadvise still leaves the handler unregistered on the managed side.
 							m_aEventSinkHelpers.RemoveAt(i);
@@ -127,10 +127,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		}
 		
 		/// <summary>
-		/// The cast throws InvalidCastException when A_1 does not expose IConnectionPointContainer.
+		/// The cast throws InvalidCastException when connectionPointContainer does not expose
+		/// IConnectionPointContainer.
 		/// </summary>
-		public _IRobObjectEvents_EventProvider(object A_1) {
-			m_wkConnectionPointContainer = new WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(A_1)), false);
+		public _IRobObjectEvents_EventProvider(object connectionPointContainer) {
+			m_wkConnectionPointContainer = new WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer)), false);
 		}
 		
 		/// <summary>

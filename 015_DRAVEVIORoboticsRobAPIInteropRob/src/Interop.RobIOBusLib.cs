@@ -23,11 +23,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 		/// The event data is passed by reference to the handler, so changes the handler makes are
 		/// seen by the caller. With no delegate set, the event is dropped.
 		/// </summary>
-		public void OnChange(ref RobEventData A_1)
+		public void OnChange(ref RobEventData data)
 		{
 			if (this.m_OnChangeDelegate != null)
 			{
-				this.m_OnChangeDelegate(ref A_1);
+				this.m_OnChangeDelegate(ref data);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 		/// Subscribes one handler. Every call advises a new sink on the connection point, so adding
 		/// the same delegate twice gives two sinks and two calls per event.
 		/// </summary>
-		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
 			bool flag = false;
 			try
@@ -78,7 +78,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 				// finds a null delegate, and the sink's OnChange then ignores it.
 				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				sinkHelper.m_dwCookie = dwCookie;
-				sinkHelper.m_OnChangeDelegate = A_1;
+				sinkHelper.m_OnChangeDelegate = handler;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -95,7 +95,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 		/// removed and unadvised; any duplicates stay subscribed. An unknown delegate, or a call
 		/// before any add, does nothing.
 		/// </summary>
-		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
 			bool flag = false;
 			try
@@ -112,7 +112,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 						do
 						{
 							_IRobObjectEvents_SinkHelper sinkHelper = (_IRobObjectEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals(A_1))
+							if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals(handler))
 							{
 								// The sink leaves the list before Unadvise, so the list no longer
 								// holds it even if Unadvise throws.
@@ -144,11 +144,11 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 			}
 		}
 
-		public _IRobObjectEvents_EventProvider(object A_1)
+		public _IRobObjectEvents_EventProvider(object connectionPointContainer)
 		{
 			// A weak reference keeps this provider from holding the COM object alive by itself.
 			// The argument must implement IConnectionPointContainer, or the cast throws.
-			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)A_1, false);
+			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
 		}
 
 		public void Dispose()

@@ -38,12 +38,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
 
         // member method -----------------------------------------------------
 
-        public void OnChange(ref DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib.RobEventData A_1)
+        public void OnChange(ref DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib.RobEventData data)
         {
             // A null delegate makes a notification a no-op instead of throwing inside the COM
             // callback.
             if (this.m_OnChangeDelegate != null) {
-                this.m_OnChangeDelegate(ref A_1);
+                this.m_OnChangeDelegate(ref data);
             }
         }
     }
@@ -84,7 +84,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
         /// The lock serialises setup and list changes with remove_OnChange, so two first adds
         /// cannot both run Init.
         /// </summary>
-        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             lock(this)
             {
@@ -98,7 +98,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
                 // unadvised sink in the list.
                 this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnChangeDelegate = A_1;
+                tmpSinkHelper.m_OnChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
         }
@@ -107,7 +107,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
         /// Only the first sink whose delegate equals the given handler is removed, so a handler
         /// added twice needs two removes.
         /// </summary>
-        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler A_1)
+        public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
         {
             lock(this)
             {
@@ -125,7 +125,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
                     {
                         continue;
                     }
-                    if (tmpSinkHelper.m_OnChangeDelegate.Equals(A_1))
+                    if (tmpSinkHelper.m_OnChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(ii);
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -149,10 +149,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
         /// rather than on the first subscription.
         /// </summary>
         public _IRobObjectEvents_EventProvider(
-            object A_1
+            object connectionPointContainer
             )
         {
-            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose() {
