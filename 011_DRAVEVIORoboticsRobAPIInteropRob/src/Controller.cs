@@ -115,31 +115,31 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
         /// handler leaves everything unchanged.
         /// </summary>
         public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler) {
-            int num;
-            int num2;
+            int count;
+            int index;
             _IRobObjectEvents_SinkHelper eventSinkHelper;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    num = m_aEventSinkHelpers.Count;
-                    num2 = 0;
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
                     // An empty list skips the search, so removal does nothing.
-                    if ((num2 < num)) {
-                        while (((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2])).m_OnChangeDelegate == null
-                            || !((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2])).m_OnChangeDelegate.Equals(handler)) {
-                            num2 = (num2 + 1);
-                            if ((num2 >= num)) {
+                    if ((index < count)) {
+                        while (((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[index])).m_OnChangeDelegate == null
+                            || !((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[index])).m_OnChangeDelegate.Equals(handler)) {
+                            index = (index + 1);
+                            if ((index >= count)) {
                                 return;
                             }
                         }
-                        eventSinkHelper = ((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[num2]));
+                        eventSinkHelper = ((_IRobObjectEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // The entry is removed before Unadvise. If Unadvise throws, the sink is
                         // already gone from the list.
-                        m_aEventSinkHelpers.RemoveAt(num2);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                        // num is the count before removal, so more than one means other sinks
+                        // count was taken before removal, so more than one means other sinks
                         // remain and the connection point is kept.
-                        if ((num > 1)) {
+                        if ((count > 1)) {
                             return;
                         }
                         // This was the last sink, so the connection is released. The next

@@ -63,17 +63,17 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
                 {
                     this.Init();
                 }
-                _IRobObjectEvents_SinkHelper obj1 = new _IRobObjectEvents_SinkHelper();
-                int num1 = 0;
+                _IRobObjectEvents_SinkHelper sinkHelper = new _IRobObjectEvents_SinkHelper();
+                int cookie = 0;
                 // Advise must succeed before the sink is stored. If it throws, nothing is added to
                 // the list, so remove_OnChange never calls Unadvise with a cookie that was never
                 // issued.
-                this.m_ConnectionPoint.Advise(obj1, out num1);
-                obj1.m_dwCookie = num1;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The delegate is attached only after Advise returns. Any OnChange callback that
                 // arrives in between finds a null delegate and is dropped.
-                obj1.m_OnChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(obj1);
+                sinkHelper.m_OnChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -95,12 +95,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
 
         private void Init()
         {
-            IConnectionPoint point1 = null;
+            IConnectionPoint connectionPoint = null;
             // This is the interface ID of the event source. FindConnectionPoint fails if the
             // container does not expose a connection point for it.
-            Guid guid1 = new Guid(new byte[] { 0x47, 0xe7, 0xe7, 0x4d, 170, 0xcd, 210, 0x11, 0x84, 0xf2, 0, 0xc0, 0x4f, 0x8e, 0xc5, 0x95 });
-            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guid1, out point1);
-            this.m_ConnectionPoint = (IConnectionPoint) point1;
+            Guid iid = new Guid(new byte[] { 0x47, 0xe7, 0xe7, 0x4d, 170, 0xcd, 210, 0x11, 0x84, 0xf2, 0, 0xc0, 0x4f, 0x8e, 0xc5, 0x95 });
+            ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
             // A new list is created on each Init. Sinks from an earlier connection point were all
             // removed before it was released, so none are lost.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -121,16 +121,16 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    for (int num1 = 0; num1 < count; num1++)
+                    for (int index = 0; index < count; index++)
                     {
-                        _IRobObjectEvents_SinkHelper obj1 = (_IRobObjectEvents_SinkHelper) this.m_aEventSinkHelpers[num1];
+                        _IRobObjectEvents_SinkHelper sinkHelper = (_IRobObjectEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                         // Delegate equality compares target and method, so a handler can be
                         // removed with a new delegate instance that wraps the same method on the
                         // same object.
-                        if ((obj1.m_OnChangeDelegate != null) && obj1.m_OnChangeDelegate.Equals(handler))
+                        if ((sinkHelper.m_OnChangeDelegate != null) && sinkHelper.m_OnChangeDelegate.Equals(handler))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(num1);
-                            this.m_ConnectionPoint.Unadvise(obj1.m_dwCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Count was read before RemoveAt, so a value of 1 means the list is
                             // now empty. The connection point is then released and nulled, so a
                             // later add_OnChange runs Init again and gets a fresh one.

@@ -14,9 +14,9 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
             {
                 if (this.m_ConnectionPoint != null)
                 {
-                    foreach (_IRobObjectEvents_SinkHelper obj1 in this.m_aEventSinkHelpers)
+                    foreach (_IRobObjectEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                     {
-                        this.m_ConnectionPoint.Unadvise(obj1.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;

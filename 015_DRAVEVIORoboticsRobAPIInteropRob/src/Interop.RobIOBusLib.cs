@@ -60,12 +60,12 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 		/// </summary>
 		public void add_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
 				// The lock is taken on this object, so add and remove never interleave. The flag
 				// makes the finally block release it only if it was really acquired.
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				// The connection point is found lazily on the first add, and again after the last
 				// handler was removed and the connection point released.
 				if (this.m_ConnectionPoint == null)
@@ -83,7 +83,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -97,26 +97,26 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 		/// </summary>
 		public void remove_OnChange(_IRobObjectEvents_OnChangeEventHandler handler)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			try
 			{
-				Monitor.Enter(this, ref flag);
+				Monitor.Enter(this, ref lockTaken);
 				if (this.m_aEventSinkHelpers != null)
 				{
 					// This is the count before removal. A value of 1 means the sink just removed
 					// was the last one.
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						do
 						{
-							_IRobObjectEvents_SinkHelper sinkHelper = (_IRobObjectEvents_SinkHelper)this.m_aEventSinkHelpers[num];
+							_IRobObjectEvents_SinkHelper sinkHelper = (_IRobObjectEvents_SinkHelper)this.m_aEventSinkHelpers[index];
 							if (sinkHelper.m_OnChangeDelegate != null && sinkHelper.m_OnChangeDelegate.Equals(handler))
 							{
 								// The sink leaves the list before Unadvise, so the list no longer
 								// holds it even if Unadvise throws.
-								this.m_aEventSinkHelpers.RemoveAt(num);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count > 1)
 								{
@@ -129,15 +129,15 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOBusLib
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num++;
+							index++;
 						}
-						while (num < count);
+						while (index < count);
 					}
 				}
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
