@@ -36,7 +36,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
             Guid tmpIID = new Guid(0x76e2299, 0x25a2, 0x11d4, 0xb1, 50, 0, 0xc0, 0x4f, 0x61, 0x17, 14);
             ((ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-            this.m_ConnectionPoint = (ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         #endregion
@@ -275,7 +275,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
             Guid tmpIID = new Guid(0x3a68788d, 0xe0bf, 0x11d4, 0xb1, 0x66, 0, 0xc0, 0x4f, 0x61, 0x17, 14);
             ((ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-            this.m_ConnectionPoint = (ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         #endregion
@@ -406,7 +406,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobCComLib
             Guid tmpIID = new Guid(0x98f5e4c9, 0xe2e2, 0x11d4, 0xb1, 0x66, 0, 0xc0, 0x4f, 0x61, 0x17, 14);
             ((ComTypes.IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-            this.m_ConnectionPoint = (ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         #endregion

@@ -47,7 +47,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobControllerLib
                         149});
             connectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target));
             connectionPointContainer.FindConnectionPoint(ref iid, out pConnPt);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnPt));
+            this.m_ConnectionPoint = pConnPt;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

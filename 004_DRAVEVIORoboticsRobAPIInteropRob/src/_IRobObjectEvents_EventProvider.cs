@@ -26,7 +26,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMotionSystemLib {
             Guid t_ConnectionPointGuid = new System.Guid(new byte[] { 0x47, 0xe7, 0xe7,
             0x4d, 0xaa, 0xcd, 0xd2, 0x11, 0x84, 0xf2, 0x0, 0xc0, 0x4f, 0x8e, 0xc5, 0x95 });
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref t_ConnectionPointGuid, out t_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)t_ConnectionPoint;
+            m_ConnectionPoint = t_ConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 

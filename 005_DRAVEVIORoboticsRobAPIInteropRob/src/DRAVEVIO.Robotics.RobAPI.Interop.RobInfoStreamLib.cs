@@ -112,7 +112,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobInfoStreamLib
                 0x47, 0xe7, 0xe7, 0x4d, 170, 0xcd, 210, 0x11, 0x84, 0xf2, 0, 0xc0, 0x4f, 0x8e, 0xc5, 0x95
              });
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             // The list is created together with the connection point. remove_OnChange nulls both
             // at the same moment, so either both exist or neither does.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -26,7 +26,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
             // Interface id of the outgoing event interface the connection point is looked up by.
             Guid tmp_uuid = new Guid(new byte[] { 71, 231, 231, 77, 170, 205, 210, 17, 132, 242, 0, 192, 79, 142, 197, 149 });
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_uuid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp_ConnectionPoint));
+            m_ConnectionPoint = tmp_ConnectionPoint;
             // One sink helper per added handler, in the order they were added.
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -47,10 +47,10 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
                     this.Init();
                 }
                 tmp_SinkHelper = new _IRobObjectEvents_SinkHelper();
-                int tmp_dwCookie = ((int)(0));
+                int tmp_dwCookie = 0;
                 // Advise runs before the sink is stored; if it throws, nothing is added to the
                 // list.
-                m_ConnectionPoint.Advise(((object)(_IRobObjectEvents_SinkHelper)(tmp_SinkHelper)), out tmp_dwCookie);
+                m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_dwCookie);
                 tmp_SinkHelper.m_dwCookie = tmp_dwCookie;
                 tmp_SinkHelper.m_OnChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tmp_SinkHelper);

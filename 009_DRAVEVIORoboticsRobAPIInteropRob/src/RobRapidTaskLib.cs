@@ -45,7 +45,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidTaskLib
 			Guid						g		= new Guid("4DE7E747-CDAA-11D2-84F2-00C04F8EC595");
 
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out cp);
-			m_ConnectionPoint		= (IConnectionPoint)cp;
+			m_ConnectionPoint		= cp;
 			m_aEventSinkHelpers		= new ArrayList();
 		}
 

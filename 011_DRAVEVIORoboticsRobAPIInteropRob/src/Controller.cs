@@ -78,7 +78,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobDataLib {
             // interface's GUID.
             System.Guid TempGUID = new System.Guid(new byte[] { 71, 231, 231, 77, 170, 205, 210, 17, 132, 242, 0, 192, 79, 142, 197, 149 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref TempGUID, out connectionpoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(connectionpoint));
+            m_ConnectionPoint = connectionpoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -100,7 +100,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobMechUnitLib
             // container does not expose a connection point for it.
             Guid iid = new Guid(new byte[] { 0x47, 0xe7, 0xe7, 0x4d, 170, 0xcd, 210, 0x11, 0x84, 0xf2, 0, 0xc0, 0x4f, 0x8e, 0xc5, 0x95 });
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             // A new list is created on each Init. Sinks from an earlier connection point were all
             // removed before it was released, so none are lost.
             this.m_aEventSinkHelpers = new ArrayList();

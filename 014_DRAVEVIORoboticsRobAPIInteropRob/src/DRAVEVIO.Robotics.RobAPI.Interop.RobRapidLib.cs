@@ -64,7 +64,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 				197,
 				149});
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iid, out cpTemp);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cpTemp));
+			m_ConnectionPoint = cpTemp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		

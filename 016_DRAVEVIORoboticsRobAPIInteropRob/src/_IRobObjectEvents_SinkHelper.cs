@@ -74,7 +74,7 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOUnitLib {
                 ref tmpIID, 
                 out tmpConnectionPoint
                 );
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A fresh list is made each time the connection point is re-acquired, because the last
             // remove sets both to null.
             this.m_aEventSinkHelpers = new ArrayList();
