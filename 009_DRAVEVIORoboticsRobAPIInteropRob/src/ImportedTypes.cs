@@ -1,5 +1,5 @@
-// Types of the RAPID library (014) and the mech unit library (013) that this library's
-// interfaces take; they are not declared again here.
+// Types of the RAPID library (RobRapidLib) and the mech unit library (RobMechUnitLib) that
+// this library's interfaces take; they are not declared again here.
 global using RobSymbolSearchProperties = DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib.RobSymbolSearchProperties;
 global using RobSymbol = DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib.RobSymbol;
 global using RobSymbolPropertiesEx = DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib.RobSymbolPropertiesEx;
