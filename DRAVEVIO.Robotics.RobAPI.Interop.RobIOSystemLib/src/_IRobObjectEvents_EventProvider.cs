@@ -107,9 +107,18 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobIOSystemLib
         
         public void Dispose()
         {
-            // Runs the object finalizer through reflection, then suppresses the later GC call so
-            // it runs once.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Unadvises each sink still registered and releases the connection point, so a later
+            // add reconnects through Init.
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (_IRobObjectEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -135,11 +135,20 @@ namespace DRAVEVIO.Robotics.RobAPI.Interop.RobRapidLib {
 		}
 		
 		/// <summary>
-		/// Runs the finalization logic directly, then suppresses the later finalizer so it does not
-		/// run a second time.
+		/// Unadvises each sink still registered and releases the connection point, so a later add
+		/// reconnects through Init.
 		/// </summary>
 		public void Dispose() {
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			lock (this) {
+				if (m_ConnectionPoint != null) {
+					foreach (_IRobObjectEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 		
