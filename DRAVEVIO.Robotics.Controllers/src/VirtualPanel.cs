@@ -132,10 +132,12 @@ namespace DRAVEVIO.Robotics.Controllers
         {
             if (enable && !this._ack)
             {
+                this._controller.AutoConditionsChanged += new EventHandler<DRAVEVIO.Robotics.Controllers.Virtual.AutoConditionsChangedEventArgs>(this.OnAutoChange);
                 this._ack = true;
             }
             else if (!enable && this._ack)
             {
+                this._controller.AutoConditionsChanged -= new EventHandler<DRAVEVIO.Robotics.Controllers.Virtual.AutoConditionsChangedEventArgs>(this.OnAutoChange);
                 this._ack = false;
             }
         }
@@ -148,10 +150,10 @@ namespace DRAVEVIO.Robotics.Controllers
         private void Dispose(bool disposing)
         {
             // Also runs from the finalizer, where only the flag is touched and no managed adapter
-            // is used.
+            // is used; Dispose also unsubscribes OnAutoChange through ChangeAckMode.
             if (this._ack)
             {
-                this._ack = false;
+                this._ack = disposing;
                 this.ChangeAckMode(false);
             }
             if (disposing)
@@ -203,11 +205,11 @@ namespace DRAVEVIO.Robotics.Controllers
         /// Records pending auto conditions only while acknowledgement is on, for the retry loop in
         /// AcknowledgeModeChange.
         /// </summary>
-        private void OnAutoChange(object data, DateTime timestamp)
+        private void OnAutoChange(object sender, DRAVEVIO.Robotics.Controllers.Virtual.AutoConditionsChangedEventArgs e)
         {
             if (this._ack)
             {
-                this._conditions = (List<DRAVEVIO.Robotics.Controllers.Adapters.ControllerAutoCondition>) data;
+                this._conditions = e.List;
             }
         }
 

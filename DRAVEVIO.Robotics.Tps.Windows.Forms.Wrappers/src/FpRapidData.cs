@@ -201,10 +201,10 @@ namespace DRAVEVIO.Robotics.Tps.Windows.Forms
 		{
 			get
 			{
-				// The edit dialog is checked first; once an array element has been opened, its
-				// result is the one handed back.
-				if (_internalUI != null) return _internalUI;
+				// For an array the element list is the dialog, even after an element has been
+				// opened in the edit dialog; only a single value is the edit dialog's own.
 				if (_internalUIA != null) return _internalUIA;
+				if (_internalUI != null) return _internalUI;
 
 				return null;
 			}

@@ -69,6 +69,10 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public string Language;
 		public short SpeedRatio = 100;
 		public readonly List<ScannedController> VirtualControllers = new List<ScannedController>();
+		/// <summary>
+		/// The addresses of the remote controllers added to the scan.
+		/// </summary>
+		public readonly List<string> RemoteControllers = new List<string>();
 		public readonly List<StandInClient> Clients = new List<StandInClient>();
 		/// <summary>
 		/// The client (user id) holding each mastership resource.
@@ -86,6 +90,11 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 		public uint RmmpAsker;
 		public int RmmpPolls;
 		public readonly List<StandInQueue> Queues = new List<StandInQueue>();
+		/// <summary>
+		/// The ids of the auto conditions pending: automatic mode is acknowledged only once each is
+		/// acknowledged, and a change to automatic mode tells their subscribers.
+		/// </summary>
+		public readonly List<uint> AutoConditions = new List<uint>();
 		public bool BackupInProgress;
 		Timer _restart;
 
@@ -158,6 +167,10 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 					RmmpHolder = 0;
 				}
 				StandInObject.RaiseAll<StandInRobController>(null, (uint)RobControllerSubscriptions.mode, 9, (int)mode);
+				if (mode == RobOperationMode.Auto && AutoConditions.Count > 0)
+				{
+					StandInObject.RaiseAll<StandInRobController>(null, (uint)RobControllerSubscriptions.AutoConditionEvent, 15, AutoConditions.ToArray());
+				}
 			}
 		}
 

@@ -66,6 +66,15 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			Unsubscribe(ref rip, dw);
 		}
 
+		/// <summary>
+		/// Keeps the address only; the stand-in scan finds no controller there.
+		/// </summary>
+		public void AddRemoteController(string ip, out uint netScanId)
+		{
+			Model.RemoteControllers.Add(ip);
+			netScanId = 0;
+		}
+
 		public void GetCtrlType(uint netScanId, out RobCtrlType type)
 		{
 			type = Model.FindScanned(netScanId).Virtual ? RobCtrlType.CtrlTypeVirtual : RobCtrlType.CtrlTypeReal;

@@ -99,7 +99,8 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 
 		/// <summary>
 		/// No operator is here: a change to automatic or manual full speed mode is taken at once, and
-		/// a client's acknowledgement of the mode the controller is in is accepted.
+		/// a client's acknowledgement of the mode the controller is in is accepted, of automatic mode
+		/// once no auto condition is pending.
 		/// </summary>
 		public void Acknowledge(ref RobInParams rip, RobAcknowledge ack)
 		{
@@ -108,6 +109,25 @@ namespace DRAVEVIO.Robotics.ControllerStandIn
 			{
 				throw Fail(ControllerModel.ModeReject, "Nothing to acknowledge: " + ack + " in " + mode);
 			}
+			if (ack == RobAcknowledge.AutoAck && Model.AutoConditions.Count > 0)
+			{
+				throw Fail(ControllerModel.ModeReject, "Auto conditions are pending");
+			}
+		}
+
+		public void AcknowledgeAutoCondition(ref RobInParams rip, RobAutoConditionAck ack, uint conditionId)
+		{
+			Model.AutoConditions.Remove(conditionId);
+		}
+
+		/// <summary>
+		/// The payload of an auto condition event: the ids of the conditions pending, each one that
+		/// may be kept.
+		/// </summary>
+		public void UnpackAutoConditions(ref object data, out int autoChange, out IEnumAutoCondition conditions)
+		{
+			autoChange = 1;
+			conditions = StandInEnumerator.Create<IEnumAutoCondition, RobAutoCondition>(Array.ConvertAll((uint[])data, id => new RobAutoCondition { ConditionID = id, KeepIsAllowed = 1 }));
 		}
 
 		public void GetSpeedRatio(ref RobInParams rip, out short ratio)

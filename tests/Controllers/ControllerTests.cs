@@ -119,6 +119,19 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			}
 		}
 
+		[Fact]
+		public void VirtualPanelAcknowledgesTheAutoConditionsOfAChangeToAuto()
+		{
+			using (Controller c = StandIn.Connect(m => m.AutoConditions.Add(1)))
+			using (VirtualPanel panel = VirtualPanel.Attach(c))
+			{
+				panel.ChangeMode(ControllerOperatingMode.Manual, Wait);
+				panel.AcknowledgeModeChanges = true;
+				panel.ChangeMode(ControllerOperatingMode.Auto, Wait);
+				Assert.Empty(ControllerModel.Current.AutoConditions);
+			}
+		}
+
 		/// <summary>
 		/// Mastership is for the manual modes only (the Controllers assembly's MastershipManager),
 		/// where the manual mode privileges come first.
@@ -292,6 +305,14 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
 			Assert.False(new NetworkScanner().TryFind(Guid.NewGuid(), TimeSpan.FromSeconds(1), 1, out found));
 			Assert.True(watch.ElapsedMilliseconds >= 1000);
+		}
+
+		[Fact]
+		public void ARemoteControllerIsAddedByHostName()
+		{
+			StandIn.Connect().Dispose();
+			NetworkScanner.AddRemoteController("localhost");
+			Assert.Equal(new[] { "127.0.0.1" }, ControllerModel.Current.RemoteControllers);
 		}
 
 		/// <summary>

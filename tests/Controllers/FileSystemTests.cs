@@ -135,6 +135,18 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 		}
 
 		[Fact]
+		public void AMissingControllerDirectoryLeavesTheLocalOneInPlace()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				FileSystem fs = c.FileSystem;
+				fs.LocalDirectory = _local;
+				Assert.Throws<DirectoryNotFoundException>(() => fs.GetDirectory("none", "tree", true));
+				Assert.Equal("beta", File.ReadAllText(Path.Combine(_local, "tree", "sub", "b.txt")));
+			}
+		}
+
+		[Fact]
 		public void AListedEntryReadsItsTimesFromTheController()
 		{
 			using (Controller c = StandIn.Connect())

@@ -212,6 +212,21 @@ namespace DRAVEVIO.Robotics.Tests.Controllers
 			}
 		}
 
+		[Fact]
+		public void RemovingAHandlerThatWasNeverAddedKeepsTheUIInstructionSubscriber()
+		{
+			using (Controller c = StandIn.Connect())
+			{
+				ManualResetEvent asked = new ManualResetEvent(false);
+				c.Rapid.UIInstruction.UIInstructionEvent += (s, e) => { UITPReadNumEventArgs readNum = e as UITPReadNumEventArgs; if (readNum != null) { readNum.SendAnswer(5); asked.Set(); } };
+				c.Rapid.UIInstruction.UIInstructionEvent -= (s, e) => { };
+				Task task = c.Rapid.GetTask("T_ROB1");
+				task.SetProgramPointer("MainModule", "askCount");
+				Assert.Equal(StartResult.Ok, task.Start());
+				Assert.True(asked.WaitOne(Wait));
+			}
+		}
+
 		/// <summary>
 		/// The controller keeps a value's type, and a constant, and starts nothing without an entry
 		/// point; a stop aborts the UI instruction the program waits on.

@@ -96,6 +96,22 @@ namespace DRAVEVIO.Robotics.Tests.Tps
 			}
 		}
 
+		[Fact]
+		public void FpRapidDataOfAnArrayGivesTheResultOfTheListNotOfTheElementEditor()
+		{
+			using (Controller c = StandIn.Connect(m => m.SystemId = Controller.DefaultSystemId))
+			using (Form form = new Form())
+			using (FpRapidData fp = new FpRapidData(c.Rapid.GetTask("T_ROB1").GetRapidData("MainModule", "grid")))
+			{
+				fp.ShowMe(form);
+				Descendants(fp).OfType<ListBox>().Single().SelectedIndex = 0;
+				Edit(fp, "0");
+				Taps.Menu(fp.Controls.OfType<GTPUMasterDialog>().Single(), "Cancel");
+				Assert.Null(fp.Parent);
+				Assert.Equal(DialogResult.Cancel, fp.DialogResult);
+			}
+		}
+
 		/// <summary>
 		/// Types the text into the editor the wrapper shows on top and taps OK; returns the value it
 		/// showed.

@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Collections;
 using System.Collections.Generic;
@@ -71,9 +72,12 @@ namespace DRAVEVIO.Robotics.Controllers.Discovery
                 throw new ArgumentNullException("address");
             }
 
-            // IPAddress.Parse accepts only address text, so a host name fails here instead of
-            // being resolved.
-            IPAddress addrr = IPAddress.Parse(address);
+            // Address text is used as it is; a host name is resolved to its IPv4 address.
+            IPAddress addrr;
+            if (!IPAddress.TryParse(address, out addrr))
+            {
+                addrr = Array.Find(Dns.GetHostAddresses(address), a => a.AddressFamily == AddressFamily.InterNetwork);
+            }
             AddRemoteController(addrr);
         }
 

@@ -762,7 +762,9 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
 
         public void PutDirectory(string localDirectory, bool overwrite)
         {
-            string remoteDirectory = FileSystemPath.GetNameFromPath(localDirectory);
+            Argument.CheckString(localDirectory, "localDirectory");
+            // The local directory's own name, also when the path ends in a separator.
+            string remoteDirectory = Path.GetFileName(localDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar));
             PutDirectory(localDirectory, remoteDirectory, overwrite);
         }
 
@@ -788,9 +790,8 @@ namespace DRAVEVIO.Robotics.Controllers.FileSystemDomain
         public void PutFile(string localFile, bool overwrite)
         {
             Argument.CheckString(localFile, "localFile");
-            // Takes the text after the last '/' only; a Windows path written with backslashes is
-            // used whole as the remote name.
-            string remoteFile = FileSystemPath.GetNameFromPath(localFile);
+            // The local file's own name, after the last separator of the local system.
+            string remoteFile = Path.GetFileName(localFile);
             PutFile(localFile, remoteFile, overwrite);
         }
 

@@ -31,16 +31,16 @@ namespace DRAVEVIO.Robotics.Controllers.Internal
          // local path used as given.
          _source = filesystem.ExpandPath(_source);
 
-         DemandValidDestination();
          FileBrowser browser = filesystem.Browser;
          DemandValidSource(browser);
+         DemandValidDestination();
 
          browser.DownloadDirectory(_source, _destination);
       }
 
       /// <summary>
-      /// With overwrite, an existing local destination tree is deleted recursively before the
-      /// source is checked, so a missing source still loses it.
+      /// With overwrite, an existing local destination tree is deleted recursively; this runs
+      /// after the source check, so a missing source leaves it in place.
       /// </summary>
       private void DemandValidDestination()
       {

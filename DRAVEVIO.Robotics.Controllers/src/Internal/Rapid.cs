@@ -229,11 +229,10 @@ namespace DRAVEVIO.Robotics.Controllers.Internal {
                 for (int i = 0; i < tasks.Count; i++) {
                     Url taskUrl = Url.Append(Url, tasks[i], true);
                     cache[i] = new RapidTask(Controller, taskUrl);
-                    // The cache is set inside the loop, so it briefly holds an array that is only
-                    // partly filled. GetCheckedCache would then hit a null entry, since it
-                    // compares every name.
-                    SetCache(cache);
                 }
+                // The cache is set only once the array is filled, since GetCheckedCache compares
+                // every name.
+                SetCache(cache);
             }
 
             return cache;

@@ -886,8 +886,12 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
             {
                 lock (_locker)
                 {
-                    DecrementSubscriberCount();
+                    // Only a handler that was really removed counts down, so removing one that was
+                    // never added leaves the real subscribers attached.
+                    UIInstructionEventHandler before = UIInstructionEventStorage;
                     UIInstructionEventStorage -= value;
+                    if (UIInstructionEventStorage != before)
+                        DecrementSubscriberCount();
                 }
             }
         }
@@ -1006,8 +1010,8 @@ namespace DRAVEVIO.Robotics.Controllers.RapidDomain
                 _uiInstructionInternal.UIInstructionChanged -= OnEvent;
             }
 
-            // Removing a handler that was never added still decrements; clamping to zero keeps the
-            // next add attaching the internal handler again.
+            // A handler added as one multicast delegate but removed in parts can count down more
+            // than once; clamping to zero keeps the next add attaching the internal handler again.
             if( _subscriberCount < 0)
                 _subscriberCount = 0;
         }

@@ -372,10 +372,12 @@ namespace DRAVEVIO.Robotics.Tps.Resources
 				
 					if(streamInstance != null)
 					{
-						// On Windows CE the image is redrawn into a 16-bit RGB555 bitmap and the
-						// decoded original is released.
+						// A bitmap reads its stream as long as it lives, and the stream is closed
+						// below, so the image is copied and the decoded original is released; on
+						// Windows CE the copy is a 16-bit RGB555 bitmap.
 						if (Environment.OSVersion.Platform != PlatformID.WinCE)
-							image = new Bitmap(streamInstance);
+							using (Bitmap bitmap = new Bitmap(streamInstance))
+								image = new Bitmap(bitmap);
 						else
 						{
 							Bitmap bitmap = new Bitmap(streamInstance);
